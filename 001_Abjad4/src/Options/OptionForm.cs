@@ -1,0 +1,331 @@
+/*
+ * Settings dialog whose handlers keep three copies of each option in step: the form controls,
+ * Properties.Settings (saved on every change) and the live values in CommonUtil.WordHelper. The
+ * replacement list is held as "from-to" strings in lstConvert, and any add, edit or remove
+ * re-serializes the whole list. The database handlers run synchronously on the UI thread. LoadFile
+ * imports words into the shared Data.Words list, and ConvertNew computes values for the selected
+ * method and saves them. Both disable their buttons while running, and both format lblStatus
+ * through statusFormat, which selfLoad must capture first.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Abjad4.Options
+{
+    public partial class OptionForm : Form
+    {
+        /// <summary>
+        /// Composite format taken from lblStatus's designer text and filled with four arguments. It
+        /// is empty until selfLoad runs.
+        /// </summary>
+        private string statusFormat = "";
+        public OptionForm()
+        {
+            InitializeComponent();
+        }
+
+        private void selfLoad(object p, EventArgs e)
+        {
+            chkTashdid.Checked = CommonUtil.WordHelper.Tashdid;
+            chkRemoveDuplicate.Checked = CommonUtil.WordHelper.RemoveDuplicate;
+            string convertList = CommonUtil.WordHelper.ConvertList;
+            lstConvert.Items.Clear();
+            lstConvert.Items.AddRange(convertList.Split(new char[] { '\n' }));
+
+            if (Data.Words == null)
+            {
+                Data.Words = new List<Interfaces.WordDic>();
+            }
+            // Data.Words is created empty here if absent, so the database handlers below can count
+            // and search it without null checks.
+            lblWordCount.Text = Data.Words.Count.ToString();
+            // Read before the label is cleared, because the clear would otherwise lose the format.
+            statusFormat = lblStatus.Text;
+            lblStatus.Text = "";
+            cmbAbjad.DataSource = Data.Abjad;
+        }
+        #region Options
+        /// <summary>
+        /// Wired to CheckedChanged, so it also runs when selfLoad assigns a differing value, which
+        /// re-saves the value just read.
+        /// </summary>
+        private void Clicked_Tashdid(object p, EventArgs e)
+        {
+            Properties.Settings.Default.Tashdid = chkTashdid.Checked;
+            Properties.Settings.Default.Save();
+            CommonUtil.WordHelper.Tashdid = chkTashdid.Checked;
+        }
+        private void ConvertList_ChangedIndex(object p, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(lstConvert.Text))
+            {
+                txtFrom.Text = "";
+                txtTo.Text = "";
+                return;
+            }
+            // Entries are built as from + "-" + to, so for "a-b" the boxes get "a" and "b". Only
+            // the first two pieces are used.
+            string[] ss = lstConvert.Text.Split(new char[] { '-' });
+            txtFrom.Text = ss[0];
+            txtTo.Text = ss[1];
+        }
+        /// <summary>
+        /// Trims both boxes in place, then runs both checks independently, so both messages can
+        /// appear. The result is false if either fails. FindStringExact ignores case, so "A-b"
+        /// counts as a duplicate of "a-b".
+        /// </summary>
+        private bool DataAvailable()
+        {
+            bool result = true;
+            txtFrom.Text = txtFrom.Text.Trim();
+            txtTo.Text = txtTo.Text.Trim();
+            if (string.IsNullOrEmpty(txtFrom.Text) || string.IsNullOrEmpty(txtTo.Text))
+            {
+                #region DialogResult
+                DialogResult d = MessageBox.Show(Properties.Resources.FromNotTo, this.Text, MessageBoxButtons.OK, 
+                    MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, 
+                    (this.RightToLeft == RightToLeft.No) ? MessageBoxOptions.RightAlign : MessageBoxOptions.RtlReading);
+                #endregion
+                result = false;
+            }
+            string sts = txtFrom.Text + "-" + txtTo.Text;
+            if (lstConvert.FindStringExact(sts) != -1)
+            {
+                #region DialogResult
+                DialogResult d = MessageBox.Show(Properties.Resources.RedundantConvert, this.Text, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, 
+                    (this.RightToLeft == RightToLeft.No) ? MessageBoxOptions.RightAlign : MessageBoxOptions.RtlReading);
+                #endregion
+                result = false;
+            }
+            return result;
+        }
+        private void ConvertList_Add(object p, EventArgs e)
+        {
+            if (!DataAvailable())
+            {
+                return;
+            }
+            int inx = lstConvert.Items.Add(txtFrom.Text + "-" + txtTo.Text);
+            SaveConvertList();
+        }
+        private void ConvertList_Edit(object p, EventArgs e)
+        {
+            if (!DataAvailable())
+            {
+                return;
+            }
+            // DataAvailable runs before the selection check. Re-saving an item unchanged is
+            // therefore rejected as a duplicate of itself.
+            if (lstConvert.SelectedIndex == -1)
+            {
+                return;
+            }
+            lstConvert.Items[lstConvert.SelectedIndex] = txtFrom.Text + "-" + txtTo.Text;
+            SaveConvertList();
+        }
+        private void ConvertList_Remove(object p, EventArgs e)
+        {
+            if (lstConvert.SelectedIndex == -1)
+            {
+                return;
+            }
+            // Removes by value, which takes the first item equal to the selected one.
+            lstConvert.Items.Remove(lstConvert.Items[lstConvert.SelectedIndex]);
+            SaveConvertList();
+        }
+        /// <summary>
+        /// Joins every item with '\n' and trims newlines at both ends, so items "a-b" and "c-d"
+        /// become "a-b\nc-d", the same form selfLoad splits. The result is persisted and then
+        /// pushed to WordHelper.
+        /// </summary>
+        private void SaveConvertList()
+        {
+            string sConv = "";
+            for (int i = 0; i < lstConvert.Items.Count; i++)
+            {
+                sConv += lstConvert.Items[i] + "\n";
+            }
+            sConv = sConv.Trim(new char[] { '\n' });
+            Properties.Settings.Default.ConvertList = sConv;
+            Properties.Settings.Default.Save();
+            CommonUtil.WordHelper.ConvertList = sConv;
+        }
+        #endregion
+        #region Database
+        /// <summary>
+        /// Reads the whole chosen file as UTF-16 and treats CRLF, LF and NUL all as line breaks.
+        /// Each line is cleaned and converted, then accepted only if it is longer than one
+        /// character, is Farsi or English, and is not yet in Data.Words. Words added earlier in the
+        /// same run count, so repeats inside the file are skipped too.
+        /// </summary>
+        private void LoadFile(object p, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog() == DialogResult.Cancel)
+            {
+                return;
+            }
+            btnLoadFile.Enabled = false;
+            btnConvert.Enabled = false;
+            // Accepted lines are also appended, newline-terminated and in UTF-16, to Residue.ab
+            // under the user's application data folder.
+            FileStream ff = new FileStream(System.IO.Path.Combine(Application.UserAppDataPath, "Residue.ab"), FileMode.OpenOrCreate, FileAccess.Write);
+
+            FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
+            byte[] bts = new byte[fs.Length];
+            int i = fs.Read(bts, 0, bts.Length);
+            fs.Close();
+            string[] sArr = Encoding.Unicode.GetString(bts).Replace("\r\n", "\n").Replace("\0", "\n").Split(new char[] { '\n' });
+            progressBar.Value = 0;
+            progressBar.Maximum = sArr.Length;
+            int count = 0;
+            for (int j = 0; j < sArr.Length; j++)
+            {
+                progressBar.Value = j;
+                sArr[j] = CommonUtil.Data.DBConvert(CommonUtil.WordHelper.CleanContent(sArr[j]));
+                if (sArr[j].Length > 1 && (CommonUtil.WordHelper.IsFarsi(sArr[j]) || CommonUtil.WordHelper.IsEnglish(sArr[j])) && Data.Words.Find((s) => (s.Word == sArr[j])) == null)
+                {
+                    #region
+                    try
+                    {
+                        byte[] b = Encoding.Unicode.GetBytes(sArr[j] + "\n");
+                        ff.Write(b, 0, b.Length);
+                        long l = 0;
+                        // Numeric lines are still written to the residue file but are never added
+                        // to the word list.
+                        if (!long.TryParse(sArr[j], out l))
+                        {
+                            // The new word's ID is the list's count before insertion, which equals
+                            // its index in the list.
+                            Data.Words.Add(new Interfaces.WordDic(Data.Words.Count, sArr[j], sArr[j].Length));
+                        }
+                        lblWordCount.Text = Data.Words.Count.ToString();
+                        // Arguments are the current line index, the total line count, the lines
+                        // accepted so far and the rest (j - count).
+                        lblStatus.Text = string.Format(statusFormat, new object[] { j.ToString(), sArr.Length.ToString(), count.ToString(), (j - count).ToString() });
+                        lblStatus.Refresh();
+                        count++;
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    #endregion
+                }
+            }
+            ff.Close();
+            // The full word list is saved to Residue.ab under AbjadPlugins.DataPath, a different
+            // folder from the residue file above.
+            bool result = CommonUtil.Data.SaveFile(Data.Words, System.IO.Path.Combine(Interfaces.AbjadPlugins.DataPath, "Residue.ab"));
+            UpdateApp.ProcessPendingUpdate();
+            lblWordCount.Text = Data.Words.Count.ToString();
+            progressBar.Value = 0;
+            btnLoadFile.Enabled = true;
+            btnConvert.Enabled = true;
+        }
+        /// <summary>
+        /// Replaces the selected method's Data with a fresh list. Each word is passed through
+        /// ConvertWord and then WordToValue. Only positive values are stored, paired with the
+        /// word's ID, and zero or negative results are counted in z. The list is saved as LibName +
+        /// ".ab" in DataPath.
+        /// </summary>
+        private void ConvertNew(object p, EventArgs e)
+        {
+            btnLoadFile.Enabled = false;
+            btnConvert.Enabled = false;
+            cmbAbjad.Enabled = false;
+            Interfaces.AbjadPlugins aa = (Interfaces.AbjadPlugins)cmbAbjad.SelectedValue;
+            progressBar.Maximum = Data.Words.Count;
+            progressBar.Value = 0;
+            aa.Data = new List<Interfaces.AbjadDic>();
+            int z = 0;
+            for (int i = 0; i < Data.Words.Count; i++)
+            {
+                Interfaces.WordDic wd = Data.Words[i];
+                int val = (int)aa.Method.WordToValue(CommonUtil.WordHelper.ConvertWord(wd.Word));
+                if (val > 0)
+                {
+                    aa.Data.Add(new Interfaces.AbjadDic(wd.ID, val));
+                }
+                else
+                {
+                    z++;
+                }
+                progressBar.Value = i;
+                // Arguments are the index, the total, the stored values so far (i - z) and the
+                // skipped ones. The label repaints only at i = 0, 500, 1000 and so on.
+                lblStatus.Text = string.Format(statusFormat, new object[] { i.ToString(), Data.Words.Count.ToString(), (i - z).ToString(), z.ToString() });
+                if (i % 500 == 0)
+                {
+                    lblStatus.Refresh();
+                }
+            }
+            bool result = CommonUtil.Data.SaveFile(aa.Data, System.IO.Path.Combine(Interfaces.AbjadPlugins.DataPath, aa.LibName + ".ab"));
+            progressBar.Value = 0;
+            btnLoadFile.Enabled = true;
+            btnConvert.Enabled = true;
+            cmbAbjad.Enabled = true;
+        }
+        /// <summary>
+        /// Counts in rem each word whose RemoveSigns form matches an earlier word's form. Each
+        /// check scans the list seen so far, and Data.Words itself is not modified.
+        /// </summary>
+        private void RemoveNotAbjad(object sender, EventArgs e)
+        {
+            List<string> ss = new List<string>();
+            int rem = 0;
+            progressBar.Value = 0;
+            progressBar.Maximum = Data.Words.Count;
+            foreach (Interfaces.WordDic wd in Data.Words)
+            {
+                string ww = CommonUtil.WordHelper.RemoveSigns(wd.Word);
+                if (ss.Where((w) => (w == ww)).Count() > 0)
+                {
+                    rem++;
+                }
+                else
+                {
+                    ss.Add(ww);
+                }
+                progressBar.Value++;
+            }
+        }
+        /// <summary>
+        /// Same three-way update as Clicked_Tashdid, for the duplicate-removal option.
+        /// </summary>
+        private void RemoveDuplicated_CheckedChanged(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.RemoveDuplicate = chkRemoveDuplicate.Checked;
+            Properties.Settings.Default.Save();
+            CommonUtil.WordHelper.RemoveDuplicate = chkRemoveDuplicate.Checked;
+        }
+        /// <summary>
+        /// The button stays disabled while CheckUpdate and ProcessPendingUpdate run. The check time
+        /// is saved whatever the outcome. Only when UpdateExist is set is DontDownload cleared and
+        /// the user asked, and Yes opens the shared frmUpdate instance.
+        /// </summary>
+        private void UpdateProgram(object p, EventArgs e)
+        {
+            btnUpdate.Enabled = false;
+            UpdateApp.CheckUpdate();
+            UpdateApp.ProcessPendingUpdate();
+            Properties.Settings.Default.LastTimeChacked = DateTime.Now;
+            Properties.Settings.Default.Save();
+            btnUpdate.Enabled = true;
+            if (UpdateApp.UpdateExist)
+            {
+                UpdateApp.DontDownload = false;
+                if (MessageBox.Show(Properties.Resources.FindUpdate, this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1,
+                    (RightToLeft == RightToLeft.No) ? MessageBoxOptions.RightAlign : MessageBoxOptions.RtlReading) 
+                    == DialogResult.Yes)
+                {
+                    frmUpdate.Default.Show();
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,178 @@
+/*
+ * These are plain data holders for scripture text. QuranChapter describes one chapter by its
+ * index, verse count, starting verse, names, type, order, section numbers and opening line.
+ * QuranData holds one verse with its chapter and verse numbers, its text with and without
+ * diacritics, and its page. Every property reads or writes its backing field with no checks. Both
+ * classes have parameterless construction and public read/write properties, the shape
+ * XmlSerializer works with.
+ */
+using System;
+using System.Xml.Serialization;
+using System.Resources;
+
+namespace Abjad4.Quran
+{
+    public class QuranChapter
+    {
+        /// <summary>
+        /// Numeric fields start at 0, so 0 also stands for a value that was never assigned; string
+        /// fields start as null.
+        /// </summary>
+        private int _Index=0;
+        private int _Verses=0;
+        /// <summary>
+        /// StartVerse is stored on its own; nothing here derives it from Index or Verses or checks
+        /// them against each other.
+        /// </summary>
+        private int _StartVerse=0;
+
+        private string _Name;
+        private string _TransliteratedName;
+        private string _EnglishName;
+        private string _Type;
+
+        private int _Order=0;
+        private int _Juz=0;
+        private int _Hizb=0;
+
+        private string _Bismillah;
+
+        public QuranChapter()
+        {
+        }
+
+        public int Index
+        {
+            get { return _Index; }
+            set { _Index = value; }
+        }
+
+        public int Verses
+        {   
+            get { return _Verses; }
+            set { _Verses = value; }
+        }
+
+        public int StartVerse
+        {
+            get { return _StartVerse; }
+            set { _StartVerse = value; }
+        }
+
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+
+        public string TransliteratedName
+        {
+            get { return _TransliteratedName; }
+            set { _TransliteratedName = value; }
+        }
+
+        public string EnglishName
+        {
+            get { return _EnglishName; }
+            set { _EnglishName = value; }
+        }
+
+        public string Type
+        {
+            get { return _Type; }
+            set { _Type = value; }
+        }
+
+        public int Order
+        {
+            get { return _Order; }
+            set { _Order = value; }
+        }
+
+        public int Juz
+        {
+            get { return _Juz; }
+            set { _Juz = value; }
+        }
+
+        public int Hizb
+        {
+            get { return _Hizb; }
+            set { _Hizb = value; }
+        }
+
+        public string Bismillah
+        {
+            get { return _Bismillah; }
+            set { _Bismillah = value; }
+        }
+
+    }
+    
+    /// <summary>
+    /// Nothing here ties SuraIndex to a QuranChapter.Index or keeps AyaIndex within that chapter's
+    /// Verses, so callers must keep them consistent.
+    /// </summary>
+    public class QuranData
+    {
+
+        private int _SuraNo = 0;
+        private int _AyaNo = 0;
+        private string _Text;
+        /// <summary>
+        /// nText is assigned separately from Text, and nothing here keeps the two in step.
+        /// </summary>
+        private string _nText;
+        /// <summary>
+        /// Page stays 0 until assigned.
+        /// </summary>
+        private int _Page = 0;
+
+        /// <summary>
+        /// The no. of the sura containing this aya
+        /// </summary>
+        public int SuraIndex
+        {
+            get { return _SuraNo; }
+            set { _SuraNo = value; }
+        }
+
+        /// <summary>
+        /// The Index of this aya in its container sura
+        /// </summary>
+        public int AyaIndex
+        {
+            get { return _AyaNo; }
+            set { _AyaNo = value; }
+        }
+
+        /// <summary>
+        /// the text of the aya
+        /// </summary>
+        public string Text
+        {
+            get { return _Text; }
+            set { _Text = value; }
+        }
+
+        /// <summary>
+        /// the text of the aya without diac.
+        /// </summary>
+        public string nText
+        {
+            get { return _nText; }
+            set { _nText = value; }
+        }
+
+        /// <summary>
+        /// the Madinah-Mushaf-Page of this aya
+        /// </summary>
+        public int Page
+        {
+            get { return _Page; }
+            set { _Page = value; }
+        }
+
+    }
+
+}

@@ -1,0 +1,11 @@
+#pragma warning disable IDE1006
+
+namespace App.Holders
+{
+    internal sealed partial class LetterTransform : ITransform
+    {
+        public LetterTransform()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Runtime
+{
+    internal class AssemblyInfoAttribute : Attribute
+    {
+	    public AssemblyInfoAttribute(String str)
+	    {
+	    }
+    }
+}

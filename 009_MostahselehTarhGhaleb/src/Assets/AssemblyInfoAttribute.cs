@@ -1,0 +1,7 @@
+namespace Assets
+{
+    internal class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

@@ -1,0 +1,465 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Threading;
+using System.Collections.Generic;
+using Calvotra.Win.CommonLibrary;
+
+namespace Calvotra.Win.Globalization
+{
+    /// <summary>
+    /// تمام امکانات پشتیبانی از تقویم های مختلف
+    /// </summary>
+    public static class Date
+    {
+        /// <summary>
+        /// کپی کردن اطلاعات تاریخ های خاص
+        /// </summary>
+        /// <value>Dataset اطلاعات تاریخ های خاص</value>
+        /// <returns>Dataset اطلاعات تاریخ های خاص</returns>
+        public static DataSet DateDescribe { get; set; }
+
+
+        /// <summary>
+        /// تبدیل رشته تاریخ به یک زمان
+        /// </summary>
+        /// <param name="Date">رشته تاریخ ورودی</param>
+        /// <param name="FromCalender">تقویم فعلی</param>
+        /// <param name="Format">فرمت تاریخ</param>
+        /// <returns>تاریخ به تقویم محیط جاری</returns>
+        public static DateTime StringToDate(string Date, CalendarType FromCalender, string Format = "y/M/d h:m:s.f")
+        {
+            System.Globalization.Calendar ToCalendar = null;
+
+            if (FromCalender == CalendarType.CurrentCalendar)
+                ToCalendar = Thread.CurrentThread.CurrentCulture.Calendar;
+            else if (FromCalender == CalendarType.Gregorian)
+                ToCalendar = new GregorianCalendar();
+            else if (FromCalender == CalendarType.Jalali)
+                ToCalendar = new PersianCalendar();
+            else if (FromCalender == CalendarType.Islamic)
+                ToCalendar = new HijriCalendar();
+            else if (FromCalender == CalendarType.Chinese)
+                ToCalendar = new ChineseLunisolarCalendar();
+            else if (FromCalender == CalendarType.Hebrew)
+                ToCalendar = new HebrewCalendar();
+            else if (FromCalender == CalendarType.Japanese)
+                ToCalendar = new JapaneseCalendar();
+            else if (FromCalender == CalendarType.JapaneseLunisolar)
+                ToCalendar = new JapaneseLunisolarCalendar();
+            else if (FromCalender == CalendarType.Julian)
+                ToCalendar = new JulianCalendar();
+            else if (FromCalender == CalendarType.Korean)
+                ToCalendar = new KoreanCalendar();
+            else if (FromCalender == CalendarType.KoreanLunisolar)
+                ToCalendar = new KoreanLunisolarCalendar();
+            else if (FromCalender == CalendarType.Taiwan)
+                ToCalendar = new TaiwanCalendar();
+            else if (FromCalender == CalendarType.TaiwanLunisolar)
+                ToCalendar = new TaiwanLunisolarCalendar();
+            else if (FromCalender == CalendarType.UmAlQura)
+                ToCalendar = new UmAlQuraCalendar();
+
+            if (String.IsNullOrEmpty(Format))
+                Format = Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+            Format = Format.Replace("dddd", "ó");
+            Format = Format.Replace("ddd", "ó");
+            Format = Format.Replace("dd", "d");
+            Format = Format.Replace("F", "f");
+            Format = Format.Replace("fffffff", "f");
+            Format = Format.Replace("ffffff", "f");
+            Format = Format.Replace("fffff", "f");
+            Format = Format.Replace("fff", "f");
+            Format = Format.Replace("ff", "f");
+            Format = Format.Replace("gggg", "gg");
+            Format = Format.Replace("H", "h");
+            Format = Format.Replace("hh", "h");
+            Format = Format.Replace("mm", "m");
+            Format = Format.Replace("MMMM", "M");
+            Format = Format.Replace("MMM", "M");
+            Format = Format.Replace("MM", "M");
+            Format = Format.Replace("ss", "s");
+            Format = Format.Replace("tt", "t");
+            Format = Format.Replace("yyyyyyyy", "y");
+            Format = Format.Replace("yyyy", "y");
+            Format = Format.Replace("yy", "y");
+            Format = Format + "/";
+            Date = Date + "/";
+
+            char LastChar = ' ';
+            int Year = 1;
+            int Month = 1;
+            int Day = 1;
+            int hour = 0;
+            int minute = 0;
+            int seconde = 0;
+            int millisecond = 0;
+            int Era = 0;
+            DateTime returnValue;
+
+            for (int A = 0; A < Format.Length; A += 1)
+            {
+                switch (Format[A])
+                {
+                    case 'y':
+                    case 'M':
+                    case 'd':
+                    case 'f':
+                    case 'g':
+                    case 'h':
+                    case 'm':
+                    case 's':
+                    case 't':
+                        LastChar = Format[A];
+                        break;
+                    default:
+                        {
+                            Int32 B = Date.IndexOf(Format[A]);
+                            switch (LastChar)
+                            {
+                                case 'y':
+                                    Year = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'M':
+                                    Month = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'd':
+                                    Day = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'f':
+                                    millisecond = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'g':
+                                    Era = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'h':
+                                    hour = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'm':
+                                    minute = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 's':
+                                    seconde = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 't':
+                                    {
+                                        String S = Date.Substring(0, B);
+                                        DateTime ST = ToCalendar.ToDateTime(0, 0, 0, 12, 0, 0, 0, 0);
+                                        if (String.Compare(S, ST.ToString("tt"), true) == 0 && hour < 12)
+                                            hour = hour + 12;
+                                    }
+                                    break;
+                            }
+
+                            Date = Date.Substring(B + 1);
+                            LastChar = ' ';
+                        }
+                        break;
+                }
+            }
+            returnValue = ToCalendar.ToDateTime(Year, Month, Day, hour, minute, seconde, millisecond, Era);
+            return returnValue;
+        }
+
+
+        public static void LoadDescription()
+        { }
+        /// <summary>
+        /// فراخوانی فایل توصیف کننده تاریخ
+        /// </summary>
+        /// <param name="FileName">نام فایل</param>
+        public static void LoadDescription(string FileName)
+        {
+            Greg = false;
+            Jal = false;
+            Isl = false;
+            Chin = false;
+            Heb = false;
+            Jap = false;
+            JapL = false;
+            Jul = false;
+            Kor = false;
+            KorL = false;
+            Tai = false;
+            TaiL = false;
+            Umm = false;
+            DateDescribe = new DataSet();
+            DateDescribe.ReadXml(FileName);
+
+            if (DateDescribe.Tables.Count == 0)
+                return;
+
+            foreach (System.Data.DataRow Dr in DateDescribe.Tables[0].Rows)
+            {
+                switch ((CalendarType)Convert.ToInt32(Dr["CalendarType"]))
+                {
+                    case CalendarType.Gregorian:
+                        Greg = true;
+                        break;
+                    case CalendarType.Jalali:
+                        Jal = true;
+                        break;
+                    case CalendarType.Islamic:
+                        Isl = true;
+                        break;
+                    case CalendarType.Chinese:
+                        Chin = true;
+                        break;
+                    case CalendarType.Hebrew:
+                        Heb = true;
+                        break;
+                    case CalendarType.Japanese:
+                        Jap = true;
+                        break;
+                    case CalendarType.JapaneseLunisolar:
+                        JapL = true;
+                        break;
+                    case CalendarType.Julian:
+                        Jul = true;
+                        break;
+                    case CalendarType.Korean:
+                        Kor = true;
+                        break;
+                    case CalendarType.KoreanLunisolar:
+                        KorL = true;
+                        break;
+                    case CalendarType.Taiwan:
+                        Tai = true;
+                        break;
+                    case CalendarType.TaiwanLunisolar:
+                        TaiL = true;
+                        break;
+                    case CalendarType.UmAlQura:
+                        Umm = true;
+                        break;
+                }
+            }
+        }
+
+        private static bool Greg, Jal, Isl, Chin, Heb, Jap, JapL, Jul, Kor, KorL, Tai, TaiL, Umm;
+
+        /// <summary>
+        /// استخراج توصیف مربوط به یک تاریخ
+        /// </summary>
+        /// <param name="Date"> تاریخ مورد نظر </param>
+        /// <returns>اطلاعات تاریخ</returns>
+        public static List<DateInfo> GetDateInfo(DateTime Date)
+        {
+            List<DateInfo> returnValue = new List<DateInfo>();
+
+            if (DateDescribe == null)
+                return returnValue;
+
+            if (Greg)
+                returnValue.AddRange(GetHelper(Date.Month, Date.Day, (int)CalendarType.Gregorian));
+
+            if (Jal)
+            {
+                PersianCalendar I = new PersianCalendar();
+                returnValue.AddRange(GetHelper(I.GetMonth(Date), I.GetDayOfMonth(Date), (int)CalendarType.Jalali));
+            }
+
+            if (Isl)
+            {
+                HijriCalendar H = new HijriCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Islamic));
+            }
+
+            if (Chin)
+            {
+                ChineseLunisolarCalendar H = new ChineseLunisolarCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Chinese));
+            }
+
+            if (Heb)
+            {
+                HebrewCalendar H = new HebrewCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Hebrew));
+            }
+
+            if (Jap)
+            {
+                JapaneseCalendar H = new JapaneseCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Japanese));
+            }
+
+            if (JapL)
+            {
+                JapaneseLunisolarCalendar H = new JapaneseLunisolarCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.JapaneseLunisolar));
+            }
+
+            if (Jul)
+            {
+                JulianCalendar H = new JulianCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Julian));
+            }
+
+            if (Kor)
+            {
+                KoreanCalendar H = new KoreanCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Korean));
+            }
+
+            if (KorL)
+            {
+                KoreanLunisolarCalendar H = new KoreanLunisolarCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.KoreanLunisolar));
+            }
+
+            if (Tai)
+            {
+                TaiwanCalendar H = new TaiwanCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Taiwan));
+            }
+
+            if (TaiL)
+            {
+                TaiwanLunisolarCalendar H = new TaiwanLunisolarCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.TaiwanLunisolar));
+            }
+
+            if (Umm)
+            {
+                UmAlQuraCalendar H = new UmAlQuraCalendar();
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.UmAlQura));
+            }
+
+            return returnValue;
+        }
+
+        private static List<DateInfo> GetHelper(int M, int D, int C)
+        {
+            List<DateInfo> returnValue = new List<DateInfo>();
+            DataTable DT = DateDescribe.Tables[0];
+            DataRow[] Drs = DT.Select("Month=" + M + " AND Day=" + D + " AND CalendarType=" + C);
+
+            foreach (DataRow R in Drs)
+            {
+                DateInfo TD = new DateInfo();
+                TD.CalendarType = (CalendarType)Convert.ToInt32(R["CalendarType"]);
+                TD.Day = Convert.ToInt32(R["Day"]);
+                TD.Description = R["Description"].ToString();
+                TD.Holiday = Convert.ToBoolean(R["Holiday"]);
+                TD.Month = Convert.ToInt32(R["Month"]);
+
+                returnValue.Add(TD);
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// تبلیغ تاریخ به تقویم های مختلف
+        /// </summary>
+        /// <param name="Date">تاریخ جاری</param>
+        /// <param name="OutCalender">تقویم خروجی</param>
+        /// <param name="Format">فرمت تاریخ</param>
+        /// <returns>تاریخ به تقویم مورد نظر</returns>
+        public static string DateToString(DateTime Date, CalendarType OutCalender, string Format = "")
+        {
+            string returnValue = "";
+            System.Globalization.Calendar ToCalendar = null;
+
+            if (OutCalender == CalendarType.CurrentCalendar)
+                return Date.ToString(Format);
+            else if (OutCalender == CalendarType.Gregorian)
+                ToCalendar = new GregorianCalendar();
+            else if (OutCalender == CalendarType.Jalali)
+                ToCalendar = new PersianCalendar();
+            else if (OutCalender == CalendarType.Islamic)
+                ToCalendar = new HijriCalendar();
+            else if (OutCalender == CalendarType.Chinese)
+                ToCalendar = new ChineseLunisolarCalendar();
+            else if (OutCalender == CalendarType.Hebrew)
+                ToCalendar = new HebrewCalendar();
+            else if (OutCalender == CalendarType.Japanese)
+                ToCalendar = new JapaneseCalendar();
+            else if (OutCalender == CalendarType.JapaneseLunisolar)
+                ToCalendar = new JapaneseLunisolarCalendar();
+            else if (OutCalender == CalendarType.Julian)
+                ToCalendar = new JulianCalendar();
+            else if (OutCalender == CalendarType.Korean)
+                ToCalendar = new KoreanCalendar();
+            else if (OutCalender == CalendarType.KoreanLunisolar)
+                ToCalendar = new KoreanLunisolarCalendar();
+            else if (OutCalender == CalendarType.Taiwan)
+                ToCalendar = new TaiwanCalendar();
+            else if (OutCalender == CalendarType.TaiwanLunisolar)
+                ToCalendar = new TaiwanLunisolarCalendar();
+            else if (OutCalender == CalendarType.UmAlQura)
+                ToCalendar = new UmAlQuraCalendar();
+
+            int Year = ToCalendar.GetYear(Date);
+            int Month = ToCalendar.GetMonth(Date);
+            int Day = ToCalendar.GetDayOfMonth(Date);
+            int Hour = ToCalendar.GetHour(Date);
+            int Minute = ToCalendar.GetMinute(Date);
+            int Second = ToCalendar.GetSecond(Date);
+            double Millisecond = ToCalendar.GetMilliseconds(Date);
+
+            if (String.IsNullOrEmpty(Format))
+                Format = Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+            returnValue = Format;
+
+            if (Day == 0)
+                returnValue = returnValue.Replace("d", "");
+            else
+            {
+                returnValue = returnValue.Replace("dddd", Thread.CurrentThread.CurrentCulture.DateTimeFormat.DayNames[(int)ToCalendar.GetDayOfWeek(Date)]);
+                returnValue = returnValue.Replace("ddd", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedDayNames[(int)ToCalendar.GetDayOfWeek(Date)]);
+                returnValue = returnValue.Replace("dd", Day.ToString().PadLeft(2, '0'));
+                returnValue = returnValue.Replace("d", Day.ToString());
+            }
+
+            if (Millisecond == 0)
+                returnValue = returnValue.Replace("F", "");
+
+            returnValue = returnValue.Replace("F", "f");
+            returnValue = returnValue.Replace("fffffff", "fff");
+            returnValue = returnValue.Replace("ffffff", "fff");
+            returnValue = returnValue.Replace("fffff", "fff");
+            returnValue = returnValue.Replace("fff", Millisecond.ToString().PadLeft(3, '0'));
+            returnValue = returnValue.Replace("ff", (Millisecond % 100).ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("f", (Millisecond % 10).ToString());
+
+            returnValue = returnValue.Replace("gggg", "gg");
+            returnValue = returnValue.Replace("gg", System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetEraName(ToCalendar.GetEra(Date)));
+
+            returnValue = returnValue.Replace("HH", Hour.ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("H", Hour.ToString());
+
+            returnValue = returnValue.Replace("hh", (Hour == 0 ? 12 : Hour % 12).ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("h", (Hour == 00 ? 12 : Hour % 12).ToString());
+
+            returnValue = returnValue.Replace("zzz", Date.Subtract(Date.ToUniversalTime()).TotalHours.ToString());
+
+            returnValue = returnValue.Replace("mm", Minute.ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("m", Minute.ToString());
+
+            returnValue = returnValue.Replace("MMMM", Thread.CurrentThread.CurrentCulture.DateTimeFormat.MonthNames[Month - 1]);
+            returnValue = returnValue.Replace("MMM", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames[Month - 1]);
+            returnValue = returnValue.Replace("MM", Month.ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("M", Month.ToString());
+
+            returnValue = returnValue.Replace("ss", Second.ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("s", Second.ToString());
+
+            returnValue = returnValue.Replace("tt", "t");
+
+            if (Hour >= 12)
+                returnValue = returnValue.Replace("t", Thread.CurrentThread.CurrentCulture.DateTimeFormat.PMDesignator);
+            else
+                returnValue = returnValue.Replace("t", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AMDesignator);
+
+            returnValue = returnValue.Replace("yyyyyyyy", Year.ToString().PadLeft(8, '0'));
+            returnValue = returnValue.Replace("yyyy", (Year % 10000).ToString().PadLeft(4, '0'));
+            returnValue = returnValue.Replace("yy", (Year % 100).ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("y", (Year % 1000).ToString());
+
+            return returnValue;
+        }
+    }
+}

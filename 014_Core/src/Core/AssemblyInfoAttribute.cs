@@ -1,0 +1,11 @@
+using System;
+using CommonUtilities;
+
+namespace Core
+{
+    class AssemblyInfoAttribute:Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {}
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using CommonUtilities;
+using Interfaces;
+
+namespace Core
+{
+    sealed class ParseError
+    {
+        string TextString;
+        int LineNumber;
+        string MethodString;
+
+        public ParseError()
+        { }
+
+        public string Text
+        {
+            get { return TextString; }
+            set { TextString = value; }
+        }
+
+        public int Line
+        {
+            get { return LineNumber; }
+            set { LineNumber = value; }
+        }
+
+        public string Method
+        {
+            get { return MethodString; }
+            set { MethodString = value; }
+        }
+    }
+
+    sealed class WordRecord
+    {
+        string DirectWord;
+        int LineNumber;
+        string MethodString;
+        string LanguageName;
+        int PerorationTypeValue;
+        int Index;
+
+        public WordRecord()
+        { }
+
+        public string Word
+        {
+            get { return DirectWord; }
+            set { DirectWord = value; }
+        }
+
+        public int GetIndex()
+        { return DirectWord.Length; }
+
+        public int Line
+        {
+            get { return LineNumber; }
+            set { LineNumber = value; }
+        }
+
+        public string Method
+        {
+            get { return MethodString; }
+            set { MethodString = value; }
+        }
+
+        public string Language
+        {
+            get { return LanguageName; }
+            set { LanguageName = value; }
+        }
+
+        public int PerorationType
+        {
+            get { return PerorationTypeValue; }
+            set { PerorationTypeValue = value; }
+        }
+
+        public int LineIndex
+        {
+            get { return Index; }
+            set { Index = value; }
+        }
+    }
+}
