@@ -24,12 +24,12 @@ namespace CommonUtil
 
         public static string ConvertWord(string Word)
         {
-            string[] CWord = ConvertList.Split('|');
+            string[] CWord = (ConvertList ?? "").Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
             string Answer = Word;
 
             for (int i = 0; i < CWord.Length; i++)
             {
-                string[] TT = CWord[i].Split('=');
+                string[] TT = CWord[i].Split('-');
                 Answer = Answer.Replace(TT[0], TT[1]);
             }
 

@@ -633,6 +633,38 @@ namespace Calvotra.Win.GraphicalButton
 
 		#region Rectangles
 
+		/// <summary>
+		/// Sets where the image and the text are drawn: the area less a margin on each side, shared
+		/// between the two as TextImageRelation says (both take all of it for Overlay).
+		/// </summary>
+		private void Rectangles_Creator(int margin, Rectangle whole)
+		{
+			Rectangle inner = Rectangle.Inflate(whole, -margin, -margin);
+			int w = Image == null ? 0 : Math.Min(Image.Width, inner.Width);
+			int h = Image == null ? 0 : Math.Min(Image.Height, inner.Height);
+			rectangleImage = inner;
+			rectangleText = inner;
+			switch (TextImageRelation)
+			{
+				case TextImageRelation.ImageBeforeText:
+					rectangleImage = new Rectangle(inner.X, inner.Y, w, inner.Height);
+					rectangleText = new Rectangle(inner.X + w, inner.Y, inner.Width - w, inner.Height);
+					break;
+				case TextImageRelation.TextBeforeImage:
+					rectangleText = new Rectangle(inner.X, inner.Y, inner.Width - w, inner.Height);
+					rectangleImage = new Rectangle(inner.Right - w, inner.Y, w, inner.Height);
+					break;
+				case TextImageRelation.ImageAboveText:
+					rectangleImage = new Rectangle(inner.X, inner.Y, inner.Width, h);
+					rectangleText = new Rectangle(inner.X, inner.Y + h, inner.Width, inner.Height - h);
+					break;
+				case TextImageRelation.TextAboveImage:
+					rectangleText = new Rectangle(inner.X, inner.Y, inner.Width, inner.Height - h);
+					rectangleImage = new Rectangle(inner.X, inner.Bottom - h, inner.Width, h);
+					break;
+			}
+		}
+
 		private Rectangle RectangleV(Rectangle whole, ContentAlignment whereToDraw, int width, int height)
 		{
 			int x, y;
