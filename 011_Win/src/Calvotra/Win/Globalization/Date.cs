@@ -31,15 +31,15 @@ namespace Calvotra.Win.Globalization
         {
             System.Globalization.Calendar ToCalendar = null;
 
-            if (FromCalender == CalendarType.CurrentCalendar)
+            if (FromCalender == CalendarType.Default)
                 ToCalendar = Thread.CurrentThread.CurrentCulture.Calendar;
             else if (FromCalender == CalendarType.Gregorian)
                 ToCalendar = new GregorianCalendar();
-            else if (FromCalender == CalendarType.Jalali)
+            else if (FromCalender == CalendarType.Persian)
                 ToCalendar = new PersianCalendar();
-            else if (FromCalender == CalendarType.Islamic)
+            else if (FromCalender == CalendarType.Hijri)
                 ToCalendar = new HijriCalendar();
-            else if (FromCalender == CalendarType.Chinese)
+            else if (FromCalender == CalendarType.ChineseLunisolar)
                 ToCalendar = new ChineseLunisolarCalendar();
             else if (FromCalender == CalendarType.Hebrew)
                 ToCalendar = new HebrewCalendar();
@@ -145,7 +145,7 @@ namespace Calvotra.Win.Globalization
                                 case 't':
                                     {
                                         String S = Date.Substring(0, B);
-                                        DateTime ST = ToCalendar.ToDateTime(0, 0, 0, 12, 0, 0, 0, 0);
+                                        DateTime ST = DateTime.Today.AddHours(12);
                                         if (String.Compare(S, ST.ToString("tt"), true) == 0 && hour < 12)
                                             hour = hour + 12;
                                     }
@@ -197,13 +197,13 @@ namespace Calvotra.Win.Globalization
                     case CalendarType.Gregorian:
                         Greg = true;
                         break;
-                    case CalendarType.Jalali:
+                    case CalendarType.Persian:
                         Jal = true;
                         break;
-                    case CalendarType.Islamic:
+                    case CalendarType.Hijri:
                         Isl = true;
                         break;
-                    case CalendarType.Chinese:
+                    case CalendarType.ChineseLunisolar:
                         Chin = true;
                         break;
                     case CalendarType.Hebrew:
@@ -257,19 +257,19 @@ namespace Calvotra.Win.Globalization
             if (Jal)
             {
                 PersianCalendar I = new PersianCalendar();
-                returnValue.AddRange(GetHelper(I.GetMonth(Date), I.GetDayOfMonth(Date), (int)CalendarType.Jalali));
+                returnValue.AddRange(GetHelper(I.GetMonth(Date), I.GetDayOfMonth(Date), (int)CalendarType.Persian));
             }
 
             if (Isl)
             {
                 HijriCalendar H = new HijriCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Islamic));
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Hijri));
             }
 
             if (Chin)
             {
                 ChineseLunisolarCalendar H = new ChineseLunisolarCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Chinese));
+                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.ChineseLunisolar));
             }
 
             if (Heb)
@@ -362,15 +362,15 @@ namespace Calvotra.Win.Globalization
             string returnValue = "";
             System.Globalization.Calendar ToCalendar = null;
 
-            if (OutCalender == CalendarType.CurrentCalendar)
+            if (OutCalender == CalendarType.Default)
                 return Date.ToString(Format);
             else if (OutCalender == CalendarType.Gregorian)
                 ToCalendar = new GregorianCalendar();
-            else if (OutCalender == CalendarType.Jalali)
+            else if (OutCalender == CalendarType.Persian)
                 ToCalendar = new PersianCalendar();
-            else if (OutCalender == CalendarType.Islamic)
+            else if (OutCalender == CalendarType.Hijri)
                 ToCalendar = new HijriCalendar();
-            else if (OutCalender == CalendarType.Chinese)
+            else if (OutCalender == CalendarType.ChineseLunisolar)
                 ToCalendar = new ChineseLunisolarCalendar();
             else if (OutCalender == CalendarType.Hebrew)
                 ToCalendar = new HebrewCalendar();
@@ -431,8 +431,8 @@ namespace Calvotra.Win.Globalization
             returnValue = returnValue.Replace("HH", Hour.ToString().PadLeft(2, '0'));
             returnValue = returnValue.Replace("H", Hour.ToString());
 
-            returnValue = returnValue.Replace("hh", (Hour == 0 ? 12 : Hour % 12).ToString().PadLeft(2, '0'));
-            returnValue = returnValue.Replace("h", (Hour == 00 ? 12 : Hour % 12).ToString());
+            returnValue = returnValue.Replace("hh", (Hour % 12 == 0 ? 12 : Hour % 12).ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("h", (Hour % 12 == 0 ? 12 : Hour % 12).ToString());
 
             returnValue = returnValue.Replace("zzz", Date.Subtract(Date.ToUniversalTime()).TotalHours.ToString());
 
