@@ -138,7 +138,7 @@ namespace Abjad4.Abjad
 			this.btnClear.Image = App.ImageHolder.image;
 			this.btnClear.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnClear.Name = "btnClear";
-			this.btnClear.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnClear.TemplateImage")));
+			this.btnClear.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnClear.TemplateImage")));
 			this.btnClear.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnClear.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnClear.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -154,7 +154,7 @@ namespace Abjad4.Abjad
 			this.btnJame.Image = App.ImageHolder.image;
 			this.btnJame.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnJame.Name = "btnJame";
-			this.btnJame.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnJame.TemplateImage")));
+			this.btnJame.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnJame.TemplateImage")));
 			this.btnJame.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnJame.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnJame.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -170,7 +170,7 @@ namespace Abjad4.Abjad
 			this.btnMenha.Image = App.ImageHolder.image;
 			this.btnMenha.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnMenha.Name = "btnMenha";
-			this.btnMenha.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnMenha.TemplateImage")));
+			this.btnMenha.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnMenha.TemplateImage")));
 			this.btnMenha.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnMenha.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnMenha.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -186,7 +186,7 @@ namespace Abjad4.Abjad
 			this.btnZarb.Image = App.ImageHolder.image;
 			this.btnZarb.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnZarb.Name = "btnZarb";
-			this.btnZarb.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnZarb.TemplateImage")));
+			this.btnZarb.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnZarb.TemplateImage")));
 			this.btnZarb.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnZarb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnZarb.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -202,7 +202,7 @@ namespace Abjad4.Abjad
 			this.btnTaghsim.Image = App.ImageHolder.image;
 			this.btnTaghsim.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnTaghsim.Name = "btnTaghsim";
-			this.btnTaghsim.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnTaghsim.TemplateImage")));
+			this.btnTaghsim.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnTaghsim.TemplateImage")));
 			this.btnTaghsim.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnTaghsim.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnTaghsim.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -218,7 +218,7 @@ namespace Abjad4.Abjad
 			this.btnMothal.Image = App.ImageHolder.image;
 			this.btnMothal.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnMothal.Name = "btnMothal";
-			this.btnMothal.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnMothal.TemplateImage")));
+			this.btnMothal.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnMothal.TemplateImage")));
 			this.btnMothal.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnMothal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnMothal.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -234,7 +234,7 @@ namespace Abjad4.Abjad
 			this.btnSarHaddeAsli.Image = App.ImageHolder.image;
 			this.btnSarHaddeAsli.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnSarHaddeAsli.Name = "btnSarHaddeAsli";
-			this.btnSarHaddeAsli.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnSarHaddeAsli.TemplateImage")));
+			this.btnSarHaddeAsli.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnSarHaddeAsli.TemplateImage")));
 			this.btnSarHaddeAsli.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnSarHaddeAsli.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnSarHaddeAsli.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
@@ -250,7 +250,7 @@ namespace Abjad4.Abjad
 			this.btnJazr.Image = App.ImageHolder.image;
 			this.btnJazr.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnJazr.Name = "btnJazr";
-			this.btnJazr.TemplateImage = ((Calvotra.Win.GraphicalButton.Templates.BasicTemplateImage)(resources.GetObject("btnJazr.TemplateImage")));
+			this.btnJazr.TemplateImage = ((System.Drawing.Image)(resources.GetObject("btnJazr.TemplateImage")));
 			this.btnJazr.TemplateImageDirection = System.Windows.Forms.Orientation.Horizontal;
 			this.btnJazr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnJazr.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;

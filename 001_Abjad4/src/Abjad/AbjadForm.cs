@@ -361,7 +361,7 @@ namespace Abjad4.Abjad
         private void btnHazfGozaresh_Click(object sender, EventArgs e)
         {
             if (lstReport.SelectedItems.Count == 0) return;
-            if (lstReport.SelectedItems[0].Index == lstReport.SelectedItems.Count - 1) return;
+            if (lstReport.SelectedItems[0].Index < 0) return;
             int selVoroodi = lstReport.SelectedItems[0].Index;
             if (selVoroodi > 0)
             {

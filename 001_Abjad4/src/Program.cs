@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace Abjad4
+{
+    static class Program
+    {
+        /// <summary>
+        /// Loads the abjad methods, the word list, the settings and the plug-ins found beside the
+        /// exe, then opens the main window.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Data.Load(Application.StartupPath);
+            Application.Run(new MainWindow());
+        }
+    }
+}
