@@ -30,6 +30,9 @@ namespace GodNames
         private NumericUpDown LongEst;
         private Label label5;
 
+        // The plugin that owns this form
+        public App Plugin;
+
         public MainForm()
         {
             InitializeComponent();
@@ -71,7 +74,7 @@ namespace GodNames
             if (RemoveShaddah.Checked) s = abjad.RemoveTashdid(s);
 
             calcButton.Visible = false;
-            progress.Visible = false;
+            progress.Visible = true;
 
             ResultText.Text = PluginStore.GetNameAbjadKabir(s, (int)ShortEst.Value, (int)LongEst.Value, abjad, progress);
 
