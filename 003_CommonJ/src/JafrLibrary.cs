@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
-using CommonUtils;
+using CommonUtil;
 using DotCounter;
 using AbjadVazie;
 using AbjadKabir;
@@ -16,7 +16,7 @@ namespace CommonJ
 
         static readonly char[] JafrJame = { 'س', 'ب', 'ِ', 'م', ' ', 'ا', 'ّ', 'ه', 'ع', 'و', 'م', 'ی', 'أ', 'ح', 'ج', 'ز', 'إ', 'خ', 'ت', 'ه', 'ا', 'ت', 'ک', 'ن', 'س', 'ا', 'ن', 'ي', 'خ', 'ل', 'ق', 'ه', 'م', 'ا', 'ن', 'ج', 'و', 'م', 'و', 'ً', 'ه', 'و', 'س', 'م', 'ن', 'إ', 'م', 'ا', 'و', 'ل', 'ه', 'س', 'و', 'و', 'ج', 'ز', 'م', 'ه', 'ا', 'ل', 'م', 'أ', 'ث', 'ر', 'ی', 'ل', 'ب', 'ي','و' };
 
-        internal static readonly string[] LafzChars;
+        internal static readonly string[] LafzChars = { "الف", "با", "جیم", "دال", "ها", "واو", "زا", "حا", "طا", "یا", "کاف", "لام", "میم", "نون", "سین", "عین", "فا", "صاد", "قاف", "را", "شین", "تا", "ثا", "خا", "ذال", "ضاد", "ظا", "غین" };
 
         //---AbjadKabir---
         static global::AbjadKabir.Abjad _AbjadKabir = new global::AbjadKabir.Abjad();
@@ -1547,6 +1547,16 @@ namespace CommonJ
                 int Asi = A1Abtas.IndexOf(Text[i]);
                 str1 += BastTasaodHarfiAbtas[Asi];
             }
+            return str1;
+        }
+        /// <summary>
+        /// بسط تابعی: هر حرف به جای خود در جدول
+        /// </summary>
+        private static string BastTasaodTabie(string Text, string A1, string Table)
+        {
+            string str1 = "";
+            for (int i = 0; i < Text.Length; i = i + 1)
+                str1 += Table[A1.IndexOf(Text[i])];
             return str1;
         }
         /// <summary>
