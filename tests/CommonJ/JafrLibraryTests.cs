@@ -1,0 +1,73 @@
+using CommonJ;
+using Xunit;
+
+namespace Abjad4.Tests
+{
+    public class JafrLibraryTests
+    {
+        [Fact]
+        public void ValuesAWordByTheThreeMethods()
+        {
+            Assert.Equal(353, JafrLibrary.AbjadKabir("جعفر"));
+            Assert.Equal(3 + 16 + 17 + 20, JafrLibrary.AbjadVazie("جعفر"));
+            Assert.Equal(2, JafrLibrary.DotCounter("جعفر"));
+        }
+
+        [Fact]
+        public void NumberToAbjadKabirWritesEachDigitAndMarksThousands()
+        {
+            Assert.Equal("جنش", JafrLibrary.NumberToAbjadKabir(353).Trim());
+            // A lone 1 in the thousands is left out: 1000 is written غ alone.
+            Assert.Equal("دلر غ", JafrLibrary.NumberToAbjadKabir(1234).Trim());
+            Assert.Equal("بغ", JafrLibrary.NumberToAbjadKabir(2000).Trim());
+        }
+
+        [Fact]
+        public void SmallJafrTakesFourLettersFromTheValue()
+        {
+            Assert.Equal("بیاا", JafrLibrary.JSSK("جعفر"));
+            Assert.Equal("بیاا", JafrLibrary.JSSK("353"));
+            // A remainder of 0 counts as the full 37 and 10.
+            Assert.Equal("دزاب", JafrLibrary.JSSK("370"));
+            // Four letters at a time, then the whole; spaces and other signs are dropped first.
+            Assert.Equal("بیاا,بحاا اااا", JafrLibrary.JSSK4Letters("جعفر محمد!"));
+        }
+
+        [Fact]
+        public void SpellsOutTheLetters()
+        {
+            Assert.Equal("جیمعینفارا", JafrLibrary.Lafz("جعفر"));
+            Assert.Equal("یمیناا", JafrLibrary.BayenatHorof("جعفر"));
+            Assert.Equal(JafrLibrary.Lafz("جیمعینفارا"), JafrLibrary.Batn("جعفر"));
+        }
+
+        [Fact]
+        public void BastSubstitutesEachLetterOnce()
+        {
+            Assert.Equal("دسصق", JafrLibrary.BastTadil("ج ع-ف ر1"));
+            // ا→ب and ب→ا swap; a letter already replaced is not replaced again.
+            Assert.Equal("با", JafrLibrary.BastTadil("اب"));
+            Assert.Equal("جاعنفقرص", JafrLibrary.BastTanaghoz("جعفر"));
+        }
+
+        [Fact]
+        public void CircleTablesMapAndGroupTheLetters()
+        {
+            Assert.Equal("تطظف", JafrLibrary.ValueOfCircleAbtas("جعفر"));
+            Assert.Equal("فجعر", JafrLibrary.ErabAhtam("جعفر"));
+            // The same letter's repeats are grouped at its place in the order.
+            Assert.Equal("دمم", JafrLibrary.ErabAbjad("مدم"));
+        }
+
+        [Fact]
+        public void PermutationsTurnTheLettersUntilTheyComeBack()
+        {
+            Assert.Equal("رجعففرجععفرججعفر", JafrLibrary.BastEqran("جعفر"));
+            Assert.Equal("جرعفجفرعجعفر", JafrLibrary.BastAvan("جعفر"));
+            Assert.Equal("فرجعجعفر", JafrLibrary.BastTamlik("جعفر", 2));
+            // Laght steps by Count and, on a place already taken, starts from the next one.
+            Assert.Equal("فجرع", JafrLibrary.Laght("جعفر", 2));
+            Assert.Equal("جع", JafrLibrary.BastEqran("جع"));
+        }
+    }
+}
