@@ -42,6 +42,26 @@ namespace MostahselehTarhGhaleb
 			}
         }
 		
+		private void btn_Click (object sender ,EventArgs e )
+		{
+			if (cmbFrom.SelectedIndex < 1)
+			{
+				return;
+			}
+			string text = txtText2.Text;
+			int index = text.IndexOf (cmbFrom.Text);
+			if (chkReplaceAll.Checked)
+			{
+				text = text.Replace (cmbFrom.Text ,cmbTo.Text);
+			}
+			else if (index > -1)
+			{
+				text = text.Substring (0 ,index) + cmbTo.Text + text.Substring (index + cmbFrom.Text.Length);
+			}
+			txtText2.Text = text;
+			txtFinalList.AppendText (cmbErrorCode.Text + " " + text + Environment.NewLine);
+		}
+		
 		private void cmbFrom_SelectedIndexChanged (object sender,EventArgs e)
 		{
 			if (cmbErrorCode.SelectedIndex == -1)

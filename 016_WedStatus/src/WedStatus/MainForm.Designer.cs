@@ -69,12 +69,14 @@ namespace WedStatus
             next.UseVisualStyleBackColor = true;
             next.Click += new EventHandler(number_Click);
             picExit.Cursor = Cursors.Hand;
+            picExit.Image = (System.Drawing.Image)StringResources.ResourceManager.GetObject("Exit");
             picExit.Location = new System.Drawing.Point(259, 84);
             picExit.Name = "picExit";
             picExit.Size = new System.Drawing.Size(24, 24);
             picExit.TabIndex = 4;
             picExit.TabStop = false;
             picNext.Cursor = Cursors.Hand;
+            picNext.Image = (System.Drawing.Image)StringResources.ResourceManager.GetObject("Next");
             picNext.Location = new System.Drawing.Point(229, 84);
             picNext.Name = "picNext";
             picNext.Size = new System.Drawing.Size(24, 24);

@@ -16,12 +16,27 @@ namespace WedStatus
         PictureBox picNext;
         Label l_picExit;
         Label l_picNext;
+        App app;
+        public static string values;
+        public static bool tashdid;
+        public static bool duplicate;
+
+        public bool NeedDictionary
+        {
+            get { return false; }
+        }
+
+        public void Setapp(App app)
+        {
+            this.app = app;
+        }
 
         public MainForm()
         {
             InitializeComponent();
             this.Text = StringResources.Name;
             this.label1.Text = StringResources.AppMessage;
+            first_word_TextChanged(this, EventArgs.Empty);
         }
 
         private void first_word_TextChanged(object sender, EventArgs e)
