@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Interfaces;
+using Xunit;
+
+namespace Abjad4.Tests
+{
+    [Collection("Forms")]
+    public class MostahselehTarhGhalebTests
+    {
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void ReplacesOnceThenAllAndKeepsTheFinalList()
+        {
+            var app = new MostahselehTarhGhaleb.App();
+            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
+            app.Words = new List<WordDic>();
+            app.ConvertList = "";
+            app.License = new LicenseManager.LicenseManager();
+            Form form = app.AppForm;
+            form.Show();
+            try
+            {
+                TextBox text = Get<TextBox>(form, "txtText2");
+                ComboBox from = Get<ComboBox>(form, "cmbFrom");
+                ComboBox to = Get<ComboBox>(form, "cmbTo");
+                Button replace = Get<Button>(form, "btnReplace");
+
+                // With "any text" chosen, the replace group is off and the search clears the text.
+                Assert.False(to.Enabled);
+                Get<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal("", text.Text);
+
+                text.Text = "متن خطا، متن خطا";
+                from.SelectedIndex = 2;
+                to.SelectedIndex = 1;
+                Get<ComboBox>(form, "cmbErrorCode").SelectedIndex = 3;
+                Assert.True(to.Enabled);
+                replace.PerformClick();
+                Assert.Equal("فقط شماره خطا، متن خطا", text.Text);
+                text.Text = "متن خطا، متن خطا";
+                Get<CheckBox>(form, "chkReplaceAll").Checked = true;
+                replace.PerformClick();
+                Assert.Equal("فقط شماره خطا، فقط شماره خطا", text.Text);
+
+                string list = Get<TextBox>(form, "txtFinalList").Text;
+                Assert.Equal("-err:1 فقط شماره خطا، متن خطا" + Environment.NewLine + "-err:1 فقط شماره خطا، فقط شماره خطا" + Environment.NewLine, list);
+                Get<Button>(form, "btnReplaceAll").PerformClick();
+                object settings = typeof(MostahselehTarhGhaleb.App).Assembly.GetType("MostahselehTarhGhaleb.Properties.Settings").GetProperty("Default").GetValue(null);
+                Assert.Equal(list, settings.GetType().GetProperty("FinalList").GetValue(settings));
+            }
+            finally { form.Dispose(); }
+        }
+    }
+}
