@@ -79,7 +79,7 @@ namespace NadeAli
                     max = lines[i].Length;
             }
 
-            for (int i = 1; i <= max; i++)
+            for (int i = 0; i <= max; i++)
                 resultListView.Columns.Add("");
 
             char[] charString;

@@ -1,0 +1,18 @@
+using System.Reflection;
+using NadeAli;
+
+namespace App.Singletons
+{
+    internal static class InjectHelper
+    {
+        /// <summary>
+        /// Hands the app to each field of the form that holds one.
+        /// </summary>
+        internal static void FillForm(MainForm form, NadeAli.App app)
+        {
+            foreach (FieldInfo field in typeof(MainForm).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                if (field.FieldType.IsAssignableFrom(typeof(NadeAli.App)))
+                    field.SetValue(form, app);
+        }
+    }
+}
