@@ -1,5 +1,5 @@
 using System;
-using CommonUtilities;
+using CommonUtil;
 
 namespace Core
 {

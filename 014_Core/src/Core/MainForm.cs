@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using CommonUtilities;
+using CommonUtil;
 using Interfaces;
 
 namespace Core
@@ -21,13 +21,13 @@ namespace Core
             set { TextString = value; }
         }
 
-        public int Line
+        public int Index
         {
             get { return LineNumber; }
             set { LineNumber = value; }
         }
 
-        public string Method
+        public string Word
         {
             get { return MethodString; }
             set { MethodString = value; }
@@ -55,31 +55,31 @@ namespace Core
         public int GetIndex()
         { return DirectWord.Length; }
 
-        public int Line
+        public int SourceIndex
         {
             get { return LineNumber; }
             set { LineNumber = value; }
         }
 
-        public string Method
+        public string Source
         {
             get { return MethodString; }
             set { MethodString = value; }
         }
 
-        public string Language
+        public string Category
         {
             get { return LanguageName; }
             set { LanguageName = value; }
         }
 
-        public int PerorationType
+        public int RelationType
         {
             get { return PerorationTypeValue; }
             set { PerorationTypeValue = value; }
         }
 
-        public int LineIndex
+        public int ResultIndex
         {
             get { return Index; }
             set { Index = value; }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using CommonUtilities;
+using CommonUtil;
 using Interfaces;
 
 namespace Core

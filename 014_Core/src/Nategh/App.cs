@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.ComponentModel;
 using System.Configuration.Assemblies;
-using CommonUtilities;
+using CommonUtil;
 using System.Reflection.Emit;
 using System.Reflection;
 using System.Resources;

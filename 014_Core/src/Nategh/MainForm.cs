@@ -17,6 +17,7 @@ namespace Nategh
 // ===============================================================
 
 		public List<WordDic> lWords;
+		public App MyApp;
 		string[] relationNames;
 		bool isFilling = false;
 		private IContainer components;
@@ -304,7 +305,7 @@ namespace Nategh
 			if (this.isFilling)
 			{ return; }
 			criteria.SuffixText = this.txtWordName.Text.Trim().ToLower();
-			criteria.MinimumLength = this.cmbLetter.SelectedIndex - 1;
+			criteria.MinimumLength = this.cmbLetter.SelectedIndex > 0 ? Convert.ToInt32(this.cmbLetter.Text) - 1 : -1;
 			criteria.LengthFlag = this.cmbWordGender.SelectedIndex;
 			criteria.MinimumRank = 0;
 			criteria.PrefixText = this.cmbWordRelat.Text;
@@ -421,11 +422,11 @@ namespace Nategh
 			string Relation = "";
 			if (this.lvData.SelectedItems[0].SubItems[2].Text == this.relationNames[2])
 			{
-				Relation = string.Join<char>("\u200C", this.lvData.SelectedItems[0].Text.ToCharArray());
+				Relation = string.Join<char>("", this.lvData.SelectedItems[0].Text.ToCharArray());
 			}
 			else if (this.lvData.SelectedItems[0].SubItems[2].Text == this.relationNames[3])
 			{
-				Relation = string.Join<char>("\u200C", this.lvData.SelectedItems[0].Text.ToCharArray().Reverse());
+				Relation = string.Join<char>("", this.lvData.SelectedItems[0].Text.ToCharArray().Reverse());
 			}
 			if (this.txtWordComent.Text.IndexOf(Relation) > -1)
 			{
