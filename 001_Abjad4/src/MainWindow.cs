@@ -29,6 +29,7 @@ namespace Abjad4
             Controls.Add(menu);
 
             AddScreen<Abjad.AbjadForm>("محاسبه‌گر ابجد");
+            AddScreen<Quran.QuranForm>("قرآن کریم");
             foreach (IAPP app in Data.Apps)
             {
                 IAPP plugin = app;

@@ -9,6 +9,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace MSHTML
 {
+    [ComImport, Guid("626FC520-A41E-11CF-A731-00A0C9082637"), TypeIdentifier]
+    public interface IHTMLDocument
+    {
+    }
+
     [ComImport, Guid("332C4425-26CB-11D0-B483-00C04FD90119"), TypeIdentifier]
     public interface IHTMLDocument2 : IHTMLDocument
     {

@@ -21,7 +21,7 @@ namespace Abjad4.Quran
         private int _Index=0;
         private int _Verses=0;
         /// <summary>
-        /// StartVerse is stored on its own; nothing here derives it from Index or Verses or checks
+        /// StartPageIndex is stored on its own; nothing here derives it from Number or NumberOfVerses or checks
         /// them against each other.
         /// </summary>
         private int _StartVerse=0;
@@ -41,31 +41,31 @@ namespace Abjad4.Quran
         {
         }
 
-        public int Index
+        public int Number
         {
             get { return _Index; }
             set { _Index = value; }
         }
 
-        public int Verses
+        public int NumberOfVerses
         {   
             get { return _Verses; }
             set { _Verses = value; }
         }
 
-        public int StartVerse
+        public int StartPageIndex
         {
             get { return _StartVerse; }
             set { _StartVerse = value; }
         }
 
-        public string Name
+        public string ArabicName
         {
             get { return _Name; }
             set { _Name = value; }
         }
 
-        public string TransliteratedName
+        public string PersianName
         {
             get { return _TransliteratedName; }
             set { _TransliteratedName = value; }
@@ -77,13 +77,13 @@ namespace Abjad4.Quran
             set { _EnglishName = value; }
         }
 
-        public string Type
+        public string ChapterType
         {
             get { return _Type; }
             set { _Type = value; }
         }
 
-        public int Order
+        public int OrderWhenDescended
         {
             get { return _Order; }
             set { _Order = value; }
@@ -95,13 +95,13 @@ namespace Abjad4.Quran
             set { _Juz = value; }
         }
 
-        public int Hizb
+        public int Page
         {
             get { return _Hizb; }
             set { _Hizb = value; }
         }
 
-        public string Bismillah
+        public string AudioUrl
         {
             get { return _Bismillah; }
             set { _Bismillah = value; }
@@ -110,8 +110,8 @@ namespace Abjad4.Quran
     }
     
     /// <summary>
-    /// Nothing here ties SuraIndex to a QuranChapter.Index or keeps AyaIndex within that chapter's
-    /// Verses, so callers must keep them consistent.
+    /// Nothing here ties ChapterId to a QuranChapter.Number or keeps Number within that chapter's
+    /// NumberOfVerses, so callers must keep them consistent.
     /// </summary>
     public class QuranData
     {
@@ -120,7 +120,7 @@ namespace Abjad4.Quran
         private int _AyaNo = 0;
         private string _Text;
         /// <summary>
-        /// nText is assigned separately from Text, and nothing here keeps the two in step.
+        /// PlainText is assigned separately from Text, and nothing here keeps the two in step.
         /// </summary>
         private string _nText;
         /// <summary>
@@ -131,7 +131,7 @@ namespace Abjad4.Quran
         /// <summary>
         /// The no. of the sura containing this aya
         /// </summary>
-        public int SuraIndex
+        public int ChapterId
         {
             get { return _SuraNo; }
             set { _SuraNo = value; }
@@ -140,7 +140,7 @@ namespace Abjad4.Quran
         /// <summary>
         /// The Index of this aya in its container sura
         /// </summary>
-        public int AyaIndex
+        public int Number
         {
             get { return _AyaNo; }
             set { _AyaNo = value; }
@@ -158,7 +158,7 @@ namespace Abjad4.Quran
         /// <summary>
         /// the text of the aya without diac.
         /// </summary>
-        public string nText
+        public string PlainText
         {
             get { return _nText; }
             set { _nText = value; }

@@ -50,6 +50,11 @@ namespace Abjad4.Reader
             set { _HomePage = value; }
         }
 
+        public string HomeUrl { get { return HomePage; } set { HomePage = value; } }
+        public string DocumentText { get { return Html; } set { wbPage.DocumentText = Html = value; } }
+        public bool ScriptErrorsSuppressed { get { return wbPage.ScriptErrorsSuppressed; } set { wbPage.ScriptErrorsSuppressed = value; } }
+        public string CssText { get; set; }
+
         /// <summary>
         /// Gets the word under evaluation; setting it shows its value.
         /// </summary>
@@ -201,7 +206,7 @@ namespace Abjad4.Reader
                             // read through a text range.
                             if (doc.selection.type.ToLower() == "text")
                             {
-                                IHTMLTxtRange txtRange = doc.selection.createRange();
+                                IHTMLTxtRange txtRange = doc.selection.createRange() as IHTMLTxtRange;
                                 if (txtRange != null)
                                 {
                                     if (txtRange.text != null)
