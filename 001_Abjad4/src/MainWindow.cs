@@ -30,6 +30,7 @@ namespace Abjad4
 
             AddScreen<Abjad.AbjadForm>("محاسبه‌گر ابجد");
             AddScreen<Quran.QuranForm>("قرآن کریم");
+            AddScreen<Reader.ReaderForm>("خواننده");
             foreach (IAPP app in Data.Apps)
             {
                 IAPP plugin = app;

@@ -12,5 +12,15 @@ namespace App
         {
             return name + separator + version;
         }
+
+        /// <summary>
+        /// Writes each <paramref name="letter"/> of the text as the plain alef (ا) it is written
+        /// on, over the whole text (Letters.Page), so an address copied from Quran script names
+        /// the file as it is spelt.
+        /// </summary>
+        public static string Modify(char letter, string text, Letters scope)
+        {
+            return text.Replace(letter, 'ا');
+        }
     }
 }

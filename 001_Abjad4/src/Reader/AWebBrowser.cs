@@ -63,6 +63,7 @@ namespace Abjad4.Reader
             get { return AWordUnderCursor; }
             set
             {
+                AWordUnderCursor = value;
                 try
                 {
                     // The conversion runs before evaluation, so the total reflects the converted
