@@ -29,6 +29,8 @@ namespace Abjad4
             Controls.Add(menu);
 
             AddScreen<Abjad.AbjadForm>("محاسبه‌گر ابجد");
+            AddScreen<Quran.QuranForm>("قرآن کریم");
+            AddScreen<Reader.ReaderForm>("خواننده");
             foreach (IAPP app in Data.Apps)
             {
                 IAPP plugin = app;
