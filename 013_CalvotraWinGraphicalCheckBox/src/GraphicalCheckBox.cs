@@ -310,6 +310,24 @@ namespace Calvotra.Win.GraphicalCheckBox
 
         #region CONSTRUCTOR AND DESTRUCTOR
 
+        public GraphicalCheckBox()
+        {
+            m_AutoCheck = true;
+            m_CheckAlign = ContentAlignment.MiddleLeft;
+            m_CheckItemCount = 2;
+            m_ImageAlign = ContentAlignment.MiddleRight;
+            m_TextAlign = ContentAlignment.MiddleCenter;
+            m_TextStyle = ETextStyle.None;
+            m_TextImageRelation = TextImageRelation.Overlay;
+
+            InitializeComponent();
+
+            SetStyle(ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         #region DESIGNER GENERATED CODE
 
         [DebuggerNonUserCode()]
@@ -350,6 +368,15 @@ namespace Calvotra.Win.GraphicalCheckBox
 
             this.Name = "GraphicalCheckBox";
             this.Size = new System.Drawing.Size(158, 24);
+            this.MouseLeave += new System.EventHandler(this.GraphicalCheckBox_MouseLeave);
+            this.MouseEnter += new System.EventHandler(this.GraphicalCheckBox_MouseEnter);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GraphicalCheckBox_KeyDown);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.GraphicalCheckBox_KeyUp);
+            this.GotFocus += new System.EventHandler(this.GraphicalCheckBox_GotFocus);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GraphicalCheckBox_MouseDown);
+            this.FontChanged += new System.EventHandler(this.GraphicalCheckBox_FontChanged);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.GraphicalCheckBox_MouseUp);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.GraphicalCheckBox_Paint);
             this.ResumeLayout(false);
 
         }
@@ -359,12 +386,12 @@ namespace Calvotra.Win.GraphicalCheckBox
 
         void GraphicalCheckBox_MouseLeave(object sender, EventArgs e)
         {
-            CurrentStatus = 1;
+            CurrentStatus = 0;
         }
 
         void GraphicalCheckBox_MouseEnter(object sender, EventArgs e)
         {
-            CurrentStatus = 0;
+            CurrentStatus = 1;
         }
 
         void GraphicalCheckBox_KeyDown(object sender, KeyEventArgs e)
@@ -525,7 +552,7 @@ namespace Calvotra.Win.GraphicalCheckBox
                 {
                     Rectangle DestRectangle = new Rectangle(0, 0, this.Width, this.Height);
                     DestRectangle.Inflate(0, -1);
-                    DestRectangle = AlignmentRectangle(DestRectangle, m_CheckAlign, m_ImageBitmap_0[0].Width, m_ImageBitmap_0[1].Height);
+                    DestRectangle = AlignmentRectangle(DestRectangle, m_CheckAlign, m_ImageBitmap_0[0].Width, m_ImageBitmap_0[0].Height);
 
                     try
                     {
@@ -647,6 +674,38 @@ namespace Calvotra.Win.GraphicalCheckBox
 
             Rectangle Rct = new Rectangle(R.X + XX, R.Y + YY, Width, Height);
             return Rct;
+        }
+
+        /// <summary>
+        /// Sets where the image and the text are drawn: the area less a margin on each side, shared
+        /// between the two as TextImageRelation says (both take all of it for Overlay).
+        /// </summary>
+        private void DrawCustomizedContent(int Margin, Rectangle Whole)
+        {
+            Rectangle Inner = Rectangle.Inflate(Whole, -Margin, -Margin);
+            int W = Image == null ? 0 : Math.Min(Image.Width, Inner.Width);
+            int H = Image == null ? 0 : Math.Min(Image.Height, Inner.Height);
+            m_ImageRectangle = Inner;
+            m_TextRectangle = Inner;
+            switch (TextImageRelation)
+            {
+                case TextImageRelation.ImageBeforeText:
+                    m_ImageRectangle = new Rectangle(Inner.X, Inner.Y, W, Inner.Height);
+                    m_TextRectangle = new Rectangle(Inner.X + W, Inner.Y, Inner.Width - W, Inner.Height);
+                    break;
+                case TextImageRelation.TextBeforeImage:
+                    m_TextRectangle = new Rectangle(Inner.X, Inner.Y, Inner.Width - W, Inner.Height);
+                    m_ImageRectangle = new Rectangle(Inner.Right - W, Inner.Y, W, Inner.Height);
+                    break;
+                case TextImageRelation.ImageAboveText:
+                    m_ImageRectangle = new Rectangle(Inner.X, Inner.Y, Inner.Width, H);
+                    m_TextRectangle = new Rectangle(Inner.X, Inner.Y + H, Inner.Width, Inner.Height - H);
+                    break;
+                case TextImageRelation.TextAboveImage:
+                    m_TextRectangle = new Rectangle(Inner.X, Inner.Y, Inner.Width, Inner.Height - H);
+                    m_ImageRectangle = new Rectangle(Inner.X, Inner.Bottom - H, Inner.Width, H);
+                    break;
+            }
         }
 
         private void DrawImage(PaintEventArgs e, int OffSet)
