@@ -316,6 +316,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             m_CheckAlign = ContentAlignment.MiddleLeft;
             m_CheckItemCount = 2;
             m_ImageAlign = ContentAlignment.MiddleRight;
+            m_Text = "";
             m_TextAlign = ContentAlignment.MiddleCenter;
             m_TextStyle = ETextStyle.None;
             m_TextImageRelation = TextImageRelation.Overlay;
