@@ -29,6 +29,8 @@ namespace Abjad4
             Controls.Add(menu);
 
             AddScreen<Abjad.AbjadForm>("محاسبه‌گر ابجد");
+            AddScreen<Abjad.DicSearchForm>("جستجو در واژه‌نامه");
+            AddScreen<Options.OptionForm>("تنظیمات");
             foreach (IAPP app in Data.Apps)
             {
                 IAPP plugin = app;

@@ -5,7 +5,6 @@
  * AbjadPlugins.Selected, which the form loads on open and updates on each committed choice. When
  * nothing matches, the user may add the word to the dictionary file and leave an encoded note.
  */
-using Abjad4.Quran;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -68,7 +67,7 @@ namespace Abjad4.Abjad
 
             Ader = WordHelper.RemoveSigns(Word);
 
-            intValue = (cmdDefinition.SelectedItem as Plugin).Method.WordToValue(Ader);
+            intValue = (cmdDefinition.SelectedItem as AbjadPlugins).Method.WordToValue(Ader);
             txtJomle.Text = "";
             List<WordDic> words;
             if (blnKalameh)
@@ -104,9 +103,8 @@ namespace Abjad4.Abjad
             if (intValue > 0 && lstQuran != null)
             {
                 strbResult.AppendLine(intValue.ToString());
-                // Entries are picked by Ader text, not by intValue; their IDs then select
-                // dictionary words.
-                var ids = lstQuran.Where(x => x.Ader.Contains(Ader)).OrderBy(x => x.ID).Select(x => x.ID).ToArray();
+                // Entries of the word's value are picked; their IDs then select dictionary words.
+                var ids = lstQuran.Where(x => x.Ader == intValue.ToString()).OrderBy(x => x.ID).Select(x => x.ID).ToArray();
                 var words2 = Data.Words.Where(x => ids.Contains(x.ID)).OrderBy(x => x.Word).ToArray();
                 for (int i = 0; i < words2.Length; i++)
                 {
@@ -135,7 +133,7 @@ namespace Abjad4.Abjad
 
                     // The new ID is the last entry's ID plus one, so a last ID of 5000 gives 5001.
                     Data.Words.Add(new WordDic(Data.Words[Data.Words.Count - 1].ID + 1, Ader, Ader.Length));
-                    CommonUtil.Data.SaveFile(Data.Words, Path.Combine(AbjadPlugins.DataPath, "WordDic.bin"));
+                    CommonUtil.Data.SaveFile(Data.Words, Path.Combine(AbjadPlugins.DataPath, Data.WordsFile));
                 }
             }
         }
@@ -152,7 +150,7 @@ namespace Abjad4.Abjad
 
         private void cmdDefinition_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            AbjadPlugins.Selected = cmdDefinition.SelectedItem as Plugin;
+            AbjadPlugins.Selected = cmdDefinition.SelectedItem as AbjadPlugins;
         }
     }
 }

@@ -179,15 +179,17 @@ namespace Abjad4.Options
             byte[] bts = new byte[fs.Length];
             int i = fs.Read(bts, 0, bts.Length);
             fs.Close();
-            string[] sArr = Encoding.Unicode.GetString(bts).Replace("\r\n", "\n").Replace("\0", "\n").Split(new char[] { '\n' });
+            string[] sArr = Encoding.Unicode.GetString(bts).TrimStart('\uFEFF').Replace("\r\n", "\n").Replace("\0", "\n").Split(new char[] { '\n' });
             progressBar.Value = 0;
             progressBar.Maximum = sArr.Length;
             int count = 0;
             for (int j = 0; j < sArr.Length; j++)
             {
                 progressBar.Value = j;
-                sArr[j] = CommonUtil.Data.DBConvert(CommonUtil.WordHelper.CleanContent(sArr[j]));
-                if (sArr[j].Length > 1 && (CommonUtil.WordHelper.IsFarsi(sArr[j]) || CommonUtil.WordHelper.IsEnglish(sArr[j])) && Data.Words.Find((s) => (s.Word == sArr[j])) == null)
+                // IsFarsi knows the Persian kaf, so it checks the line before DBConvert.
+                string clean = CommonUtil.WordHelper.CleanContent(sArr[j]);
+                sArr[j] = CommonUtil.Data.DBConvert(clean);
+                if (sArr[j].Length > 1 && (CommonUtil.WordHelper.IsFarsi(clean) || CommonUtil.WordHelper.IsEnglish(sArr[j])) && Data.Words.Find((s) => (s.Word == sArr[j])) == null)
                 {
                     #region
                     try
