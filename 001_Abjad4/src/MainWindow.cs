@@ -31,6 +31,7 @@ namespace Abjad4
             AddScreen<Abjad.AbjadForm>("محاسبه‌گر ابجد");
             AddScreen<Abjad.DicSearchForm>("جستجو در واژه‌نامه");
             AddScreen<Options.OptionForm>("تنظیمات");
+            AddScreen<Options.ContactUSForm>("تماس با ما");
             foreach (IAPP app in Data.Apps)
             {
                 IAPP plugin = app;

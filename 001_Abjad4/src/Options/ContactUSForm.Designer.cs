@@ -81,7 +81,7 @@ namespace Abjad4.Options
 
                 eMail = HttpUtility.HtmlEncode(eMail);
 
-                if (UpdateSoapClient.SaveUserMessage(Global.ClsGlobal.GetCompanyCode(App.SettingsStore.GetLoginName()), Global.ClsGlobal.GetCompanyName(App.SettingsStore.GetLoginName()), Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName()), eMail, strMessage))
+                if (UpdateSoapClient.ContactUS(Global.ClsGlobal.GetCompanyCode(App.SettingsStore.GetLoginName()), Global.ClsGlobal.GetCompanyName(App.SettingsStore.GetLoginName()), Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName()), eMail, strMessage))
                 {
                     DialogResult result = MessageBox.Show(Global.ClsGlobal.MessageShowText());
                     btn_Ok.Enabled = false;
@@ -108,8 +108,8 @@ namespace Abjad4.Options
         private string GetSystemInfo()
         {
             StringBuilder strBuilder = new StringBuilder();
-            strBuilder.AppendLine("UUID: " + GetComputerInfo("Win32_ComputerSystemProduct", "UUID", true));
-            strBuilder.AppendLine("Total Physical Memory: " + (Convert.ToInt64(GetComputerInfo("Win32_OperatingSystem", "TotalVisibleMemorySize", true)) / 1024 / 1024 / 8) + " MB");
+            strBuilder.AppendLine("UUID: " + GetComputerInfo("Win32_ComputerSystemProduct", "UUID", false));
+            strBuilder.AppendLine("Total Physical Memory: " + (Convert.ToInt64(GetComputerInfo("Win32_OperatingSystem", "TotalVisibleMemorySize", true)) / 1024) + " MB");
 
             strBuilder.AppendLine(String.Concat(new string[]
 			{

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Windows.Forms;
 using Abjad4.Update;
 
 namespace Abjad4
@@ -38,11 +37,19 @@ namespace Abjad4
         public static List<UpdateFile> Files { get; private set; } = new List<UpdateFile>();
 
         /// <summary>
+        /// The program's folder, whose files the update replaces.
+        /// </summary>
+        public static string ProgramFolder
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
+        }
+
+        /// <summary>
         /// The folder fetched files wait in until ProcessPendingUpdate applies them.
         /// </summary>
         public static string PendingFolder
         {
-            get { return Path.Combine(Application.StartupPath, "Update"); }
+            get { return Path.Combine(ProgramFolder, "Update"); }
         }
 
         /// <summary>
@@ -61,7 +68,7 @@ namespace Abjad4
                 {
                     string[] parts = line.Trim('\r').Split('\t');
                     UpdateFile file = new UpdateFile { Name = parts[0], Modified = DateTime.Parse(parts[1], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind).ToUniversalTime(), Url = parts[2] };
-                    if (IsNewer(file, Path.Combine(Application.StartupPath, file.Name)))
+                    if (IsNewer(file, Path.Combine(ProgramFolder, file.Name)))
                         Files.Add(file);
                 }
             }
@@ -110,7 +117,7 @@ namespace Abjad4
             {
                 if (pending.EndsWith(".part"))
                     continue;
-                string target = Path.Combine(Application.StartupPath, pending.Substring(PendingFolder.Length + 1));
+                string target = Path.Combine(ProgramFolder, pending.Substring(PendingFolder.Length + 1));
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 if (File.Exists(target))
                 {
@@ -119,7 +126,7 @@ namespace Abjad4
                     File.Move(target, target + ".old");
                 }
                 File.Move(pending, target);
-                Files.RemoveAll(f => Path.GetFullPath(Path.Combine(Application.StartupPath, f.Name)) == Path.GetFullPath(target));
+                Files.RemoveAll(f => Path.GetFullPath(Path.Combine(ProgramFolder, f.Name)) == Path.GetFullPath(target));
             }
             UpdateExist = Files.Count > 0;
         }
