@@ -15,13 +15,7 @@ namespace Abjad4.Tests.CalculatorPlugin
         // The plug-in as the host joins it: data and licence handed to App, then its form shown.
         public CalculatorTests()
         {
-            var app = new Calculator.App();
-            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
-            app.Words = new List<WordDic>();
-            app.ConvertList = "";
-            app.Tashdid = false;
-            app.RemoveDuplicate = false;
-            app.License = new LicenseManager.LicenseManager();
+            var app = FormDriver.Plugin<Calculator.App>();
             form = app.AppForm;
             form.Show();
         }

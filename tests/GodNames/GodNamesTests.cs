@@ -11,12 +11,7 @@ namespace Abjad4.Tests.GodNames
         // The plug-in as the host makes it: the three abjad methods and the host's settings handed on.
         static global::GodNames.App NewApp()
         {
-            var app = new global::GodNames.App();
-            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
-            app.Words = new List<WordDic>();
-            app.ConvertList = "";
-            app.Tashdid = false;
-            app.RemoveDuplicate = false;
+            var app = FormDriver.Plugin<global::GodNames.App>();
             return app;
         }
 

@@ -1,5 +1,8 @@
+using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Interfaces;
 
 namespace Abjad4.Tests
 {
@@ -9,6 +12,16 @@ namespace Abjad4.Tests
     static class FormDriver
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// The plug-in of type T as the program joins it: the host's start finds it beside the
+        /// exe and hands it the abjad methods, the word list, the settings and the licence.
+        /// </summary>
+        public static T Plugin<T>() where T : IAPP
+        {
+            Data.Load(AppDomain.CurrentDomain.BaseDirectory);
+            return Data.Apps.OfType<T>().Single();
+        }
 
         public static T Get<T>(object form, string field)
         {

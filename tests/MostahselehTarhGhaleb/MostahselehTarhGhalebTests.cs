@@ -18,11 +18,7 @@ namespace Abjad4.Tests
         [Fact]
         public void ReplacesOnceThenAllAndKeepsTheFinalList()
         {
-            var app = new MostahselehTarhGhaleb.App();
-            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
-            app.Words = new List<WordDic>();
-            app.ConvertList = "";
-            app.License = new LicenseManager.LicenseManager();
+            var app = FormDriver.Plugin<MostahselehTarhGhaleb.App>();
             Form form = app.AppForm;
             form.Show();
             try

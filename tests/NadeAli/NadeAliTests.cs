@@ -12,11 +12,7 @@ namespace Abjad4.Tests.NadeAli
         // The plug-in as the host makes it: its App with the host's data, its form shown.
         static Form Open()
         {
-            IAPP app = new global::NadeAli.App();
-            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
-            app.Words = new List<WordDic>();
-            app.ConvertList = "";
-            app.License = new LicenseManager.LicenseManager();
+            var app = FormDriver.Plugin<global::NadeAli.App>();
             Form form = app.AppForm;
             form.Show();
             return form;

@@ -28,13 +28,8 @@ namespace Abjad4.Tests.Nategh
         // The plug-in as the host starts it: its data handed over and its form shown.
         static Form Open()
         {
-            var app = new global::Nategh.App();
-            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
+            var app = FormDriver.Plugin<global::Nategh.App>();
             app.Words = Dictionary();
-            app.ConvertList = "";
-            app.Tashdid = false;
-            app.RemoveDuplicate = false;
-            app.License = new LicenseManager.LicenseManager();
             Form form = app.AppForm;
             form.Show();
             return form;

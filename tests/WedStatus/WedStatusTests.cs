@@ -12,13 +12,7 @@ namespace Abjad4.Tests
         // The plug-in as the host joins it: created, handed the methods and settings, its form shown.
         static Form Open()
         {
-            var app = new WedStatus.App();
-            app.Abjad = new List<AbjadPlugins> { new AbjadPlugins(new AbjadKabir.Abjad()), new AbjadPlugins(new AbjadVazie.Abjad()), new AbjadPlugins(new DotCounter.Abjad()) };
-            app.Words = new List<WordDic>();
-            app.ConvertList = "";
-            app.Tashdid = false;
-            app.RemoveDuplicate = false;
-            app.License = new LicenseManager.LicenseManager();
+            var app = FormDriver.Plugin<WedStatus.App>();
             Form form = app.AppForm;
             form.Show();
             return form;
