@@ -12,6 +12,9 @@ namespace Abjad4
         [STAThread]
         static void Main()
         {
+            // Mono's web service client hands its reply to the calling thread's context, which the
+            // waiting UI thread would never run: the host's calls keep no such context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Data.Load(Application.StartupPath);

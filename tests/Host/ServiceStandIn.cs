@@ -37,6 +37,8 @@ namespace Abjad4.Tests
             string root = Path.Combine(Path.GetTempPath(), "abjad-service-" + Guid.NewGuid().ToString("N"));
             Service = new UpdateService.Service(port, Path.Combine(root, "files"), Path.Combine(root, "messages"));
             Service.Start();
+            // As Program.Main does, so the client's calls do not wait on the UI thread's context.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
         }
     }
 }
