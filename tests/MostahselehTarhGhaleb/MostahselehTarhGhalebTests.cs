@@ -4,16 +4,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Interfaces;
 using Xunit;
+using static Abjad4.Tests.FormDriver;
 
 namespace Abjad4.Tests
 {
     [Collection("Forms")]
     public class MostahselehTarhGhalebTests
     {
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         [Fact]
         public void ReplacesOnceThenAllAndKeepsTheFinalList()

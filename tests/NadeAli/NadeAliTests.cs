@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Interfaces;
 using Xunit;
+using static Abjad4.Tests.FormDriver;
 
 namespace Abjad4.Tests.NadeAli
 {
@@ -18,10 +19,6 @@ namespace Abjad4.Tests.NadeAli
             return form;
         }
 
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
 
         static string[] Run(Form form, string text, int from, int to)
         {

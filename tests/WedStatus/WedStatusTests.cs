@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Interfaces;
 using Xunit;
+using static Abjad4.Tests.FormDriver;
 
 namespace Abjad4.Tests
 {
@@ -18,10 +19,6 @@ namespace Abjad4.Tests
             return form;
         }
 
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         // Types both names, clicks the button and gives the verdict shown: "exit", "next" or "".
         static string Verdict(Form form, string first, string last)
