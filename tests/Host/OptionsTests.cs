@@ -132,6 +132,13 @@ namespace Abjad4.Tests
                 Assert.Equal("4", Get<Label>(options, "lblWordCount").Text);
                 List<WordDic> saved = (List<WordDic>)CommonUtil.Data.LoadFile(Path.Combine(Folder, "Data", Data.WordsFile));
                 Assert.Equal(words, saved.Select(w => w.Word));
+                // The plug-ins hold the list the import created.
+                Assert.All(Data.Apps, app => Assert.Same(Data.Words, app.Words));
+                // A second import's lines are appended to the residue file.
+                string residue = Path.Combine(Application.UserAppDataPath, "Residue.ab");
+                long before = new FileInfo(residue).Length;
+                Import(main, "قلم");
+                Assert.Equal(before + Encoding.Unicode.GetByteCount("قلم\n"), new FileInfo(residue).Length);
             }
         }
 

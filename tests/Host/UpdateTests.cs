@@ -33,14 +33,16 @@ namespace Abjad4.Tests
         }
 
         /// <summary>
-        /// Puts a file in the service's folder (or, with local set, the program's) written at the given time.
+        /// Puts a file in the service's folder (or, with local set, the program's) written at the
+        /// given time, or, without one, at the file system's own time, finer than Mono sets.
         /// </summary>
-        string Hold(string name, string text, DateTime written, bool local = false)
+        string Hold(string name, string text, DateTime? written, bool local = false)
         {
             string file = Path.Combine(local ? Folder : service.FilesFolder, subfolder, name);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllText(file, text);
-            File.SetLastWriteTimeUtc(file, written);
+            if (written != null)
+                File.SetLastWriteTimeUtc(file, written.Value);
             return file;
         }
 
@@ -60,7 +62,7 @@ namespace Abjad4.Tests
                 Assert.Empty(Dialogs.Answer(update.PerformClick, "No"));
                 Assert.False(UpdateApp.UpdateExist);
 
-                Hold("note.txt", "new", now.AddHours(1));
+                Hold("note.txt", "new", null);
                 Assert.Single(Dialogs.Answer(update.PerformClick, "Yes"));
                 for (int i = 0; i < 50 && File.ReadAllText(mine) != "new"; i++)
                 {
@@ -127,7 +129,8 @@ namespace Abjad4.Tests
                 Assert.Contains("UUID: " + new Guid(File.ReadAllText("/etc/machine-id").Trim()).ToString().ToUpperInvariant(), body);
                 Assert.Contains("Machine Name: " + Environment.MachineName, body);
                 Assert.Contains("سلام &lt;دوست&gt;", body);
-                Assert.Contains("user@example.com", message.ToString());
+                Assert.Equal("user@example.com", (string)message.Element("Email"));
+                Assert.Equal(Environment.UserName, (string)message.Element("UserName"));
                 Assert.False(send.Enabled);
             }
             }

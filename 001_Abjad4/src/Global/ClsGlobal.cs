@@ -2,8 +2,8 @@ namespace Global
 {
     /// <summary>
     /// The user's Abjad account as the contact form reads it, and the texts it shows after
-    /// sending. The program has no sign-in, so no login has an account: the ID is 0, the user
-    /// name is the login name and there is no company.
+    /// sending. The program has no sign-in, so no login has an account: the ID is 0 and the user
+    /// name is the login name.
     /// </summary>
     public static class ClsGlobal
     {
@@ -15,16 +15,6 @@ namespace Global
         public static string GetAbjadUserName(string loginName)
         {
             return loginName;
-        }
-
-        public static string GetCompanyCode(string loginName)
-        {
-            return "";
-        }
-
-        public static string GetCompanyName(string loginName)
-        {
-            return "";
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Abjad4.Options
 
                 eMail = HttpUtility.HtmlEncode(eMail);
 
-                if (UpdateSoapClient.ContactUS(Global.ClsGlobal.GetCompanyCode(App.SettingsStore.GetLoginName()), Global.ClsGlobal.GetCompanyName(App.SettingsStore.GetLoginName()), Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName()), eMail, strMessage))
+                if (UpdateSoapClient.ContactUS(Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName()), "", eMail, "", strMessage))
                 {
                     DialogResult result = MessageBox.Show(Global.ClsGlobal.MessageShowText());
                     btn_Ok.Enabled = false;

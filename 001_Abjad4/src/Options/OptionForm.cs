@@ -39,9 +39,11 @@ namespace Abjad4.Options
             if (Data.Words == null)
             {
                 Data.Words = new List<Interfaces.WordDic>();
+                foreach (Interfaces.IAPP app in Data.Apps)
+                    app.Words = Data.Words;
             }
             // Data.Words is created empty here if absent, so the database handlers below can count
-            // and search it without null checks.
+            // and search it without null checks; the plug-ins are handed the same list.
             lblWordCount.Text = Data.Words.Count.ToString();
             // Read before the label is cleared, because the clear would otherwise lose the format.
             statusFormat = lblStatus.Text;
@@ -173,7 +175,7 @@ namespace Abjad4.Options
             btnConvert.Enabled = false;
             // Accepted lines are also appended, newline-terminated and in UTF-16, to Residue.ab
             // under the user's application data folder.
-            FileStream ff = new FileStream(System.IO.Path.Combine(Application.UserAppDataPath, "Residue.ab"), FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream ff = new FileStream(System.IO.Path.Combine(Application.UserAppDataPath, "Residue.ab"), FileMode.Append, FileAccess.Write);
 
             FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
             byte[] bts = new byte[fs.Length];

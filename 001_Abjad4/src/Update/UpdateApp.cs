@@ -81,11 +81,12 @@ namespace Abjad4
 
         /// <summary>
         /// A service file is newer when the program has no such file or its own was written
-        /// earlier.
+        /// earlier. The times are compared to the microsecond, the finest that Mono keeps when it
+        /// dates a fetched file, so an applied file is not offered again.
         /// </summary>
         public static bool IsNewer(UpdateFile file, string localPath)
         {
-            return !File.Exists(localPath) || File.GetLastWriteTimeUtc(localPath) < file.Modified;
+            return !File.Exists(localPath) || File.GetLastWriteTimeUtc(localPath).Ticks / 10 < file.Modified.Ticks / 10;
         }
 
         /// <summary>
