@@ -13,11 +13,13 @@ namespace Abjad4.Tests.Nategh
     {
         // Related to "کتابخانه" at the default lengths 4 to 10: کتابخانه‌ها holds it, کتاب and خانه lie in it,
         // باتک lies in it read backward; تاب is too short, کتابخانه‌های‌ملی too long, کتابخانه is itself.
+        // The words are kept in the dictionary's spelling (ك, ي), as the host's import keeps them, so
+        // the results are shown in it, while the lines searched are typed with ک and ی.
         static List<WordDic> Dictionary()
         {
             string[] words = { "کتاب", "خانه", "کتابخانه‌ها", "باتک", "تاب", "کتابخانه‌های‌ملی", "کتابخانه", "دریا", "سیب" };
             int[] categories = { 1, 2, 1, 3, 1, 1, 1, 2, 1 };
-            return words.Select((w, i) => new WordDic(i, w, categories[i])).ToList();
+            return words.Select((w, i) => new WordDic(i, CommonUtil.Data.DBConvert(w), categories[i])).ToList();
         }
 
         static T F<T>(object o, string name)
@@ -55,11 +57,11 @@ namespace Abjad4.Tests.Nategh
         {
             using (Form form = Search(Open(), "کتاب‌خانه\r\nدریاچه"))
             {
-                Assert.Equal(new[] { "کتابخانهها 1 1", "خانه 2 1", "کتاب 2 1", "باتک 3 1", "دریا 2 2" }, Rows(form));
+                Assert.Equal(new[] { "كتابخانهها 1 1", "خانه 2 1", "كتاب 2 1", "باتك 3 1", "دريا 2 2" }, Rows(form));
                 string report = F<TextBox>(form, "txtOutput").Text;
-                Assert.Contains("1 - کتابخانه", report);
-                Assert.Contains("2 - دریاچه", report);
-                Assert.Contains("خانه، کتاب", report);
+                Assert.Contains("1 - كتابخانه", report);
+                Assert.Contains("2 - درياچه", report);
+                Assert.Contains("خانه، كتاب", report);
             }
         }
 
@@ -71,11 +73,11 @@ namespace Abjad4.Tests.Nategh
                 F<NumericUpDown>(form, "numUpDwRelatDepthMax").Value = 3;
                 List<string> rows = Rows(Search(form, "کتابخانه"));
                 Assert.Contains("تاب 2 1", rows);
-                Assert.DoesNotContain(rows, r => r.StartsWith("کتابخانه ") || r.StartsWith("کتابخانههایملی"));
+                Assert.DoesNotContain(rows, r => r.StartsWith("كتابخانه ") || r.StartsWith("كتابخانههايملي"));
                 // Lengths given the wrong way round are swapped.
                 F<NumericUpDown>(form, "numUpDwRelatDepthMax").Value = 20;
                 F<NumericUpDown>(form, "numUpDwRelatResultsMax").Value = 14;
-                Assert.Equal(new[] { "کتابخانههایملی 1 1" }, Rows(Search(form, "کتابخانه")));
+                Assert.Equal(new[] { "كتابخانههايملي 1 1" }, Rows(Search(form, "کتابخانه")));
             }
         }
 
@@ -86,11 +88,11 @@ namespace Abjad4.Tests.Nategh
             {
                 ListView grid = F<ListView>(form, "lvData");
                 TextBox source = F<TextBox>(form, "txtWordComent");
-                foreach (string word in new[] { "کتاب", "باتک" })
+                foreach (string word in new[] { "كتاب", "باتك" })
                 {
                     grid.SelectedItems.Clear();
                     grid.Items.Cast<ListViewItem>().First(i => i.Text == word).Selected = true;
-                    Assert.Equal("کتابخانه", source.Text);
+                    Assert.Equal("كتابخانه", source.Text);
                     Assert.Equal(0, source.SelectionStart);
                     Assert.Equal(4, source.SelectionLength);
                 }
@@ -112,15 +114,15 @@ namespace Abjad4.Tests.Nategh
                     combo.SelectedIndex = 0;
                     return words;
                 };
-                Assert.Equal(new[] { "دریا" }, pick(F<ComboBox>(form, "cmbLetter"), "3"));
-                Assert.Equal(new[] { "کتابخانهها", "خانه", "کتاب", "باتک" }, pick(F<ComboBox>(form, "cmbLetter"), "2"));
+                Assert.Equal(new[] { "دريا" }, pick(F<ComboBox>(form, "cmbLetter"), "3"));
+                Assert.Equal(new[] { "كتابخانهها", "خانه", "كتاب", "باتك" }, pick(F<ComboBox>(form, "cmbLetter"), "2"));
                 ComboBox relation = F<ComboBox>(form, "cmbWordGender");
-                Assert.Equal(new[] { "خانه", "کتاب", "دریا" }, pick(relation, (string)relation.Items[2]));
-                Assert.Equal(new[] { "کتابخانهها" }, pick(F<ComboBox>(form, "comboBox3"), "10"));
-                Assert.Equal(new[] { "خانه", "دریا" }, pick(F<ComboBox>(form, "cmbWordRelat"), "2"));
+                Assert.Equal(new[] { "خانه", "كتاب", "دريا" }, pick(relation, (string)relation.Items[2]));
+                Assert.Equal(new[] { "كتابخانهها" }, pick(F<ComboBox>(form, "comboBox3"), "10"));
+                Assert.Equal(new[] { "خانه", "دريا" }, pick(F<ComboBox>(form, "cmbWordRelat"), "2"));
                 F<TextBox>(form, "txtWordName").Text = "خانه";
                 filter.PerformClick();
-                Assert.Equal(new[] { "کتابخانهها 1 2", "خانه 2 2" }, Rows(form));
+                Assert.Equal(new[] { "كتابخانهها 1 2", "خانه 2 2" }, Rows(form));
             }
         }
 
@@ -152,7 +154,7 @@ namespace Abjad4.Tests.Nategh
                 form.BeginInvoke(new Action(() => F<Button>(form, "btnFinder").PerformClick()));
                 Search(form, "کتابخانه\nدریاچه");
                 Assert.DoesNotContain(Rows(form), r => r.EndsWith(" 2"));
-                Assert.DoesNotContain("دریاچه", F<TextBox>(form, "txtOutput").Text);
+                Assert.DoesNotContain("درياچه", F<TextBox>(form, "txtOutput").Text);
                 Assert.True(F<Button>(form, "btnSearch").Enabled);
             }
         }

@@ -147,7 +147,7 @@ namespace Nategh
 					{
 						entry.Word = Pair[Pair.Length - 1];
 					}
-					entry.Word = entry.Word.ToLower().Trim();
+					entry.Word = CommonUtil.Data.DBConvert(entry.Word.ToLower().Trim());
 					entry.Text = "";
 					entries.Add(entry);
 				}
