@@ -14,21 +14,27 @@ namespace CommonJ
         public const string ErabAhtam = "اهطمفشذبوینصتضجزکسقثظدحلعرخغ";
         /// <summary>The letters by their value's digit: ایقغ بکر جلش دمت هنث وسخ زعذ حفض طصظ</summary>
         public const string ErabEghagh = "ایقغبکرجلشدمتهنثوسخزعذحفضطصظ";
+        /// <summary>Every second letter of the abjad (ا ج ه ز …), then the letters between them</summary>
+        public const string ErabAjhaz = "اجهزطکمسفقشثذظبدوحیلنعصرتخضغ";
+
+        /// <summary>
+        /// The counterparts (نظیره دایره ای) of each order: for each place in its circle of 28
+        /// letters, the letter across the circle, 14 places on.
+        /// </summary>
+        public const string NazirehAbjad = "سعفصقرشتثخذضظغابجدهوزحطیکلمن";
+        public const string NazirehAjhaz = "بدوحیلنعصرتخضغاجهزطکمسفقشثذظ";
+        public const string NazirehAhtam = "جزکسقثظدحلعرخغاهطمفشذبوینصتض";
+        public const string NazirehEghagh = "نثوسخزعذحفضطصظایقغبکرجلشدمته";
+        public const string NazirehAbtas = "ضطظعغفقکلمنوهیابتثجحخدذرزسشص";
 
         // Orders not known: left empty.
         public const string ErabAvilmn = "";
-        public const string ErabAjhaz = "";
         public const string ErabAtfaz = "";
         public const string ErabAghbar = "";
         public const string ErabAtjkh = "";
 
-        public const string NazirehAbjad = "";
-        public const string NazirehAjhaz = "";
-        public const string NazirehAhtam = "";
         public const string NazirehAtfaz = "";
-        public const string NazirehEghagh = "";
         public const string NazirehAghbar = "";
-        public const string NazirehAbtas = "";
         public const string NazirehAtjkh = "";
 
         public const string BastTasaodHarfiAbjad = "";

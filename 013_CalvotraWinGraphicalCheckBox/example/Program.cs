@@ -16,7 +16,11 @@ static class Program
         Label state = new Label { Location = new Point(12, 50), AutoSize = true, Text = "State: 0" };
         DemoBox box = new DemoBox { Location = new Point(12, 12), Text = "Three states", CheckItemCount = 3 };
         box.TemplateImage = PlaceholderGrid(16, 3);
-        box.Click += delegate { state.Text = "State: " + box.CurrentChecked; Console.WriteLine(state.Text); };
+        // The box raises Click before it advances, so the label follows MouseUp and KeyUp, which
+        // come after its own handlers have advanced the state it draws.
+        void Show() { state.Text = "State: " + box.CurrentChecked; Console.WriteLine(state.Text); }
+        box.MouseUp += (s, e) => Show();
+        box.KeyUp += (s, e) => Show();
         form.Controls.Add(box);
         form.Controls.Add(state);
 
@@ -73,7 +77,7 @@ class DemoBox : GraphicalCheckBox
         }
         MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
         OnMouseDown(m);
-        OnMouseUp(m);
         OnClick(m);
+        OnMouseUp(m);
     }
 }

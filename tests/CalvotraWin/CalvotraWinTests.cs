@@ -96,6 +96,8 @@ namespace Abjad4.Tests.CalvotraWin
             string am = Thread.CurrentThread.CurrentCulture.DateTimeFormat.AMDesignator;
             Assert.Equal(Nowruz1403.AddHours(14.5), Date.StringToDate("1403/1/1 2:30 " + pm, CalendarType.Persian, "yyyy/M/d h:m t"));
             Assert.Equal(Nowruz1403.AddHours(2.5), Date.StringToDate("1403/1/1 2:30 " + am, CalendarType.Persian, "yyyy/M/d h:m t"));
+            Assert.Equal(Nowruz1403.AddMinutes(30), Date.StringToDate("1403/1/1 12:30 " + am, CalendarType.Persian, "yyyy/M/d h:m t"));
+            Assert.Equal(Nowruz1403.AddHours(12.5), Date.StringToDate("1403/1/1 12:30 " + pm, CalendarType.Persian, "yyyy/M/d h:m t"));
 
             Assert.Equal("12:00 " + pm, Date.DateToString(Nowruz1403.AddHours(12), CalendarType.Persian, "hh:mm tt"));
             Assert.Equal("12:05 " + am, Date.DateToString(Nowruz1403.AddMinutes(5), CalendarType.Persian, "h:mm tt"));

@@ -57,6 +57,11 @@ namespace Abjad4.Tests
             Assert.Equal("فجعر", JafrLibrary.ErabAhtam("جعفر"));
             // The same letter's repeats are grouped at its place in the order.
             Assert.Equal("دمم", JafrLibrary.ErabAbjad("مدم"));
+            // A counterpart is the letter across the order's circle, 14 places on; Ajhaz is every
+            // second letter of the abjad, then the letters between them.
+            Assert.Equal("فبجو", JafrLibrary.NazirehCircleAbjad("جعفر"));
+            Assert.Equal("دسصق", JafrLibrary.NazirehCircleAjhaz("جعفر"));
+            Assert.Equal("هدول", JafrLibrary.ValueOfCircleAjhaz("جعفر"));
         }
 
         [Fact]

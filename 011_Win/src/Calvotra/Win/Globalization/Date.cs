@@ -148,6 +148,8 @@ namespace Calvotra.Win.Globalization
                                         DateTime ST = DateTime.Today.AddHours(12);
                                         if (String.Compare(S, ST.ToString("tt"), true) == 0 && hour < 12)
                                             hour = hour + 12;
+                                        else if (String.Compare(S, DateTime.Today.ToString("tt"), true) == 0 && hour == 12)
+                                            hour = 0;
                                     }
                                     break;
                             }
