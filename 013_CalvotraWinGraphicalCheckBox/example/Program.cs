@@ -16,8 +16,8 @@ static class Program
         Label state = new Label { Location = new Point(12, 50), AutoSize = true, Text = "State: 0" };
         DemoBox box = new DemoBox { Location = new Point(12, 12), Text = "Three states", CheckItemCount = 3 };
         box.TemplateImage = PlaceholderGrid(16, 3);
-        // The box raises Click before it advances, so the label follows MouseUp and KeyUp, which
-        // come after its own handlers have advanced the state it draws.
+        // On a mouse click the box raises Click before it advances, so the label follows MouseUp
+        // and KeyUp, which come after its own handlers have advanced the state it draws.
         void Show() { state.Text = "State: " + box.CurrentChecked; Console.WriteLine(state.Text); }
         box.MouseUp += (s, e) => Show();
         box.KeyUp += (s, e) => Show();
