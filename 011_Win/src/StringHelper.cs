@@ -25,9 +25,8 @@ public static class StringHelper
     /// <returns></returns>
     public static string RemoveArabicSign(this string Data)
     {
-        // Integer division makes the lower bound 5 / 2 = 2, so the loop visits indices 4, 3 and 2
-        // and removes "+", "-" and "/", while "\" and "|" stay; for example a+b/c\d becomes abc\d.
-        for (int i = sa.Length - 1; i >= sa.Length / 2; i--)
+        // Every sign is removed; for example a+b/c\d becomes abcd.
+        for (int i = sa.Length - 1; i >= 0; i--)
         {
             // Replace removes every occurrence and returns a new string, so Data is reassigned; a
             // null Data throws here.
@@ -40,7 +39,7 @@ public static class StringHelper
     /// <summary>
     /// Anti-Motared Prohibited Signs and Support for Arabic Numbers
     /// </summary>
-    private static string[] sb = new string[] { "[Ө]", "[þ]", "[ɟ]", "[ɕ]", "[Ϳ]", "[ʉ]", "[ͽ]", "[ɣ]", "[ͻ]", "[ɬ]" };
+    private static string[] sb = new string[] { "[Ө]", "[þ]", "[ɟ]", "[ɕ]", "[Ϳ]", "[ʉ]", "[ͽ]", "[ɣ]", "[ͻ]", "[ɬ]", " " };
     /// <summary>
     /// sc and sc_ must keep the same length and order, because CompactString maps sc[i] to sc_[i]
     /// by index.
@@ -59,9 +58,7 @@ public static class StringHelper
     }
     public static string CompactString(this string Data, bool removeSpace)
     {
-        // Uppercasing uses the current culture and runs before removal, so entries are matched
-        // against the uppercased text; a null Data throws here.
-        Data = Data.ToUpper();
+        // A null Data throws here.
         for (int i = sb.Length - 1; i >= 0; i--)
         {
             // An entry that is exactly one space is removed only when removeSpace is true; every
@@ -69,6 +66,9 @@ public static class StringHelper
             if (sb[i] == " " && removeSpace != false || sb[i] != " ")
                 Data = Data.Replace(sb[i], "");
         }
+        // Uppercasing uses the current culture and runs after removal, so entries are matched
+        // as they are written.
+        Data = Data.ToUpper();
         for (int i = sc.Length - 1; i >= 0; i--)
         {
             // Each ASCII digit becomes the Arabic-Indic digit at the same index, so "ab12" ends as
@@ -92,10 +92,10 @@ public static class StringHelper
     }
     public static object ToDBNull(this object value)
     {
-        if (value == null)
+        if (value == null || value == DBNull.Value)
             return DBNull.Value;
-        // Non-null values, DBNull included, are returned as their ToString result, so callers get
-        // a string rather than the typed value.
+        // Other values are returned as their ToString result, so callers get a string rather
+        // than the typed value.
         return value.ToString();
     }
     public static Int64 ToInt64(this object value)

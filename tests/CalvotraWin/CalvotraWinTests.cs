@@ -42,6 +42,12 @@ namespace Abjad4.Tests.CalvotraWin
             Assert.Equal(names.DayNames[3] + " 20 " + names.MonthNames[2] + " 2024",
                 Date.DateToString(Nowruz1403, CalendarType.Gregorian, "dddd d MMMM yyyy"));
             Assert.Equal(names.AbbreviatedDayNames[3] + " 1403/01/01", Date.DateToString(Nowruz1403, CalendarType.Persian, "ddd yyyy/MM/dd"));
+
+            // Latin names hold letters that are format fields too.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Assert.Equal("Wednesday 20 March 2024, Wed Mar", Date.DateToString(Nowruz1403, CalendarType.Gregorian, "dddd d MMMM yyyy, ddd MMM"));
+            Assert.Equal(Nowruz1403, Date.StringToDate("Wednesday 20 March 2024", CalendarType.Gregorian, "dddd d MMMM yyyy"));
+            Assert.Equal(Nowruz1403, Date.StringToDate("20 Mar 2024", CalendarType.Gregorian, "d MMM yyyy"));
         }
 
         [Fact]
@@ -73,6 +79,12 @@ namespace Abjad4.Tests.CalvotraWin
                 Assert.Equal(new byte[] { 0x1f, 0x8b }, stored.Take(2).ToArray());
                 Assert.Equal(words, Serialize.LoadSerializeFile(file, true));
                 Assert.Null(Serialize.LoadSerializeFile(file, false));
+                // Only plain values and lists of them are restored.
+                Assert.Null(Serialize.DeserializeString(Serialize.SerializeString(new System.Collections.Hashtable { { "a", 1 } })));
+                // A file that is not compressed is not reported as decompressed.
+                File.WriteAllText(file, "plain text");
+                Assert.ThrowsAny<Exception>(() => Serialize.Decompress(file, file + ".out"));
+                File.Delete(file + ".out");
             }
             finally { File.Delete(file); }
         }
@@ -80,8 +92,10 @@ namespace Abjad4.Tests.CalvotraWin
         [Fact]
         public void StringHelperCleansStringsAndConvertsValues()
         {
-            Assert.Equal("abc\\de", "a+b/c\\d-e".RemoveArabicSign());
+            Assert.Equal("abcde", "a+b/c\\d-|e".RemoveArabicSign());
             Assert.Equal("AB١٢", "ab[Ө]12".CompactString());
+            Assert.Equal("AB١٢", "ab[þ]12".CompactString());
+            Assert.Same(DBNull.Value, ((object)DBNull.Value).ToDBNull());
             Assert.Equal(42L, ((object)"42").ToInt64());
             Assert.Equal(0L, ((object)DBNull.Value).ToInt64());
             Assert.Equal(0m, ((object)null).ToDecimal());

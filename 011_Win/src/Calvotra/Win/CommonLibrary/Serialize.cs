@@ -62,9 +62,8 @@ namespace Calvotra.Win.CommonLibrary
                 if (Compressed)
                     Block = Compress(Block);
 
-                FileStream F = new FileStream(FileName, FileMode.Create, FileAccess.Write);
-                F.Write(Block, 0, Block.Length);
-                F.Close();
+                using (FileStream F = new FileStream(FileName, FileMode.Create, FileAccess.Write))
+                    F.Write(Block, 0, Block.Length);
             }
             catch (Exception)
             { return false; }
@@ -99,6 +98,7 @@ namespace Calvotra.Win.CommonLibrary
                 using (System.IO.MemoryStream M = new System.IO.MemoryStream(Data))
                 {
                     BinaryFormatter BF = new BinaryFormatter();
+                    BF.Binder = new KnownTypesBinder();
                     returnValue = BF.Deserialize(M);
                 }
             }
@@ -118,10 +118,12 @@ namespace Calvotra.Win.CommonLibrary
         {
             try
             {
-                System.IO.FileStream F = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                byte[] Block = new byte[F.Length];
-                int R = F.Read(Block, 0, Block.Length);
-                F.Close();
+                byte[] Block;
+                using (System.IO.FileStream F = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                {
+                    Block = new byte[F.Length];
+                    int R = F.Read(Block, 0, Block.Length);
+                }
 
                 if (Compressed)
                     Block = Decompress(Block);
@@ -181,7 +183,7 @@ namespace Calvotra.Win.CommonLibrary
                 FS.Dispose();
             }
             catch (System.Exception)
-            { }
+            { throw; }
         }
 
 
@@ -218,16 +220,12 @@ namespace Calvotra.Win.CommonLibrary
         {
             try
             {
-                System.IO.FileStream FS = new System.IO.FileStream(SourceFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                System.IO.Compression.GZipStream Zip = new System.IO.Compression.GZipStream(FS, System.IO.Compression.CompressionMode.Decompress);
-                WriteStreamToFile(Zip, TargetFileName);
-                Zip.Close();
-                Zip.Dispose();
-                FS.Close();
-                FS.Dispose();
+                using (System.IO.FileStream FS = new System.IO.FileStream(SourceFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (System.IO.Compression.GZipStream Zip = new System.IO.Compression.GZipStream(FS, System.IO.Compression.CompressionMode.Decompress))
+                    WriteStreamToFile(Zip, TargetFileName);
             }
             catch (System.Exception)
-            { }
+            { throw; }
         }
 
 
@@ -286,25 +284,25 @@ namespace Calvotra.Win.CommonLibrary
             if (F.Exists)
                 F.Delete();
 
-            System.IO.FileStream FS = F.OpenWrite();
-            byte[] Block = new byte[0x1000];
-
-            int CR = 0;
-            int TR = 0;
-
-            while (true)
+            using (System.IO.FileStream FS = F.OpenWrite())
             {
-                int R = SourceStream.Read(Block, 0, Block.Length);
+                byte[] Block = new byte[0x1000];
 
-                if (R == 0)
-                    break;
+                int CR = 0;
+                int TR = 0;
 
-                FS.Write(Block, 0, R);
-                CR += R;
-                TR += R;
+                while (true)
+                {
+                    int R = SourceStream.Read(Block, 0, Block.Length);
+
+                    if (R == 0)
+                        break;
+
+                    FS.Write(Block, 0, R);
+                    CR += R;
+                    TR += R;
+                }
             }
-
-            FS.Dispose();
         }
 
         /// <summary>
@@ -363,6 +361,30 @@ namespace Calvotra.Win.CommonLibrary
             int RS = MS.Read(Block, 0, Block.Length);
             MS.Dispose();
             return Block;
+        }
+
+        /// <summary>
+        /// Lets the formatter restore only plain values (numbers, strings, dates) and arrays or
+        /// lists of them; any other type in the data is refused.
+        /// </summary>
+        private sealed class KnownTypesBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !IsKnown(type))
+                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                return type;
+            }
+
+            private static bool IsKnown(Type type)
+            {
+                if (type.IsArray)
+                    return IsKnown(type.GetElementType());
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>))
+                    return IsKnown(type.GetGenericArguments()[0]);
+                return type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime);
+            }
         }
     }
 }

@@ -76,8 +76,8 @@ namespace Calvotra.Win.Globalization
             Format = Format.Replace("H", "h");
             Format = Format.Replace("hh", "h");
             Format = Format.Replace("mm", "m");
-            Format = Format.Replace("MMMM", "M");
-            Format = Format.Replace("MMM", "M");
+            Format = Format.Replace("MMMM", "ò");
+            Format = Format.Replace("MMM", "ò");
             Format = Format.Replace("MM", "M");
             Format = Format.Replace("ss", "s");
             Format = Format.Replace("tt", "t");
@@ -111,6 +111,7 @@ namespace Calvotra.Win.Globalization
                     case 'm':
                     case 's':
                     case 't':
+                    case 'ò':
                         LastChar = Format[A];
                         break;
                     default:
@@ -123,6 +124,11 @@ namespace Calvotra.Win.Globalization
                                     break;
                                 case 'M':
                                     Month = Convert.ToInt32(Date.Substring(0, B));
+                                    break;
+                                case 'ò':
+                                    Month = Array.IndexOf(Thread.CurrentThread.CurrentCulture.DateTimeFormat.MonthNames, Date.Substring(0, B)) + 1;
+                                    if (Month == 0)
+                                        Month = Array.IndexOf(Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames, Date.Substring(0, B)) + 1;
                                     break;
                                 case 'd':
                                     Day = Convert.ToInt32(Date.Substring(0, B));
@@ -410,8 +416,9 @@ namespace Calvotra.Win.Globalization
                 returnValue = returnValue.Replace("d", "");
             else
             {
-                returnValue = returnValue.Replace("dddd", Thread.CurrentThread.CurrentCulture.DateTimeFormat.DayNames[(int)ToCalendar.GetDayOfWeek(Date)]);
-                returnValue = returnValue.Replace("ddd", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedDayNames[(int)ToCalendar.GetDayOfWeek(Date)]);
+                // Names go in as marks and are written last, so their letters are not read as fields.
+                returnValue = returnValue.Replace("dddd", "\u0001");
+                returnValue = returnValue.Replace("ddd", "\u0002");
                 returnValue = returnValue.Replace("dd", Day.ToString().PadLeft(2, '0'));
                 returnValue = returnValue.Replace("d", Day.ToString());
             }
@@ -424,8 +431,8 @@ namespace Calvotra.Win.Globalization
             returnValue = returnValue.Replace("ffffff", "fff");
             returnValue = returnValue.Replace("fffff", "fff");
             returnValue = returnValue.Replace("fff", Millisecond.ToString().PadLeft(3, '0'));
-            returnValue = returnValue.Replace("ff", (Millisecond % 100).ToString().PadLeft(2, '0'));
-            returnValue = returnValue.Replace("f", (Millisecond % 10).ToString());
+            returnValue = returnValue.Replace("ff", Math.Floor(Millisecond / 10).ToString().PadLeft(2, '0'));
+            returnValue = returnValue.Replace("f", Math.Floor(Millisecond / 100).ToString());
 
             returnValue = returnValue.Replace("gggg", "gg");
             returnValue = returnValue.Replace("gg", System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetEraName(ToCalendar.GetEra(Date)));
@@ -441,8 +448,8 @@ namespace Calvotra.Win.Globalization
             returnValue = returnValue.Replace("mm", Minute.ToString().PadLeft(2, '0'));
             returnValue = returnValue.Replace("m", Minute.ToString());
 
-            returnValue = returnValue.Replace("MMMM", Thread.CurrentThread.CurrentCulture.DateTimeFormat.MonthNames[Month - 1]);
-            returnValue = returnValue.Replace("MMM", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames[Month - 1]);
+            returnValue = returnValue.Replace("MMMM", "\u0003");
+            returnValue = returnValue.Replace("MMM", "\u0004");
             returnValue = returnValue.Replace("MM", Month.ToString().PadLeft(2, '0'));
             returnValue = returnValue.Replace("M", Month.ToString());
 
@@ -461,6 +468,10 @@ namespace Calvotra.Win.Globalization
             returnValue = returnValue.Replace("yy", (Year % 100).ToString().PadLeft(2, '0'));
             returnValue = returnValue.Replace("y", (Year % 1000).ToString());
 
+            returnValue = returnValue.Replace("\u0001", Thread.CurrentThread.CurrentCulture.DateTimeFormat.DayNames[(int)ToCalendar.GetDayOfWeek(Date)]);
+            returnValue = returnValue.Replace("\u0002", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedDayNames[(int)ToCalendar.GetDayOfWeek(Date)]);
+            returnValue = returnValue.Replace("\u0003", Thread.CurrentThread.CurrentCulture.DateTimeFormat.MonthNames[Month - 1]);
+            returnValue = returnValue.Replace("\u0004", Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames[Month - 1]);
             return returnValue;
         }
     }
