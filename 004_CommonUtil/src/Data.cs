@@ -20,6 +20,7 @@ namespace CommonUtil
                 using (System.IO.Stream FileStream = File.Open(FileName, FileMode.Open))
                 {
                     BinaryFormatter Formatter = new BinaryFormatter();
+                    Formatter.Binder = new DataBinder();
                     Result = Formatter.Deserialize(Decompress(FileStream));
                 }
             }
@@ -32,18 +33,17 @@ namespace CommonUtil
         {
             try
             {
-                using (Stream FileStream = File.Open(FileName, FileMode.Create))
+                using (MemoryStream tmpStream = new MemoryStream())
                 {
-                    using (MemoryStream tmpStream = new MemoryStream())
-                    {
-                        BinaryFormatter Formatter = new BinaryFormatter();
-                        Formatter.Serialize(tmpStream, Data);
+                    BinaryFormatter Formatter = new BinaryFormatter();
+                    Formatter.Serialize(tmpStream, Data);
 
-                        byte[] data = Compress(tmpStream);
+                    byte[] data = Compress(tmpStream);
+                    // The file is opened only when its new content is ready, so a failure keeps the old one.
+                    using (Stream FileStream = File.Open(FileName, FileMode.Create))
                         FileStream.Write(data, 0, data.Length);
 
-                        return true;
-                    }
+                    return true;
                 }
             }
             catch (Exception exp) { }
@@ -98,6 +98,30 @@ namespace CommonUtil
             p = p.Replace("ی", "ي");
 
             return p;
+        }
+
+        /// <summary>
+        /// The data files hold lists of the Interfaces assembly's records; only those, plain values
+        /// and lists or arrays of them are restored, and any other type is refused.
+        /// </summary>
+        private sealed class DataBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !IsKnown(type))
+                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                return type;
+            }
+
+            private static bool IsKnown(Type type)
+            {
+                if (type.IsArray)
+                    return IsKnown(type.GetElementType());
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+                    return IsKnown(type.GetGenericArguments()[0]);
+                return type.IsPrimitive || type == typeof(string) || type.Assembly.GetName().Name == "Interfaces";
+            }
         }
     }
 }

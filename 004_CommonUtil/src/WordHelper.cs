@@ -29,8 +29,10 @@ namespace CommonUtil
 
             for (int i = 0; i < CWord.Length; i++)
             {
-                string[] TT = CWord[i].Split('-');
-                Answer = Answer.Replace(TT[0], TT[1]);
+                // Entries are "from-to"; the first hyphen parts them, and a line without one is skipped.
+                string[] TT = CWord[i].Split(new char[] { '-' }, 2);
+                if (TT.Length == 2)
+                    Answer = Answer.Replace(TT[0], TT[1]);
             }
 
             if (Tashdid)

@@ -124,7 +124,7 @@ namespace Abjad4.Tests
             using (MainWindow main = new MainWindow())
             {
                 AbjadForm calc = OpenCalculator(main);
-                CommonUtil.WordHelper.ConvertList = "ی-ا\nل-";
+                CommonUtil.WordHelper.ConvertList = "ی-ا\nل-\nع";
                 try
                 {
                     Get<TextBox>(calc, "txtVorudi").Text = "علی";

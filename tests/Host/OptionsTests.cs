@@ -151,8 +151,15 @@ namespace Abjad4.Tests
                 OptionForm options = Import(main, "علی", "کتاب");
                 Get<ComboBox>(options, "cmbAbjad").SelectedIndex = 0;
                 Get<Button>(options, "btnConvert").PerformClick();
-                List<AbjadDic> saved = (List<AbjadDic>)CommonUtil.Data.LoadFile(Path.Combine(Folder, "Data", "AbjadKabir.ab"));
+                string file = Path.Combine(Folder, "Data", "AbjadKabir.ab");
+                List<AbjadDic> saved = (List<AbjadDic>)CommonUtil.Data.LoadFile(file);
                 Assert.Equal(new[] { "0:110", "1:423" }, saved.Select(a => a.ID + ":" + a.Ader));
+                // A list that can't be saved leaves the saved one as it was.
+                Assert.False(CommonUtil.Data.SaveFile(new List<Label> { new Label() }, file));
+                Assert.Equal(2, ((List<AbjadDic>)CommonUtil.Data.LoadFile(file)).Count);
+                // A file of other types is not restored.
+                Assert.True(CommonUtil.Data.SaveFile(new System.Collections.Hashtable { { "a", 1 } }, file));
+                Assert.Null(CommonUtil.Data.LoadFile(file));
             }
         }
 
