@@ -115,6 +115,17 @@ namespace Abjad4.Tests
                 Assert.Empty(log.Items);
                 Assert.Equal("5", input.Text);
                 Assert.EndsWith(" 5", Get<TextBox>(calc, "txtHesab").Text);
+
+                // A rolled-back total keeps its fraction: 7 ÷ 2 is 3.5, shown as 4.
+                input.Text = "7";
+                Call(calc, "btnTaghsim_Click", null, EventArgs.Empty);
+                input.Text = "2";
+                Call(calc, "btnZarb_Click", null, EventArgs.Empty);
+                input.Text = "2";
+                Call(calc, "btnJame_Click", null, EventArgs.Empty);
+                log.Items[2].Selected = true;
+                Call(calc, "btnHazfGozaresh_Click", null, EventArgs.Empty);
+                Assert.EndsWith(" 7", Get<TextBox>(calc, "txtHesab").Text);
             }
         }
 

@@ -177,6 +177,10 @@ namespace Abjad4.Tests
             using (MainWindow main = new MainWindow())
             {
                 Start(main);
+                // Without a word list search is off, and Enter runs none.
+                DicSearchForm idle = Search(main, "علی");
+                Assert.Equal("", Get<TextBox>(idle, "txtJomle").Text);
+                idle.Close();
                 OptionForm options = Import(main, "علی", "علیم", "قی", "کتاب");
                 Get<Button>(options, "btnConvert").PerformClick();
                 DicSearchForm search = Search(main, "علی");

@@ -8,14 +8,12 @@ namespace Abjad4.Tests
 {
     /// <summary>
     /// Stands in, in the tests only, for the engine Mono's WebBrowser lacks: the browser gets a
-    /// document that is ready as soon as it is navigated to, and the page the code writes into it
-    /// is kept in Page.
+    /// document, and the page the code sets as its text is kept in Page.
     /// </summary>
     class PageCatcher : RealProxy
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic;
         readonly PageCatcher root;
-        WebBrowser browser;
         public string Page;
 
         PageCatcher(Type type, PageCatcher root) : base(type) { this.root = root ?? this; }
@@ -23,7 +21,6 @@ namespace Abjad4.Tests
         public static PageCatcher Attach(WebBrowser browser)
         {
             PageCatcher catcher = new PageCatcher(Type.GetType("Mono.WebBrowser.IWebBrowser, Mono.WebBrowser", true), null);
-            catcher.browser = browser;
             typeof(WebBrowserBase).GetField("webHost", Any).SetValue(browser, catcher.GetTransparentProxy());
             return catcher;
         }
@@ -32,10 +29,8 @@ namespace Abjad4.Tests
         {
             IMethodCallMessage call = (IMethodCallMessage)msg;
             Type type = ((MethodInfo)call.MethodBase).ReturnType;
-            if (call.MethodName == "Write")
+            if (call.MethodName == "set_OuterHTML")
                 root.Page = (string)call.Args[0];
-            if (call.MethodName == "Go")
-                typeof(WebBrowserBase).GetField("documentReady", Any).SetValue(root.browser, true);
             object value = type.IsInterface ? new PageCatcher(type, root).GetTransparentProxy()
                 : type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
             return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);

@@ -57,6 +57,9 @@ namespace Abjad4.Tests
                 list.Items["112"].Selected = true;
                 string page = Page(viewer);
                 Assert.Contains("سوره | 112: الإخلاص | نوع: مکی | صفحه: 604 | جزء: 30 | تعداد آیات: 4", page);
+                // The pane's refresh shows the same page again.
+                Call(Get<AWebBrowser>(viewer, "webPage"), "btnRefresh_Click", null, EventArgs.Empty);
+                Assert.Equal(page, Page(viewer));
                 Assert.Contains("قُلْ هُوَ اللَّهُ أَحَدٌ <span class=\"number\">(1)", page);
                 Assert.Contains("وَلَمْ يَكُنْ لَهُ كُفُوًا أَحَدٌ <span class=\"number\">(4)", page);
                 Assert.Equal(4, page.Split(new[] { "<span class=\"number\">" }, StringSplitOptions.None).Length - 1);
@@ -114,6 +117,10 @@ namespace Abjad4.Tests
             {
                 QuranForm viewer = OpenViewer(main);
                 Assert.Equal(new[] { "#1_2", "#112_2", "#113_2", "#114_2" }, Links(Search(viewer, "2")));
+                // With the second text chosen and none loaded, a link still opens its verse.
+                Get<RadioButton>(viewer, "rbSimple").Checked = true;
+                Call(viewer, "webSearch_Navigated", null, new WebBrowserNavigatedEventArgs(new Uri("about:blank#112_2")));
+                Assert.Contains("<a name=\"2\"></a><a name=\"goto\"></a>", Page(viewer));
             }
         }
     }

@@ -258,7 +258,7 @@ namespace Abjad4.Abjad
         /// A zero input is committed only for Jazr; otherwise the total and history stay unchanged.
         /// The result becomes the new total, and a row logs the operation, the input's value, the
         /// new total, the raw input text and the plugin name, which rollback reads by column
-        /// position.
+        /// position, except the total, which it reads from the row's Tag.
         /// </summary>
         private void ApplyAmal()
         {
@@ -270,6 +270,8 @@ namespace Abjad4.Abjad
             ListViewItem vorood = lstReport.Items.Add(Amal);
             vorood.SubItems.Add(txtKhorooji.Text);
             vorood.SubItems.Add(AvalAdad.ToString("N0"));
+            // The shown total is rounded; the row keeps the exact one for rollback.
+            vorood.Tag = AvalAdad;
             vorood.SubItems.Add(txtVorudi.Text);
             vorood.SubItems.Add(PluginLookup.Find(cmbAbjad.SelectedValue).Name);
             vorood.EnsureVisible();
@@ -365,7 +367,7 @@ namespace Abjad4.Abjad
             int selVoroodi = lstReport.SelectedItems[0].Index;
             if (selVoroodi > 0)
             {
-                AvalAdad = Convert.ToDouble(lstReport.Items[selVoroodi - 1].SubItems[2].Text);
+                AvalAdad = (double)lstReport.Items[selVoroodi - 1].Tag;
             }
             else
             {

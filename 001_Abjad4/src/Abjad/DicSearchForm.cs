@@ -141,10 +141,10 @@ namespace Abjad4.Abjad
 
         private void txtWord_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && cmdSearch.Enabled)
             {
                 e.Handled = true;
-                // Enter reuses the full click path.
+                // Enter reuses the full click path, and like the button it is off without a word list.
                 cmdSearch_Click(null, EventArgs.Empty);
             }
         }

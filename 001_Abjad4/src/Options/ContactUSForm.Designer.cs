@@ -35,9 +35,9 @@ namespace Abjad4.Options
             if (Global.ClsGlobal.GetAbjadUserId(App.SettingsStore.GetLoginName()) > 0)
             {
                 txt_Name.Text = Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName());
-                txt_EMail.Enabled = false;
-                txt_Description.Enabled = false;
-                btn_Ok.Enabled = false;
+                txt_EMail.Enabled = true;
+                txt_Description.Enabled = true;
+                btn_Ok.Enabled = true;
             }
         }
         private void btn_Ok_Click(object sender, EventArgs e)
@@ -72,7 +72,7 @@ namespace Abjad4.Options
                 }
                 else
                 {
-                    strMessage += "<hr> <br> <font><xmp>";
+                    strMessage += "<hr> <br> <font>";
                 }
 
                 strMessage += HttpUtility.HtmlEncode(txt_Description.Text.Trim());
@@ -93,7 +93,11 @@ namespace Abjad4.Options
                     btn_Ok.Enabled = true;
                 }
             }
-            catch (Exception) { btn_Ok.Enabled = true; }
+            catch (Exception)
+            {
+                MessageBox.Show(Global.ClsGlobal.MessageSendText());
+                btn_Ok.Enabled = true;
+            }
         }
         private void timer1_Tick(object sender, EventArgs e)
         {

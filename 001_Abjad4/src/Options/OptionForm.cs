@@ -69,9 +69,9 @@ namespace Abjad4.Options
                 txtTo.Text = "";
                 return;
             }
-            // Entries are built as from + "-" + to, so for "a-b" the boxes get "a" and "b". Only
-            // the first two pieces are used.
-            string[] ss = lstConvert.Text.Split(new char[] { '-' });
+            // Entries are built as from + "-" + to, so for "a-b" the boxes get "a" and "b"; the
+            // first hyphen parts them, so "a-b-c" gives "a" and "b-c".
+            string[] ss = lstConvert.Text.Split(new char[] { '-' }, 2);
             txtFrom.Text = ss[0];
             txtTo.Text = ss[1];
         }

@@ -579,7 +579,7 @@ namespace Abjad4.Quran
 						isMatch = item.PlainText.Contains(path);
 					}
 					else
-						isMatch = simpleSourceQuranList[item.Number - 1].PlainText.Contains(path);
+						isMatch = item.Number <= simpleSourceQuranList.Count && simpleSourceQuranList[item.Number - 1].PlainText.Contains(path);
 
 					// A search link for chapter 2, verse 255 passes endIndex 255, so this anchor
 					// sits before verse 255, and the script added near the end sets the hash to
@@ -825,12 +825,8 @@ namespace Abjad4.Quran
 			quranHTML.AppendLine("</body>");
 			quranHTML.AppendLine("</html>");
 
-			// Navigating to about:blank and writing into a freshly opened document replaces the
-			// previous results.
-			webSearch.Navigate("about:blank");
-			HtmlDocument D1 = webSearch.Document.OpenNew(false);
-			webSearch.Document.Write(quranHTML.ToString());
-			webSearch.Refresh();
+			// The new page replaces the previous results once the browser's blank page is ready.
+			webSearch.DocumentText = quranHTML.ToString();
 		}
 
 		/// <summary>

@@ -152,19 +152,12 @@ namespace Abjad4.Reader
         public void DoRefresh()
         {
             // Html takes precedence over Address: when Html is empty the control browses to
-            // Address, otherwise it writes the stored markup into a freshly opened blank document.
+            // Address, otherwise the browser shows the stored markup again once its blank page
+            // is ready.
             if (String.IsNullOrEmpty(Html))
                 wbPage.Navigate(Address.Trim());
             else
-            {
-                // Loading about:blank first gives the browser a document that OpenNew and Write
-                // can work on.
-                wbPage.Navigate("about:blank");
-                HtmlDocument doc=wbPage.Document.OpenNew(true);
-                wbPage.Document.Write(Html);
-
-                wbPage.Refresh();
-            }
+                wbPage.DocumentText = Html;
         }
 
         private void wbPage_Navigated(object sender, WebBrowserNavigatedEventArgs e)
@@ -323,11 +316,14 @@ namespace Abjad4.Reader
             lblAbjadName.Height = cbbAbjad.Height;
             // Label widths come from measuring the label's text in the control's font plus
             // padding, so text measuring 70 pixels gives a 100-pixel label.
-            lblAbjadName.Width = (int)Graphics.FromHwndInternal(this.Handle).MeasureString(lblAbjadName.Text, this.Font).Width + 30;
+            using (Graphics g = Graphics.FromHwndInternal(this.Handle))
+            {
+                lblAbjadName.Width = (int)g.MeasureString(lblAbjadName.Text, this.Font).Width + 30;
 
-            chkTraditional.Top = Vertical;
-            chkTraditional.Height = cbbAbjad.Height;
-            chkTraditional.Width = (int)Graphics.FromHwndInternal(this.Handle).MeasureString(chkTraditional.Text, this.Font).Width + 15;
+                chkTraditional.Top = Vertical;
+                chkTraditional.Height = cbbAbjad.Height;
+                chkTraditional.Width = (int)g.MeasureString(chkTraditional.Text, this.Font).Width + 15;
+            }
 
             lblTotal.Top = lblAbjadName.Top;
             lblTotal.Height = cbbAbjad.Height;
