@@ -153,11 +153,18 @@ namespace Calculator
                     OperatorName="";
                     break;
                 case "Sqrt":
-                    OperatorName="";
                     Process();
+                    OperatorName="";
                     if (total >= 0)
                     {
-                        total = (BigInteger)Math.Floor(Math.Sqrt((double)total));
+                        // Newton's steps on whole numbers give the exact floor at any size.
+                        BigInteger root = total, next = (total + 1) / 2;
+                        while (next < root)
+                        {
+                            root = next;
+                            next = (root + total / root) / 2;
+                        }
+                        total = root;
                     }
                     txt_number.Text = total.ToString();
                     break;
@@ -177,14 +184,14 @@ namespace Calculator
                 case "2/3":
                 case "3/4":
                 case "1/5":
-                    OperatorName="";
                     Process();
+                    OperatorName="";
                     total = total * int.Parse(num.First().ToString()) / int.Parse(num.Last().ToString());
                     txt_number.Text=total.ToString();
                     break;
                 case "log10":
-                    OperatorName="";
                     Process();
+                    OperatorName="";
                     if (total > 0)
                     {
                         total = (BigInteger)BigInteger.Log10(total);

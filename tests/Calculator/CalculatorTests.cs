@@ -108,6 +108,11 @@ namespace Abjad4.Tests.CalculatorPlugin
             Assert.Equal("4", Shown);
             Press("btn_clear", "btn_9", "btn_sign", "btn_sqrt");
             Assert.Equal("-9", Shown);
+            // Past the range of a double.
+            Press("btn_clear");
+            Type("10^400\r");
+            Press("btn_sqrt");
+            Assert.Equal("1" + new string('0', 200), Shown);
         }
 
         [Fact]
