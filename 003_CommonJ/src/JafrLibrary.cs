@@ -91,14 +91,15 @@ namespace CommonJ
             if (L1 == 0) L1 = 100;
 
             string L1Text = Convert.ToString(L1);
-            string[] L1Array = L1Text.Split(new Char[] { '0' });
+            string[] L1Array = L1Text.Split(new Char[] { '0' }, StringSplitOptions.RemoveEmptyEntries);
             L2 = int.Parse(L1Array[L1Array.Length - 1]) % 10;
             if (L2 == 0) L2 = 10;
             L3 = (L1 + L2) % 10;
             if (L3 == 0) L3 = 10; 
             L4 = (L1 + L2 + L3) % 10;
             if (L4 == 0) L4 = 10;
-            return string.Join("", JafrLibrary.Abjad1[L1 - 1], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L3 - 1], JafrLibrary.Abjad1[L4 - 1]);
+            // L1 runs to 100, so its letter goes round the 28 letters.
+            return string.Join("", JafrLibrary.Abjad1[(L1 - 1) % 28], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L3 - 1], JafrLibrary.Abjad1[L4 - 1]);
         }
 
         /// <summary>
@@ -184,13 +185,14 @@ namespace CommonJ
 
             int L1 = 0, L2 = 0, L3 = 0, L4 = 0;
 
+            // One letter for each of the value's last four digits.
             L1 = Convert.ToInt32(A % 10);
             if (L1 == 0) L1 = 10;
-            L2 = Convert.ToInt32(A % 10);
+            L2 = Convert.ToInt32(A / 10 % 10);
             if (L2 == 0) L2 = 10;
-            L3 = Convert.ToInt32(A % 10);
+            L3 = Convert.ToInt32(A / 100 % 10);
             if (L3 == 0) L3 = 10;
-            L4 = Convert.ToInt32(A % 10);
+            L4 = Convert.ToInt32(A / 1000 % 10);
             if (L4 == 0) L4 = 10;
             return string.Join("", JafrLibrary.Abjad1[L1 - 1], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L3 - 1], JafrLibrary.Abjad1[L4 - 1]);
         }
@@ -552,7 +554,8 @@ namespace CommonJ
                     ch[0] = (int)Math.Pow(_AbjadKabir.Calc(L[0].ToString()), 1);
                     ch[1] = (int)Math.Pow(_AbjadKabir.Calc(L[0].ToString()), 2);
                     ch[2] = (int)Math.Pow(_AbjadKabir.Calc(L[0].ToString()), 3);
-                    ch[3] = (int)Math.Pow(_AbjadKabir.Calc(L[0].ToString()), 4);
+                    // The fourth power of 216 or more passes int, so it is taken modulo 28 first.
+                    ch[3] = (int)(Math.Pow(_AbjadKabir.Calc(L[0].ToString()), 4) % 28);
 
                     ch[0] = ch[0] % 28;
                     if (ch[0] == 0) ch[0] = 28;
@@ -606,7 +609,7 @@ namespace CommonJ
             int i = 0;
             char Ras = Text.Last();
             strLast = Ras.ToString();
-            Text = Text.Substring(1, Text.Length - 2);
+            Text = Text.Substring(1, Math.Max(0, Text.Length - 2));
             i = 1;
             while ((string.Join("", Text, str)).Length < Limit)
             {
@@ -891,7 +894,9 @@ namespace CommonJ
                 string A;
                 char B = Text[i];
                 A = Lafz(B.ToString());
-                str = string.Join("", str, A.Substring(1));
+                // A space or a sign outside the table has no name, and adds nothing.
+                if (A.Length > 0)
+                    str = string.Join("", str, A.Substring(1));
             }
             return str;
         }
@@ -1215,7 +1220,8 @@ namespace CommonJ
                 Text = Text.RemoveNoAr();
                 for (int i = 0; i < Text.Length; i = i + 2)
                 {
-                    string L2 = Text.Substring(i, 2);
+                    // An odd last letter stands alone.
+                    string L2 = Text.Substring(i, Math.Min(2, Text.Length - i));
                     long L1 = AbjadKabir(L2) * AbjadVazie(L2);
                     str = string.Join("", str, NumberToAbjadKabir(L1));
                 }
@@ -1298,6 +1304,8 @@ namespace CommonJ
         public static string GetConnectedLetters(string Text, string Madkhal, int Tarh)
         {
             string str = "";
+            // Doubling an empty text never reaches the length below.
+            if (Text.Length == 0 || Madkhal.Length == 0) return str;
             int Len = Text.Length;
             if (Tarh == 0) Tarh = 28;
             Text = string.Join("", Text, Text);
@@ -1323,6 +1331,8 @@ namespace CommonJ
         public static string GetNotConnectedLetters(string Text, string Madkhal, int Tarh)
         {
             string str = "";
+            // Doubling an empty text never reaches the length below.
+            if (Text.Length == 0 || Madkhal.Length == 0) return str;
             int Len = Text.Length;
             if (Tarh == 0) Tarh = 28;
             Text = string.Join("", Text, Text);

@@ -31,6 +31,13 @@ namespace Abjad4.Tests
             Assert.Equal("دزاب", JafrLibrary.JSSK("370"));
             // Four letters at a time, then the whole; spaces and other signs are dropped first.
             Assert.Equal("بیاا,بحاا اااا", JafrLibrary.JSSK4Letters("جعفر محمد!"));
+            // The 31-letter jafr's first letter goes round the 28; a 0 in 70 is passed over.
+            Assert.Equal("ذجوب", JafrLibrary.JSSK2("جعفر"));
+            Assert.Equal("نززد", JafrLibrary.JSSK2("370"));
+            // The twenty-letter jafr takes a letter for each digit of 353, the missing thousands as 10.
+            Assert.Equal("جهجی", JafrLibrary.JSSK4("جعفر"));
+            // A letter of 300 has a fourth power past int.
+            Assert.Equal(9, JafrLibrary.JSSKKabirNafsMultiple2("شب", false).Length);
         }
 
         [Fact]
@@ -38,6 +45,7 @@ namespace Abjad4.Tests
         {
             Assert.Equal("جیمعینفارا", JafrLibrary.Lafz("جعفر"));
             Assert.Equal("یمیناا", JafrLibrary.BayenatHorof("جعفر"));
+            Assert.Equal("یمین", JafrLibrary.BayenatHorof("ج ع"));
             Assert.Equal(JafrLibrary.Lafz("جیمعینفارا"), JafrLibrary.Batn("جعفر"));
         }
 
@@ -48,6 +56,11 @@ namespace Abjad4.Tests
             // ا→ب and ب→ا swap; a letter already replaced is not replaced again.
             Assert.Equal("با", JafrLibrary.BastTadil("اب"));
             Assert.Equal("جاعنفقرص", JafrLibrary.BastTanaghoz("جعفر"));
+            // Bast Moslem values the letters in pairs; an odd last letter stands alone.
+            Assert.Equal(JafrLibrary.BastMoslem("جع") + JafrLibrary.BastMoslem("ف"), JafrLibrary.BastMoslem("جعف"));
+            Assert.NotEqual("", JafrLibrary.BastMoslem("ف"));
+            // An empty text or key gives no letters.
+            Assert.True(System.Threading.Tasks.Task.Run(() => JafrLibrary.GetConnectedLetters("", "ب", 0) + JafrLibrary.GetNotConnectedLetters("جعفر", "", 0)).Wait(5000));
         }
 
         [Fact]
