@@ -28,7 +28,9 @@ namespace Abjad4.Tests.GodNames
             try
             {
                 var list = (ComboBox)form.Controls["abjadList"];
-                Assert.Equal("Gematria", Assert.Single(list.Items.Cast<object>()).ToString());
+                // Every method can be chosen, and Gematria is the first choice.
+                Assert.Equal(3, list.Items.Count);
+                Assert.Equal("Gematria", list.SelectedItem.ToString());
                 var progress = form.Controls["progress"];
                 bool progressShown = false;
                 progress.VisibleChanged += delegate { progressShown |= progress.Visible; };

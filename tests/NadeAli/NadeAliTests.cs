@@ -74,6 +74,8 @@ namespace Abjad4.Tests.NadeAli
             Assert.Equal("جواب 1|ی|ل|ی|ع|ا", Grid(form)[4]);
             // Repeated letters bring the first row back at once.
             Assert.Equal(new[] { "ااا" }, Run(form, "ااا", 0, 0));
+            Run(form, "", 1, 2);
+            Assert.Empty(Grid(form));
             form.Dispose();
         }
     }

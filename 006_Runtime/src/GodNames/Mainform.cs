@@ -45,7 +45,7 @@ namespace GodNames
         {
             // Set default Abjad
             abjadList.DataSource = PluginStore.Plugins;
-            abjadList.DataSource = PluginStore.Plugins.FindAll( delegate(AbjadPlugins t) { return t.Name.Trim() == "Gematria" ;});
+            abjadList.SelectedItem = PluginStore.Plugins.Find( delegate(AbjadPlugins t) { return t.Name.Trim() == "Gematria" ;});
         }
 
         // Hide window instead of close it

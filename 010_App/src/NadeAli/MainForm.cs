@@ -107,6 +107,9 @@ namespace NadeAli
                 lastIndex = 1;
             else
                 lastIndex = 2;
+            // Empty input gives no row, and a lone row is the only answer.
+            if (lastIndex > resultListView.Items.Count)
+                lastIndex = resultListView.Items.Count;
 
             for (int i = lastIndex; i > 0; i--)
             {
