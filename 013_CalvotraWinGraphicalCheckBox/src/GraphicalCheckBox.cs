@@ -482,6 +482,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             m_ImageBitmap_0[k] = new Bitmap(W, H);
             G = Graphics.FromImage(m_ImageBitmap_0[k]);
             G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            G.Dispose();
             #endregion
 
             #region FOCUSED
@@ -490,6 +491,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             m_ImageBitmap_1[k] = new Bitmap(W, H);
             G = Graphics.FromImage(m_ImageBitmap_1[k]);
             G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            G.Dispose();
             #endregion
 
             #region PUSHED
@@ -498,6 +500,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             m_ImageBitmap_2[k] = new Bitmap(W, H);
             G = Graphics.FromImage(m_ImageBitmap_2[k]);
             G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            G.Dispose();
             #endregion
 
             #region DISABLED
@@ -506,6 +509,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             m_ImageBitmap_3[k] = new Bitmap(W, H);
             G = Graphics.FromImage(m_ImageBitmap_3[k]);
             G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            G.Dispose();
             #endregion
 
             if (!m_TransparencyKey.IsEmpty)
@@ -515,6 +519,7 @@ namespace Calvotra.Win.GraphicalCheckBox
                 m_ImageBitmap_1[k].MakeTransparent(m_TransparencyKey);
                 m_ImageBitmap_2[k].MakeTransparent(m_TransparencyKey);
             }
+            IA.Dispose();
 
         }
 
@@ -620,7 +625,6 @@ namespace Calvotra.Win.GraphicalCheckBox
                 DrawCustomizedContent(3, e.ClipRectangle);
                 DrawImage(e, OffSet);
                 DrawMainText(e, OffSet);
-                e.Dispose();
             }
             catch (Exception ex)
             {
@@ -756,12 +760,12 @@ namespace Calvotra.Win.GraphicalCheckBox
 
             if (TextAlign == ContentAlignment.BottomLeft || TextAlign == ContentAlignment.MiddleLeft || TextAlign == ContentAlignment.TopLeft)
             {
-                SF.Alignment = StringAlignment.Far;
+                SF.Alignment = StringAlignment.Near;
             }
 
             if (TextAlign == ContentAlignment.BottomRight || TextAlign == ContentAlignment.MiddleRight || TextAlign == ContentAlignment.TopRight)
             {
-                SF.Alignment = StringAlignment.Near;
+                SF.Alignment = StringAlignment.Far;
             }
 
             if (RightToLeft == System.Windows.Forms.RightToLeft.Yes)
