@@ -284,6 +284,11 @@ namespace Calvotra.Win.GraphicalButton
 						Size_Resizer();
 					}
 				}
+				else
+				{
+					// Without a template no state image is drawn.
+					bitUnfocused = bitFocused = bitIsClicked = bitDisabled = null;
+				}
 
 				Refresh();
 			}
@@ -489,7 +494,6 @@ namespace Calvotra.Win.GraphicalButton
 
 				ImageDrawer(e, extraPixelOnTextRect);
 				TextDrawer(e, extraPixelOnTextRect);
-				e.Dispose();
 			}
 			catch (Exception exx)
 			{
@@ -739,9 +743,9 @@ namespace Calvotra.Win.GraphicalButton
 			if (TextAlign == ContentAlignment.BottomCenter | TextAlign == ContentAlignment.MiddleCenter | TextAlign == ContentAlignment.TopCenter)
 				sf.Alignment = StringAlignment.Center;
 			if (TextAlign == ContentAlignment.BottomLeft | TextAlign == ContentAlignment.MiddleLeft | TextAlign == ContentAlignment.TopLeft)
-				sf.Alignment = StringAlignment.Far;
-			if (TextAlign == ContentAlignment.BottomRight | TextAlign == ContentAlignment.MiddleRight | TextAlign == ContentAlignment.TopRight)
 				sf.Alignment = StringAlignment.Near;
+			if (TextAlign == ContentAlignment.BottomRight | TextAlign == ContentAlignment.MiddleRight | TextAlign == ContentAlignment.TopRight)
+				sf.Alignment = StringAlignment.Far;
 
 			if (this.RightToLeft == RightToLeft.Yes)
 			{
