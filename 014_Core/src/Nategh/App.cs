@@ -136,7 +136,7 @@ namespace Nategh
         }
 
         public void Dispose()
-        {GC.SuppressFinalize(lq);}
+        {lq.Dispose();}
         #endregion
     }
 }

@@ -232,7 +232,8 @@ namespace Nategh
 
 		void txtSearchText_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Enter)
+			// Like the button, Enter waits for the words and for a running search to end.
+			if (e.KeyCode == Keys.Enter && this.btnSearch.Enabled)
 			{
 				e.Handled = true;
 				this.btnSearch_Click(null, EventArgs.Empty);
