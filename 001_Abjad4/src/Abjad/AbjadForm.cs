@@ -157,13 +157,13 @@ namespace Abjad4.Abjad
             if (cmbAbjad.SelectedValue == null) return;
             if (!double.TryParse(txtVorudi.Text, out _avalVorudi))
             {
-                IAbjad metd = PluginLookup.Find(cmbAbjad.SelectedValue).Method;
+                IAbjad method = PluginLookup.Find(cmbAbjad.SelectedValue).Method;
                 string word = txtVorudi.Text;
                 if (chkHejayiTabdilKon.Checked)
                 {
                     word = WordHelper.ConvertWord(word);
                 }
-                _avalVorudi = metd.WordToValue(word);
+                _avalVorudi = method.WordToValue(word);
             }
             txtKhorooji.Text = _avalVorudi.ToString("N0");
             CalcLog();
@@ -291,7 +291,7 @@ namespace Abjad4.Abjad
             Calculate();
             ApplyAmal();
             Amal = Keys.Menha;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
 
         private void btnJame_Click(object sender, EventArgs e)
@@ -299,7 +299,7 @@ namespace Abjad4.Abjad
             Calculate();
             ApplyAmal();
             Amal = Keys.Jame;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
 
         private void btnZarb_Click(object sender, EventArgs e)
@@ -307,7 +307,7 @@ namespace Abjad4.Abjad
             Calculate();
             ApplyAmal();
             Amal = Keys.Zarb;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
 
         /// <summary>
@@ -323,14 +323,14 @@ namespace Abjad4.Abjad
             txtVorudi.Text = "0";
             ApplyAmal();
             Amal = Keys.Jame;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
         private void btnTaghsim_Click(object sender, EventArgs e)
         {
             Calculate();
             ApplyAmal();
             Amal = Keys.Taghsim;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Abjad4.Abjad
             Calculate();
             ApplyAmal();
             Amal = Keys.Mothal;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace Abjad4.Abjad
             Calculate();
             ApplyAmal();
             Amal = Keys.SarHadd;
-            bool retVal = txtVorudi.Focus();
+            txtVorudi.Focus();
         }
 
         /// <summary>
@@ -377,10 +377,10 @@ namespace Abjad4.Abjad
             // Setting the text reruns Calculate, so the restored input is revalued with the
             // current plugin.
             txtVorudi.Text = lstReport.Items[selVoroodi].SubItems[3].Text;
-            lstReport.Items.RemoveAt(lstReport.Items[selVoroodi].Index);
+            lstReport.Items.RemoveAt(selVoroodi);
             // Walks backward from the end so each removal leaves the indexes of the rows still to
             // remove unchanged.
-            for (int i = lstReport.Items.Count - 1; i >= selVoroodi; i = i - 1)
+            for (int i = lstReport.Items.Count - 1; i >= selVoroodi; i--)
             {
                 lstReport.Items.RemoveAt(i);
             }
@@ -400,8 +400,7 @@ namespace Abjad4.Abjad
         }
         private void timClipBoard_Tick(object sender, EventArgs e)
         {
-            string myText = "";
-            myText = Clipboard.GetText().Trim();
+            string myText = Clipboard.GetText().Trim();
             // Compared case-insensitively, so a new copy that differs only in case is ignored.
             if (String.Compare(myText, _clipBoard, true) != 0)
             {
@@ -421,7 +420,7 @@ namespace Abjad4.Abjad
                     ParentForm.Activate();
                     ParentForm.BringToFront();
                 }
-                bool retVal = txtVorudi.Focus();
+                txtVorudi.Focus();
             }
         }
         /// <summary>

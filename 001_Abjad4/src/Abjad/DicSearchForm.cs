@@ -42,7 +42,7 @@ namespace Abjad4.Abjad
 
         private void cmdSearch_Click(object sender, EventArgs e)
         {
-            long intValue = 0, l;
+            long intValue = 0, number;
             bool blnKalameh = false;
             string Word = "", Ader = "";
             StringBuilder strbResult = new StringBuilder();
@@ -87,30 +87,29 @@ namespace Abjad4.Abjad
 
             // SelectedIndex lines up with Data.Abjad because that same list is the combo's
             // DataSource.
-            var d = Data.Abjad[cmdDefinition.SelectedIndex];
-            var lstQuran = d.Data;
-            l = 0;
+            var plugin = Data.Abjad[cmdDefinition.SelectedIndex];
+            var values = plugin.Data;
+            number = 0;
 
             // A value of zero falls back to reading Ader as a number: with value 0 and Ader "786",
-            // intValue and l both become 786.
+            // intValue and number both become 786.
             if (intValue == 0)
             {
-                if (long.TryParse(Ader, out l))
+                if (long.TryParse(Ader, out number))
                 {
-                    intValue = l;
+                    intValue = number;
                 }
             }
 
-            if (intValue > 0 && lstQuran != null)
+            if (intValue > 0 && values != null)
             {
                 strbResult.AppendLine(intValue.ToString());
                 // Entries of the word's value are picked; their IDs then select dictionary words.
-                var ids = lstQuran.Where(x => x.Ader == intValue.ToString()).OrderBy(x => x.ID).Select(x => x.ID).ToArray();
-                var words2 = Data.Words.Where(x => ids.Contains(x.ID)).OrderBy(x => x.Word).ToArray();
-                for (int i = 0; i < words2.Length; i++)
+                var ids = values.Where(x => x.Ader == intValue.ToString()).OrderBy(x => x.ID).Select(x => x.ID).ToArray();
+                var valueWords = Data.Words.Where(x => ids.Contains(x.ID)).OrderBy(x => x.Word).ToArray();
+                for (int i = 0; i < valueWords.Length; i++)
                 {
-                    var w = words2[i];
-                    strbResult.AppendLine(w.Word);
+                    strbResult.AppendLine(valueWords[i].Word);
                 }
             }
             txtResult.Text = strbResult.ToString();
@@ -118,18 +117,18 @@ namespace Abjad4.Abjad
 
             // The save prompt appears only when no dictionary word matched and the input did not
             // parse as a number.
-            if (string.IsNullOrEmpty(txtJomle.Text) && l == 0)
+            if (string.IsNullOrEmpty(txtJomle.Text) && number == 0)
             {
-                var f = CommonForms.CreateQuestionForm();
-                f.LanguageID = 2;
-                f.MessageBoxButtons = MessageBoxButtons.YesNo;
-                if (f.ShowDialog() == DialogResult.Yes)
+                var question = CommonForms.CreateQuestionForm();
+                question.LanguageID = 2;
+                question.MessageBoxButtons = MessageBoxButtons.YesNo;
+                if (question.ShowDialog() == DialogResult.Yes)
                 {
                     // FileMode.Create replaces any earlier note, so only the latest word is kept.
                     FileStream fs = new FileStream(Path.Combine(Application.UserAppDataPath, "ContactAdmin1.dll")
                             , FileMode.Create, FileAccess.Write);
                     byte[] arrData = Encoding.Unicode.GetBytes(Tools.Crypt(Word, "k"));
-                    fs.Write(arrData, 0, (int)arrData.LongLength);
+                    fs.Write(arrData, 0, arrData.Length);
                     fs.Close();
 
                     // The new ID is the last entry's ID plus one, so a last ID of 5000 gives 5001.
