@@ -57,7 +57,7 @@ namespace Abjad4.Options
             this.chkTashdid.BackColor = System.Drawing.Color.Transparent;
             this.chkTashdid.Name = "chkTashdid";
             this.chkTashdid.UseVisualStyleBackColor = true;
-            this.chkTashdid.CheckedChanged += new System.EventHandler(this.Clicked_Tashdid);
+            this.chkTashdid.CheckedChanged += new System.EventHandler(this.Tashdid_CheckedChanged);
             // 
             // lblConvertList
             // 
@@ -70,7 +70,7 @@ namespace Abjad4.Options
             this.lstConvert.FormattingEnabled = true;
             resources.ApplyResources(this.lstConvert, "lstConvert");
             this.lstConvert.Name = "lstConvert";
-            this.lstConvert.SelectedIndexChanged += new System.EventHandler(this.ConvertList_ChangedIndex);
+            this.lstConvert.SelectedIndexChanged += new System.EventHandler(this.ConvertList_SelectedIndexChanged);
             // 
             // lblFrom
             // 
@@ -230,7 +230,7 @@ namespace Abjad4.Options
             this.Controls.Add(this.tabControl);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "OptionForm";
-            this.Load += new System.EventHandler(this.selfLoad);
+            this.Load += new System.EventHandler(this.OptionForm_Load);
             this.tabControl.ResumeLayout(false);
             this.tabOptions.ResumeLayout(false);
             this.tabOptions.PerformLayout();

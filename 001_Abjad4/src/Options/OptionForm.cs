@@ -5,7 +5,7 @@
  * re-serializes the whole list. The database handlers run synchronously on the UI thread. LoadFile
  * imports words into the shared Data.Words list, and ConvertNew computes values for the selected
  * method and saves them. Both disable their buttons while running, and both format lblStatus
- * through statusFormat, which selfLoad must capture first.
+ * through statusFormat, which OptionForm_Load must capture first.
  */
 using System;
 using System.Collections.Generic;
@@ -20,7 +20,7 @@ namespace Abjad4.Options
     {
         /// <summary>
         /// Composite format taken from lblStatus's designer text and filled with four arguments. It
-        /// is empty until selfLoad runs.
+        /// is empty until OptionForm_Load runs.
         /// </summary>
         private string statusFormat = "";
         public OptionForm()
@@ -28,7 +28,7 @@ namespace Abjad4.Options
             InitializeComponent();
         }
 
-        private void selfLoad(object p, EventArgs e)
+        private void OptionForm_Load(object sender, EventArgs e)
         {
             chkTashdid.Checked = CommonUtil.WordHelper.Tashdid;
             chkRemoveDuplicate.Checked = CommonUtil.WordHelper.RemoveDuplicate;
@@ -52,16 +52,16 @@ namespace Abjad4.Options
         }
         #region Options
         /// <summary>
-        /// Wired to CheckedChanged, so it also runs when selfLoad assigns a differing value, which
+        /// Wired to CheckedChanged, so it also runs when OptionForm_Load assigns a differing value, which
         /// re-saves the value just read.
         /// </summary>
-        private void Clicked_Tashdid(object p, EventArgs e)
+        private void Tashdid_CheckedChanged(object sender, EventArgs e)
         {
             Properties.Settings.Default.Tashdid = chkTashdid.Checked;
             Properties.Settings.Default.Save();
             CommonUtil.WordHelper.Tashdid = chkTashdid.Checked;
         }
-        private void ConvertList_ChangedIndex(object p, EventArgs e)
+        private void ConvertList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(lstConvert.Text))
             {
@@ -71,9 +71,9 @@ namespace Abjad4.Options
             }
             // Entries are built as from + "-" + to, so for "a-b" the boxes get "a" and "b"; the
             // first hyphen parts them, so "a-b-c" gives "a" and "b-c".
-            string[] ss = lstConvert.Text.Split(new char[] { '-' }, 2);
-            txtFrom.Text = ss[0];
-            txtTo.Text = ss[1];
+            string[] parts = lstConvert.Text.Split(new char[] { '-' }, 2);
+            txtFrom.Text = parts[0];
+            txtTo.Text = parts[1];
         }
         /// <summary>
         /// Trims both boxes in place, then runs both checks independently, so both messages can
@@ -87,35 +87,31 @@ namespace Abjad4.Options
             txtTo.Text = txtTo.Text.Trim();
             if (string.IsNullOrEmpty(txtFrom.Text) || string.IsNullOrEmpty(txtTo.Text))
             {
-                #region DialogResult
-                DialogResult d = MessageBox.Show(Properties.Resources.FromNotTo, this.Text, MessageBoxButtons.OK, 
+                MessageBox.Show(Properties.Resources.FromNotTo, this.Text, MessageBoxButtons.OK, 
                     MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, 
                     (this.RightToLeft == RightToLeft.No) ? MessageBoxOptions.RightAlign : MessageBoxOptions.RtlReading);
-                #endregion
                 result = false;
             }
-            string sts = txtFrom.Text + "-" + txtTo.Text;
-            if (lstConvert.FindStringExact(sts) != -1)
+            string entry = txtFrom.Text + "-" + txtTo.Text;
+            if (lstConvert.FindStringExact(entry) != -1)
             {
-                #region DialogResult
-                DialogResult d = MessageBox.Show(Properties.Resources.RedundantConvert, this.Text, MessageBoxButtons.OK,
+                MessageBox.Show(Properties.Resources.RedundantConvert, this.Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, 
                     (this.RightToLeft == RightToLeft.No) ? MessageBoxOptions.RightAlign : MessageBoxOptions.RtlReading);
-                #endregion
                 result = false;
             }
             return result;
         }
-        private void ConvertList_Add(object p, EventArgs e)
+        private void ConvertList_Add(object sender, EventArgs e)
         {
             if (!DataAvailable())
             {
                 return;
             }
-            int inx = lstConvert.Items.Add(txtFrom.Text + "-" + txtTo.Text);
+            lstConvert.Items.Add(txtFrom.Text + "-" + txtTo.Text);
             SaveConvertList();
         }
-        private void ConvertList_Edit(object p, EventArgs e)
+        private void ConvertList_Edit(object sender, EventArgs e)
         {
             if (!DataAvailable())
             {
@@ -130,7 +126,7 @@ namespace Abjad4.Options
             lstConvert.Items[lstConvert.SelectedIndex] = txtFrom.Text + "-" + txtTo.Text;
             SaveConvertList();
         }
-        private void ConvertList_Remove(object p, EventArgs e)
+        private void ConvertList_Remove(object sender, EventArgs e)
         {
             if (lstConvert.SelectedIndex == -1)
             {
@@ -142,20 +138,20 @@ namespace Abjad4.Options
         }
         /// <summary>
         /// Joins every item with '\n' and trims newlines at both ends, so items "a-b" and "c-d"
-        /// become "a-b\nc-d", the same form selfLoad splits. The result is persisted and then
+        /// become "a-b\nc-d", the same form OptionForm_Load splits. The result is persisted and then
         /// pushed to WordHelper.
         /// </summary>
         private void SaveConvertList()
         {
-            string sConv = "";
+            string convertList = "";
             for (int i = 0; i < lstConvert.Items.Count; i++)
             {
-                sConv += lstConvert.Items[i] + "\n";
+                convertList += lstConvert.Items[i] + "\n";
             }
-            sConv = sConv.Trim(new char[] { '\n' });
-            Properties.Settings.Default.ConvertList = sConv;
+            convertList = convertList.Trim(new char[] { '\n' });
+            Properties.Settings.Default.ConvertList = convertList;
             Properties.Settings.Default.Save();
-            CommonUtil.WordHelper.ConvertList = sConv;
+            CommonUtil.WordHelper.ConvertList = convertList;
         }
         #endregion
         #region Database
@@ -165,7 +161,7 @@ namespace Abjad4.Options
         /// character, is Farsi or English, and is not yet in Data.Words. Words added earlier in the
         /// same run count, so repeats inside the file are skipped too.
         /// </summary>
-        private void LoadFile(object p, EventArgs e)
+        private void LoadFile(object sender, EventArgs e)
         {
             if (openFileDialog.ShowDialog() == DialogResult.Cancel)
             {
@@ -175,55 +171,53 @@ namespace Abjad4.Options
             btnConvert.Enabled = false;
             // Accepted lines are also appended, newline-terminated and in UTF-16, to Residue.ab
             // under the user's application data folder.
-            FileStream ff = new FileStream(System.IO.Path.Combine(Application.UserAppDataPath, "Residue.ab"), FileMode.Append, FileAccess.Write);
+            FileStream residue = new FileStream(System.IO.Path.Combine(Application.UserAppDataPath, "Residue.ab"), FileMode.Append, FileAccess.Write);
 
             FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
-            byte[] bts = new byte[fs.Length];
-            int i = fs.Read(bts, 0, bts.Length);
+            byte[] bytes = new byte[fs.Length];
+            fs.Read(bytes, 0, bytes.Length);
             fs.Close();
-            string[] sArr = Encoding.Unicode.GetString(bts).TrimStart('\uFEFF').Replace("\r\n", "\n").Replace("\0", "\n").Split(new char[] { '\n' });
+            string[] lines = Encoding.Unicode.GetString(bytes).TrimStart('\uFEFF').Replace("\r\n", "\n").Replace("\0", "\n").Split(new char[] { '\n' });
             progressBar.Value = 0;
-            progressBar.Maximum = sArr.Length;
+            progressBar.Maximum = lines.Length;
             int count = 0;
-            for (int j = 0; j < sArr.Length; j++)
+            for (int j = 0; j < lines.Length; j++)
             {
                 progressBar.Value = j;
                 // IsFarsi knows the Persian kaf, so it checks the line before DBConvert.
-                string clean = CommonUtil.WordHelper.CleanContent(sArr[j]);
-                sArr[j] = CommonUtil.Data.DBConvert(clean);
-                if (sArr[j].Length > 1 && (CommonUtil.WordHelper.IsFarsi(clean) || CommonUtil.WordHelper.IsEnglish(sArr[j])) && Data.Words.Find((s) => (s.Word == sArr[j])) == null)
+                string clean = CommonUtil.WordHelper.CleanContent(lines[j]);
+                lines[j] = CommonUtil.Data.DBConvert(clean);
+                if (lines[j].Length > 1 && (CommonUtil.WordHelper.IsFarsi(clean) || CommonUtil.WordHelper.IsEnglish(lines[j])) && Data.Words.Find((s) => (s.Word == lines[j])) == null)
                 {
-                    #region
                     try
                     {
-                        byte[] b = Encoding.Unicode.GetBytes(sArr[j] + "\n");
-                        ff.Write(b, 0, b.Length);
-                        long l = 0;
+                        byte[] lineBytes = Encoding.Unicode.GetBytes(lines[j] + "\n");
+                        residue.Write(lineBytes, 0, lineBytes.Length);
+                        long number = 0;
                         // Numeric lines are still written to the residue file but are never added
                         // to the word list.
-                        if (!long.TryParse(sArr[j], out l))
+                        if (!long.TryParse(lines[j], out number))
                         {
                             // The new word's ID is the list's count before insertion, which equals
                             // its index in the list.
-                            Data.Words.Add(new Interfaces.WordDic(Data.Words.Count, sArr[j], sArr[j].Length));
+                            Data.Words.Add(new Interfaces.WordDic(Data.Words.Count, lines[j], lines[j].Length));
                         }
                         lblWordCount.Text = Data.Words.Count.ToString();
                         // Arguments are the current line index, the total line count, the lines
                         // accepted so far and the rest (j - count).
-                        lblStatus.Text = string.Format(statusFormat, new object[] { j.ToString(), sArr.Length.ToString(), count.ToString(), (j - count).ToString() });
+                        lblStatus.Text = string.Format(statusFormat, new object[] { j.ToString(), lines.Length.ToString(), count.ToString(), (j - count).ToString() });
                         lblStatus.Refresh();
                         count++;
                     }
                     catch (Exception)
                     {
                     }
-                    #endregion
                 }
             }
-            ff.Close();
+            residue.Close();
             // The full word list is saved to Residue.ab under AbjadPlugins.DataPath, a different
             // folder from the residue file above.
-            bool result = CommonUtil.Data.SaveFile(Data.Words, System.IO.Path.Combine(Interfaces.AbjadPlugins.DataPath, "Residue.ab"));
+            CommonUtil.Data.SaveFile(Data.Words, System.IO.Path.Combine(Interfaces.AbjadPlugins.DataPath, Data.WordsFile));
             UpdateApp.ProcessPendingUpdate();
             lblWordCount.Text = Data.Words.Count.ToString();
             progressBar.Value = 0;
@@ -233,41 +227,41 @@ namespace Abjad4.Options
         /// <summary>
         /// Replaces the selected method's Data with a fresh list. Each word is passed through
         /// ConvertWord and then WordToValue. Only positive values are stored, paired with the
-        /// word's ID, and zero or negative results are counted in z. The list is saved as LibName +
+        /// word's ID, and zero or negative results are counted in skipped. The list is saved as LibName +
         /// ".ab" in DataPath.
         /// </summary>
-        private void ConvertNew(object p, EventArgs e)
+        private void ConvertNew(object sender, EventArgs e)
         {
             btnLoadFile.Enabled = false;
             btnConvert.Enabled = false;
             cmbAbjad.Enabled = false;
-            Interfaces.AbjadPlugins aa = (Interfaces.AbjadPlugins)cmbAbjad.SelectedValue;
+            Interfaces.AbjadPlugins plugin = (Interfaces.AbjadPlugins)cmbAbjad.SelectedValue;
             progressBar.Maximum = Data.Words.Count;
             progressBar.Value = 0;
-            aa.Data = new List<Interfaces.AbjadDic>();
-            int z = 0;
+            plugin.Data = new List<Interfaces.AbjadDic>();
+            int skipped = 0;
             for (int i = 0; i < Data.Words.Count; i++)
             {
-                Interfaces.WordDic wd = Data.Words[i];
-                int val = (int)aa.Method.WordToValue(CommonUtil.WordHelper.ConvertWord(wd.Word));
+                Interfaces.WordDic word = Data.Words[i];
+                int val = (int)plugin.Method.WordToValue(CommonUtil.WordHelper.ConvertWord(word.Word));
                 if (val > 0)
                 {
-                    aa.Data.Add(new Interfaces.AbjadDic(wd.ID, val));
+                    plugin.Data.Add(new Interfaces.AbjadDic(word.ID, val));
                 }
                 else
                 {
-                    z++;
+                    skipped++;
                 }
                 progressBar.Value = i;
-                // Arguments are the index, the total, the stored values so far (i - z) and the
+                // Arguments are the index, the total, the stored values so far (i - skipped) and the
                 // skipped ones. The label repaints only at i = 0, 500, 1000 and so on.
-                lblStatus.Text = string.Format(statusFormat, new object[] { i.ToString(), Data.Words.Count.ToString(), (i - z).ToString(), z.ToString() });
+                lblStatus.Text = string.Format(statusFormat, new object[] { i.ToString(), Data.Words.Count.ToString(), (i - skipped).ToString(), skipped.ToString() });
                 if (i % 500 == 0)
                 {
                     lblStatus.Refresh();
                 }
             }
-            bool result = CommonUtil.Data.SaveFile(aa.Data, System.IO.Path.Combine(Interfaces.AbjadPlugins.DataPath, aa.LibName + ".ab"));
+            CommonUtil.Data.SaveFile(plugin.Data, System.IO.Path.Combine(Interfaces.AbjadPlugins.DataPath, plugin.LibName + ".ab"));
             progressBar.Value = 0;
             btnLoadFile.Enabled = true;
             btnConvert.Enabled = true;
@@ -279,26 +273,26 @@ namespace Abjad4.Options
         /// </summary>
         private void RemoveNotAbjad(object sender, EventArgs e)
         {
-            List<string> ss = new List<string>();
+            List<string> seen = new List<string>();
             int rem = 0;
             progressBar.Value = 0;
             progressBar.Maximum = Data.Words.Count;
-            foreach (Interfaces.WordDic wd in Data.Words)
+            foreach (Interfaces.WordDic word in Data.Words)
             {
-                string ww = CommonUtil.WordHelper.RemoveSigns(wd.Word);
-                if (ss.Where((w) => (w == ww)).Count() > 0)
+                string bare = CommonUtil.WordHelper.RemoveSigns(word.Word);
+                if (seen.Where((w) => (w == bare)).Count() > 0)
                 {
                     rem++;
                 }
                 else
                 {
-                    ss.Add(ww);
+                    seen.Add(bare);
                 }
                 progressBar.Value++;
             }
         }
         /// <summary>
-        /// Same three-way update as Clicked_Tashdid, for the duplicate-removal option.
+        /// Same three-way update as Tashdid_CheckedChanged, for the duplicate-removal option.
         /// </summary>
         private void RemoveDuplicated_CheckedChanged(object sender, EventArgs e)
         {
@@ -311,7 +305,7 @@ namespace Abjad4.Options
         /// is saved whatever the outcome. Only when UpdateExist is set is DontDownload cleared and
         /// the user asked, and Yes opens the shared frmUpdate instance.
         /// </summary>
-        private void UpdateProgram(object p, EventArgs e)
+        private void UpdateProgram(object sender, EventArgs e)
         {
             btnUpdate.Enabled = false;
             UpdateApp.CheckUpdate();
