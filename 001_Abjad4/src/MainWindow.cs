@@ -34,9 +34,8 @@ namespace Abjad4
             AddScreen<Abjad.DicSearchForm>("جستجو در واژه‌نامه");
             AddScreen<Options.OptionForm>("تنظیمات");
             AddScreen<Options.ContactUSForm>("تماس با ما");
-            foreach (IAPP app in Data.Apps)
+            foreach (IAPP plugin in Data.Apps)
             {
-                IAPP plugin = app;
                 pluginsMenu.DropDownItems.Add(plugin.Name, plugin.Image, (s, e) => plugin.AppForm.Show());
             }
         }
