@@ -20,7 +20,7 @@ namespace Abjad4.Options
         private System.Windows.Forms.Button btn_Ok;
         private System.Windows.Forms.Timer timer1;
 
-        UpdateSoapClient UpdateSoapClient = new UpdateSoapClient();
+        UpdateSoapClient client = new UpdateSoapClient();
         #region Core
 
         public ContactUSForm()
@@ -81,15 +81,15 @@ namespace Abjad4.Options
 
                 eMail = HttpUtility.HtmlEncode(eMail);
 
-                if (UpdateSoapClient.ContactUS(Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName()), "", eMail, "", strMessage))
+                if (client.ContactUS(Global.ClsGlobal.GetAbjadUserName(App.SettingsStore.GetLoginName()), "", eMail, "", strMessage))
                 {
-                    DialogResult result = MessageBox.Show(Global.ClsGlobal.MessageShowText());
+                    MessageBox.Show(Global.ClsGlobal.MessageShowText());
                     btn_Ok.Enabled = false;
                     timer1.Enabled = true;
                 }
                 else
                 {
-                    DialogResult result = MessageBox.Show(Global.ClsGlobal.MessageSendText());
+                    MessageBox.Show(Global.ClsGlobal.MessageSendText());
                     btn_Ok.Enabled = true;
                 }
             }
@@ -132,24 +132,24 @@ namespace Abjad4.Options
             strBuilder.AppendLine("OS: " + Environment.OSVersion.VersionString + " /-/ " + "Service Pack: " + Environment.OSVersion.ServicePack);
             strBuilder.AppendLine("Is x64 Operating System: " + Environment.Is64BitOperatingSystem.ToString());
             strBuilder.AppendLine("Is x64 Process: " + Environment.Is64BitProcess.ToString());
-            strBuilder.AppendLine(App.TextFormatter.ApplicationName(this.ProductName, "     ", this.ProductVersion.ToString()));
+            strBuilder.AppendLine(App.TextFormatter.ApplicationName(this.ProductName, "     ", this.ProductVersion));
             return strBuilder.ToString();
         }
         private string GetComputerInfo(string className, string property, bool isSum)
         {
-            string ret = "";
+            string value = "";
             {
                 long sum = 0;
-                ManagementClass mc = new ManagementClass(className);
-                ManagementObjectCollection moc = mc.GetInstances();
-                foreach (ManagementObject mo in moc)
+                ManagementClass managementClass = new ManagementClass(className);
+                ManagementObjectCollection instances = managementClass.GetInstances();
+                foreach (ManagementObject instance in instances)
                 {
                     try
                     {
-                        ret = mo[property].ToString();
+                        value = instance[property].ToString();
                         if (isSum)
                         {
-                            sum += Convert.ToInt64((mo[property]).ToString());
+                            sum += Convert.ToInt64((instance[property]).ToString());
                         }
                         else
                         {
@@ -160,10 +160,10 @@ namespace Abjad4.Options
                 }
                 if (isSum)
                 {
-                    ret = sum.ToString();
+                    value = sum.ToString();
                 }
             }
-            return ret;
+            return value;
         }
         private void txt_EMail_TextChanged(object sender, EventArgs e)
         {
