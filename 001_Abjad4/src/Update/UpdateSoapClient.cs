@@ -28,134 +28,134 @@ namespace Abjad4.Update {
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		CheckFilesResponse UpdateSoap.CheckFiles(CheckFilesRequest p) {
-			return Channel.CheckFiles(p);
+		CheckFilesResponse UpdateSoap.CheckFiles(CheckFilesRequest request) {
+			return Channel.CheckFiles(request);
 		}
 
 		public string CheckFiles() {
-			CheckFilesRequest p = new CheckFilesRequest();
-			p.Body = new CheckFilesRequestBody();
-			return ((UpdateSoap)(this)).CheckFiles(p).Body.CheckFilesResult;
+			CheckFilesRequest request = new CheckFilesRequest();
+			request.Body = new CheckFilesRequestBody();
+			return ((UpdateSoap)(this)).CheckFiles(request).Body.CheckFilesResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		SaveDataResponse UpdateSoap.SaveData(SaveDataRequest p) {
-			return Channel.SaveData(p);
+		SaveDataResponse UpdateSoap.SaveData(SaveDataRequest request) {
+			return Channel.SaveData(request);
 		}
 
 		public bool SaveData(string Data) {
-			SaveDataRequest p = new SaveDataRequest();
-			p.Body = new SaveDataRequestBody();
-			p.Body.Data = Data;
-			return ((UpdateSoap)(this)).SaveData(p).Body.SaveDataResult;
+			SaveDataRequest request = new SaveDataRequest();
+			request.Body = new SaveDataRequestBody();
+			request.Body.Data = Data;
+			return ((UpdateSoap)(this)).SaveData(request).Body.SaveDataResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		ContactUSResponse UpdateSoap.ContactUS(ContactUSRequest p) {
-			return Channel.ContactUS(p);
+		ContactUSResponse UpdateSoap.ContactUS(ContactUSRequest request) {
+			return Channel.ContactUS(request);
 		}
 
 		public bool ContactUS(string UserName, string Country, string Email, string Subject, string Message) {
-			ContactUSRequest p = new ContactUSRequest();
-			p.Body = new ContactUSRequestBody();
-			p.Body.UserName = UserName;
-			p.Body.Country = Country;
-			p.Body.Email = Email;
-			p.Body.Subject = Subject;
-			p.Body.Message = Message;
-			return ((UpdateSoap)(this)).ContactUS(p).Body.ContactUSResult;
+			ContactUSRequest request = new ContactUSRequest();
+			request.Body = new ContactUSRequestBody();
+			request.Body.UserName = UserName;
+			request.Body.Country = Country;
+			request.Body.Email = Email;
+			request.Body.Subject = Subject;
+			request.Body.Message = Message;
+			return ((UpdateSoap)(this)).ContactUS(request).Body.ContactUSResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		UserLoginResponse UpdateSoap.UserLogin(UserLoginRequest p) {
-			return Channel.UserLogin(p);
+		UserLoginResponse UpdateSoap.UserLogin(UserLoginRequest request) {
+			return Channel.UserLogin(request);
 		}
 
 		public int UserLogin(string Email, string Password, long MAC) {
-			UserLoginRequest p = new UserLoginRequest();
-			p.Body = new UserLoginRequestBody();
-			p.Body.Email = Email;
-			p.Body.Password = Password;
-			p.Body.MAC = MAC;
-			return ((UpdateSoap)(this)).UserLogin(p).Body.UserLoginResult;
+			UserLoginRequest request = new UserLoginRequest();
+			request.Body = new UserLoginRequestBody();
+			request.Body.Email = Email;
+			request.Body.Password = Password;
+			request.Body.MAC = MAC;
+			return ((UpdateSoap)(this)).UserLogin(request).Body.UserLoginResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		UserGetInfoResponse UpdateSoap.UserGetInfo(UserGetInfoRequest p) {
-			return Channel.UserGetInfo(p);
+		UserGetInfoResponse UpdateSoap.UserGetInfo(UserGetInfoRequest request) {
+			return Channel.UserGetInfo(request);
 		}
 
 		public string UserGetInfo(int ID, string Email, string Password, long MAC) {
-			UserGetInfoRequest p = new UserGetInfoRequest();
-			p.Body = new UserGetInfoRequestBody();
-			p.Body.ID = ID;
-			p.Body.Email = Email;
-			p.Body.Password = Password;
-			p.Body.MAC = MAC;
-			return ((UpdateSoap)(this)).UserGetInfo(p).Body.UserGetInfoResult;
+			UserGetInfoRequest request = new UserGetInfoRequest();
+			request.Body = new UserGetInfoRequestBody();
+			request.Body.ID = ID;
+			request.Body.Email = Email;
+			request.Body.Password = Password;
+			request.Body.MAC = MAC;
+			return ((UpdateSoap)(this)).UserGetInfo(request).Body.UserGetInfoResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		UserRegisterResponse UpdateSoap.UserRegister(UserRegisterRequest p) {
-			return Channel.UserRegister(p);
+		UserRegisterResponse UpdateSoap.UserRegister(UserRegisterRequest request) {
+			return Channel.UserRegister(request);
 		}
 
 		public int UserRegister(string UserName, string Email, string Country, string Password, string Culture, long MAC) {
-			UserRegisterRequest p = new UserRegisterRequest();
-			p.Body = new UserRegisterRequestBody();
-			p.Body.UserName = UserName;
-			p.Body.Email = Email;
-			p.Body.Country = Country;
-			p.Body.Password = Password;
-			p.Body.Culture = Culture;
-			p.Body.MAC = MAC;
-			return ((UpdateSoap)(this)).UserRegister(p).Body.UserRegisterResult;
+			UserRegisterRequest request = new UserRegisterRequest();
+			request.Body = new UserRegisterRequestBody();
+			request.Body.UserName = UserName;
+			request.Body.Email = Email;
+			request.Body.Country = Country;
+			request.Body.Password = Password;
+			request.Body.Culture = Culture;
+			request.Body.MAC = MAC;
+			return ((UpdateSoap)(this)).UserRegister(request).Body.UserRegisterResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		UserUpdateResponse UpdateSoap.UserUpdate(UserUpdateRequest p) {
-			return Channel.UserUpdate(p);
+		UserUpdateResponse UpdateSoap.UserUpdate(UserUpdateRequest request) {
+			return Channel.UserUpdate(request);
 		}
 
 		public int UserUpdate(int ID, string Password, string UserName, string Email, string Country, string Culture, long MAC) {
-			UserUpdateRequest p = new UserUpdateRequest();
-			p.Body = new UserUpdateRequestBody();
-			p.Body.ID = ID;
-			p.Body.Password = Password;
-			p.Body.UserName = UserName;
-			p.Body.Email = Email;
-			p.Body.Country = Country;
-			p.Body.Culture = Culture;
-			p.Body.MAC = MAC;
-			return ((UpdateSoap)(this)).UserUpdate(p).Body.UserUpdateResult;
+			UserUpdateRequest request = new UserUpdateRequest();
+			request.Body = new UserUpdateRequestBody();
+			request.Body.ID = ID;
+			request.Body.Password = Password;
+			request.Body.UserName = UserName;
+			request.Body.Email = Email;
+			request.Body.Country = Country;
+			request.Body.Culture = Culture;
+			request.Body.MAC = MAC;
+			return ((UpdateSoap)(this)).UserUpdate(request).Body.UserUpdateResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		UserChangePasswordResponse UpdateSoap.UserChangePassword(UserChangePasswordRequest p) {
-			return Channel.UserChangePassword(p);
+		UserChangePasswordResponse UpdateSoap.UserChangePassword(UserChangePasswordRequest request) {
+			return Channel.UserChangePassword(request);
 		}
 
 		public int UserChangePassword(int ID, string OldPassword, string NewPassword, long MAC) {
-			UserChangePasswordRequest p = new UserChangePasswordRequest();
-			p.Body = new UserChangePasswordRequestBody();
-			p.Body.ID = ID;
-			p.Body.OldPassword = OldPassword;
-			p.Body.NewPassword = NewPassword;
-			p.Body.MAC = MAC;
-			return ((UpdateSoap)(this)).UserChangePassword(p).Body.UserChangePasswordResult;
+			UserChangePasswordRequest request = new UserChangePasswordRequest();
+			request.Body = new UserChangePasswordRequestBody();
+			request.Body.ID = ID;
+			request.Body.OldPassword = OldPassword;
+			request.Body.NewPassword = NewPassword;
+			request.Body.MAC = MAC;
+			return ((UpdateSoap)(this)).UserChangePassword(request).Body.UserChangePasswordResult;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		UserLostPasswordResponse UpdateSoap.UserLostPassword(UserLostPasswordRequest p) {
-			return Channel.UserLostPassword(p);
+		UserLostPasswordResponse UpdateSoap.UserLostPassword(UserLostPasswordRequest request) {
+			return Channel.UserLostPassword(request);
 		}
 
 		public int UserLostPassword(string Email, long MAC) {
-			UserLostPasswordRequest p = new UserLostPasswordRequest();
-			p.Body = new UserLostPasswordRequestBody();
-			p.Body.Email = Email;
-			p.Body.MAC = MAC;
-			return ((UpdateSoap)(this)).UserLostPassword(p).Body.UserLostPasswordResult;
+			UserLostPasswordRequest request = new UserLostPasswordRequest();
+			request.Body = new UserLostPasswordRequestBody();
+			request.Body.Email = Email;
+			request.Body.MAC = MAC;
+			return ((UpdateSoap)(this)).UserLostPassword(request).Body.UserLostPasswordResult;
 		}
 	}
 }
