@@ -18,24 +18,24 @@ namespace Abjad4.Quran
         /// Numeric fields start at 0, so 0 also stands for a value that was never assigned; string
         /// fields start as null.
         /// </summary>
-        private int _Index=0;
+        private int _Number=0;
         private int _Verses=0;
         /// <summary>
         /// StartPageIndex is stored on its own; nothing here derives it from Number or NumberOfVerses or checks
         /// them against each other.
         /// </summary>
-        private int _StartVerse=0;
+        private int _StartPageIndex=0;
 
-        private string _Name;
-        private string _TransliteratedName;
+        private string _ArabicName;
+        private string _PersianName;
         private string _EnglishName;
         private string _Type;
 
         private int _Order=0;
         private int _Juz=0;
-        private int _Hizb=0;
+        private int _Page=0;
 
-        private string _Bismillah;
+        private string _AudioUrl;
 
         public QuranChapter()
         {
@@ -43,8 +43,8 @@ namespace Abjad4.Quran
 
         public int Number
         {
-            get { return _Index; }
-            set { _Index = value; }
+            get { return _Number; }
+            set { _Number = value; }
         }
 
         public int NumberOfVerses
@@ -55,20 +55,20 @@ namespace Abjad4.Quran
 
         public int StartPageIndex
         {
-            get { return _StartVerse; }
-            set { _StartVerse = value; }
+            get { return _StartPageIndex; }
+            set { _StartPageIndex = value; }
         }
 
         public string ArabicName
         {
-            get { return _Name; }
-            set { _Name = value; }
+            get { return _ArabicName; }
+            set { _ArabicName = value; }
         }
 
         public string PersianName
         {
-            get { return _TransliteratedName; }
-            set { _TransliteratedName = value; }
+            get { return _PersianName; }
+            set { _PersianName = value; }
         }
 
         public string EnglishName
@@ -97,14 +97,14 @@ namespace Abjad4.Quran
 
         public int Page
         {
-            get { return _Hizb; }
-            set { _Hizb = value; }
+            get { return _Page; }
+            set { _Page = value; }
         }
 
         public string AudioUrl
         {
-            get { return _Bismillah; }
-            set { _Bismillah = value; }
+            get { return _AudioUrl; }
+            set { _AudioUrl = value; }
         }
 
     }
@@ -122,7 +122,7 @@ namespace Abjad4.Quran
         /// <summary>
         /// PlainText is assigned separately from Text, and nothing here keeps the two in step.
         /// </summary>
-        private string _nText;
+        private string _PlainText;
         /// <summary>
         /// Page stays 0 until assigned.
         /// </summary>
@@ -160,8 +160,8 @@ namespace Abjad4.Quran
         /// </summary>
         public string PlainText
         {
-            get { return _nText; }
-            set { _nText = value; }
+            get { return _PlainText; }
+            set { _PlainText = value; }
         }
 
         /// <summary>

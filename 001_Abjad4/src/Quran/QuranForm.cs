@@ -439,12 +439,12 @@ namespace Abjad4.Quran
 		}
 
 		/// <summary>
-		/// Renders the selected chapter into webPage. A non-zero startPageIndex is used as a list
-		/// item key, the chapter number, to select that row first. A non-empty path highlights in
+		/// Renders the selected chapter into webPage. A non-zero chapterNumber is used as a list
+		/// item key to select that row first. A non-empty searchText highlights in
 		/// red each verse whose plain text contains it, checked in quranList when isGhaznawi is
-		/// true and in the second text otherwise. endIndex marks the verse to scroll to.
+		/// true and in the second text otherwise. verseNumber marks the verse to scroll to.
 		/// </summary>
-		private void FillUrl(int startPageIndex, int endIndex, string path, bool isGhaznawi)
+		private void FillUrl(int chapterNumber, int verseNumber, string searchText, bool isGhaznawi)
 		{
 			// Guards against re-entry: changing the selection below raises
 			// lvChapter_SelectedIndexChanged, which calls back in here. Every early return resets
@@ -457,12 +457,12 @@ namespace Abjad4.Quran
 			// chapter.
 			webPage.DocumentText = "";
 
-			if (startPageIndex != 0)
+			if (chapterNumber != 0)
 			{
 				lvChapter.SelectedItems.Clear();
-				// Looks the row up by Name: startPageIndex 2 selects the row named "2", wherever
+				// Looks the row up by Name: chapterNumber 2 selects the row named "2", wherever
 				// sorting has placed it.
-				lvChapter.Items[startPageIndex.ToString()].Selected = true;
+				lvChapter.Items[chapterNumber.ToString()].Selected = true;
 			}
 
 			// There is nothing to show without loaded verses or a selected row.
@@ -561,7 +561,7 @@ namespace Abjad4.Quran
 				quranHTML.AppendLine("<br />");
 			}
 
-			foreach (var item in sourceQuranList)
+			foreach (var verse in sourceQuranList)
 			{
 				quranHTML.AppendLine("<br />");
 				quranHTML.AppendLine("<div class=\"arabic\">");
@@ -569,22 +569,22 @@ namespace Abjad4.Quran
 				bool isMatch = false;
 				// Each verse gets an anchor named by its number, so the page can be addressed
 				// verse by verse.
-				quranHTML.Append("<a name=\"" + item.Number.ToString() + "\"></a>");
+				quranHTML.Append("<a name=\"" + verse.Number.ToString() + "\"></a>");
 				// Highlighting and the goto anchor apply only when a search term is passed; the
 				// plain chapter view skips both.
-				if (!string.IsNullOrEmpty(path))
+				if (!string.IsNullOrEmpty(searchText))
 				{
 					if (isGhaznawi)
 					{
-						isMatch = item.PlainText.Contains(path);
+						isMatch = verse.PlainText.Contains(searchText);
 					}
 					else
-						isMatch = item.Number <= simpleSourceQuranList.Count && simpleSourceQuranList[item.Number - 1].PlainText.Contains(path);
+						isMatch = verse.Number <= simpleSourceQuranList.Count && simpleSourceQuranList[verse.Number - 1].PlainText.Contains(searchText);
 
-					// A search link for chapter 2, verse 255 passes endIndex 255, so this anchor
+					// A search link for chapter 2, verse 255 passes verseNumber 255, so this anchor
 					// sits before verse 255, and the script added near the end sets the hash to
 					// it.
-					if (item.Number == endIndex)
+					if (verse.Number == verseNumber)
 					{
 						quranHTML.Append(@"<a name=""goto""></a>");
 					}
@@ -593,13 +593,13 @@ namespace Abjad4.Quran
 						quranHTML.Append(@"<font color=""red"">");
 					}
 				}
-				quranHTML.Append(item.Text);
+				quranHTML.Append(verse.Text);
 				if (isMatch)
 				{
 					quranHTML.Append(@"</font>");
 				}
 
-				quranHTML.AppendLine(" <span class=\"number\">(" + item.Number.ToString() + ")</span>");
+				quranHTML.AppendLine(" <span class=\"number\">(" + verse.Number.ToString() + ")</span>");
 				quranHTML.AppendLine("</div>");
 
 				// Without a second-text class, an empty div keeps the layout at one block per
@@ -618,15 +618,15 @@ namespace Abjad4.Quran
 					{
 						if (isMatch)
 						{
-							quranHTML.Append(@"<font color=""red"">" + simpleSourceQuranList[item.Number - 1].Text + @"</font>");
+							quranHTML.Append(@"<font color=""red"">" + simpleSourceQuranList[verse.Number - 1].Text + @"</font>");
 						}
 						else
 						{
-							quranHTML.Append(simpleSourceQuranList[item.Number - 1].Text);
+							quranHTML.Append(simpleSourceQuranList[verse.Number - 1].Text);
 						}
 					}
 
-					quranHTML.AppendLine(" <span class=\"number\">[" + item.Number.ToString() + "]</span>");
+					quranHTML.AppendLine(" <span class=\"number\">[" + verse.Number.ToString() + "]</span>");
 					quranHTML.AppendLine("</div>");
 				}
 
@@ -644,7 +644,7 @@ namespace Abjad4.Quran
 			quranHTML.AppendLine("<p>&nbsp;</p>");
 			// Appended only when a target verse was given, so normal chapter views open at the
 			// top.
-			if (endIndex != 0)
+			if (verseNumber != 0)
 			{
 				quranHTML.AppendLine("<script type=\"text/javascript\">window.location.hash = \"goto\";</script>");
 			}
@@ -779,16 +779,16 @@ namespace Abjad4.Quran
 			quranHTML.AppendLine("</head>");
 			quranHTML.AppendLine("<body bgcolor=\"#E5FFCC\" link=\"#000080\" alink=\"#000080\" vlink=\"#000080\">");
 
-			foreach (QuranData item in results)
+			foreach (QuranData hit in results)
 			{
 				// Each hit's chapter is looked up by number for the header line.
 				QuranChapter chapter = (from x in chapterList
-										where x.Number == item.ChapterId
+										where x.Number == hit.ChapterId
 										select x).SingleOrDefault();
 
 				// The link target "#chapter_verse", such as "#2_255", is what webSearch_Navigated
 				// parses to open that verse on the first tab.
-				quranHTML.Append("<div class=\"info\"><a href=\"#" + item.ChapterId.ToString() + "_" + item.Number.ToString() + "\">"
+				quranHTML.Append("<div class=\"info\"><a href=\"#" + hit.ChapterId.ToString() + "_" + hit.Number.ToString() + "\">"
 					+ StringTable.Number + " | " + chapter.Number.ToString() + ": " + chapter.ArabicName
 					+ " | " + StringTable.TypeOfChapter + ": " + chapter.ChapterType
 					+ " | " + StringTable.Page + ": " + chapter.Page.ToString()
@@ -801,10 +801,10 @@ namespace Abjad4.Quran
 				if (rbGhaznawi.Checked)
 				{
 					QuranData translation = (from x in simpleQuranList
-											 where x.ChapterId == item.ChapterId && x.Number == item.Number
+											 where x.ChapterId == hit.ChapterId && x.Number == hit.Number
 											 select x).SingleOrDefault();
-					quranHTML.AppendLine("<div class=\"arabic\">" + item.Text
-						+ " <span class=\"number\">(" + item.Number.ToString() + ")</span></div>");
+					quranHTML.AppendLine("<div class=\"arabic\">" + hit.Text
+						+ " <span class=\"number\">(" + hit.Number.ToString() + ")</span></div>");
 					quranHTML.AppendLine("<div class=\"result " + ext + "\">"
 						+ (translation != null ? translation.Text : "") + "</div>");
 				}
@@ -812,11 +812,11 @@ namespace Abjad4.Quran
 				{
 					// Single requires exactly one quranList verse with this chapter and number.
 					QuranData verse = (from x in quranList
-									   where x.ChapterId == item.ChapterId && x.Number == item.Number
+									   where x.ChapterId == hit.ChapterId && x.Number == hit.Number
 									   select x).Single();
 					quranHTML.AppendLine("<div class=\"arabic\">" + verse.Text
-						+ " <span class=\"number\">(" + item.Number.ToString() + ")</span></div>");
-					quranHTML.AppendLine("<div class=\"result " + ext + "\">" + item.Text + "</div>");
+						+ " <span class=\"number\">(" + hit.Number.ToString() + ")</span></div>");
+					quranHTML.AppendLine("<div class=\"result " + ext + "\">" + hit.Text + "</div>");
 				}
 
 				quranHTML.AppendLine("<hr />");
@@ -837,11 +837,11 @@ namespace Abjad4.Quran
 		/// </summary>
 		private void webSearch_Navigated(object sender, WebBrowserNavigatedEventArgs e)
 		{
-			var x = e.Url.Fragment.Replace("#", "");
-			var fragments = x.Split('_');
-			if (fragments.Length == 2)
+			var fragment = e.Url.Fragment.Replace("#", "");
+			var parts = fragment.Split('_');
+			if (parts.Length == 2)
 			{
-				FillUrl(Convert.ToInt32(fragments[0]), Convert.ToInt32(fragments[1]), WordHelper.RemoveSigns(cmbSearchPattern.Text), rbGhaznawi.Checked);
+				FillUrl(Convert.ToInt32(parts[0]), Convert.ToInt32(parts[1]), WordHelper.RemoveSigns(cmbSearchPattern.Text), rbGhaznawi.Checked);
 				// Lets pending window messages, such as the selection change and the page load, be
 				// processed before switching tabs.
 				Application.DoEvents();
