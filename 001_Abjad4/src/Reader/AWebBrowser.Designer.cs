@@ -42,7 +42,7 @@ namespace Abjad4.Reader
             resources.ApplyResources(this.wbPage, "wbPage");
             this.wbPage.Name = "wbPage";
             this.wbPage.Navigated += new System.Windows.Forms.WebBrowserNavigatedEventHandler(this.wbPage_Navigated);
-            this.wbPage.ProgressChanged += new System.Windows.Forms.WebBrowserProgressChangedEventHandler(this.pgbNavigationStatus_ProgressChanged);
+            this.wbPage.ProgressChanged += new System.Windows.Forms.WebBrowserProgressChangedEventHandler(this.wbPage_ProgressChanged);
             // 
             // lblTotal
             // 

@@ -25,7 +25,7 @@ namespace Abjad4.Reader
         private string _Html;
         private bool _HideNavigation;
 
-        private string AWordUnderCursor = "";
+        private string _WordUnderCursor = "";
 
         public AWebBrowser()
         {
@@ -60,10 +60,10 @@ namespace Abjad4.Reader
         /// </summary>
         private string WordUnderCursor
         {
-            get { return AWordUnderCursor; }
+            get { return _WordUnderCursor; }
             set
             {
-                AWordUnderCursor = value;
+                _WordUnderCursor = value;
                 try
                 {
                     // The conversion runs before evaluation, so the total reflects the converted
@@ -205,7 +205,7 @@ namespace Abjad4.Reader
                                 {
                                     if (txtRange.text != null)
                                     {
-                                        RetVal = txtRange.text.ToString();
+                                        RetVal = txtRange.text;
                                     }
                                 }
                             }
@@ -225,15 +225,13 @@ namespace Abjad4.Reader
         /// </summary>
         private void tmrEval_Tick(object sender, EventArgs e)
         {
-            string Word = "";
-
-            Word = GetWordToEvaluate();
+            string word = GetWordToEvaluate();
 
             // string.Compare here is culture-sensitive, so strings that are equal under the
             // current culture count as unchanged.
-            if (string.Compare(Word, WordUnderCursor) != 0)
+            if (string.Compare(word, WordUnderCursor) != 0)
             {
-                WordUnderCursor = Word;
+                WordUnderCursor = word;
             }
         }
 
@@ -241,7 +239,7 @@ namespace Abjad4.Reader
         /// The maximum is reset on every event from the event's own MaximumProgress, and the
         /// minimum is pinned at 0.
         /// </summary>
-        private void pgbNavigationStatus_ProgressChanged(object sender, WebBrowserProgressChangedEventArgs e)
+        private void wbPage_ProgressChanged(object sender, WebBrowserProgressChangedEventArgs e)
         {
             this.pgbNavigationStatus.Minimum = 0;
             this.pgbNavigationStatus.Maximum = (int)e.MaximumProgress;

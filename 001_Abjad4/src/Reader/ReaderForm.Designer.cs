@@ -53,7 +53,7 @@ namespace Abjad4.Reader
             this.wbBrowsr.HomePage = "about:blank";
             this.wbBrowsr.Html = null;
             this.wbBrowsr.Name = "wbBrowsr";
-            this.wbBrowsr.AddressChanged += new System.EventHandler(this.AddressChanged);
+            this.wbBrowsr.AddressChanged += new System.EventHandler(this.wbBrowsr_AddressChanged);
             // 
             // ReaderForm
             // 

@@ -22,20 +22,20 @@ namespace Abjad4.Reader
 
         private void btnOpen_Click(object sender, EventArgs e)
         {
-            string FilePath = cbbPath.Text.Trim();
-            if (FilePath.StartsWith("file:///"))
+            string filePath = cbbPath.Text.Trim();
+            if (filePath.StartsWith("file:///"))
             {
-                FilePath = FilePath.Replace("file:///", "");
-                FilePath = FilePath.Replace("/", "\\");
+                filePath = filePath.Replace("file:///", "");
+                filePath = filePath.Replace("/", "\\");
             }
             // Text that Path cannot parse makes it throw; the catch then leaves the dialog's
             // previous folder and file name unchanged.
             try
             {
-                if ((!String.IsNullOrEmpty(FilePath)))
+                if ((!String.IsNullOrEmpty(filePath)))
                 {
-                    dlgOpenFile.InitialDirectory = Path.GetDirectoryName(FilePath); ;
-                    dlgOpenFile.FileName = Path.GetFileName(FilePath); ;
+                    dlgOpenFile.InitialDirectory = Path.GetDirectoryName(filePath);
+                    dlgOpenFile.FileName = Path.GetFileName(filePath);
                 }
             }
             catch (Exception )
@@ -57,7 +57,7 @@ namespace Abjad4.Reader
             }
         }
 
-        private void AddressChanged(object sender, EventArgs e)
+        private void wbBrowsr_AddressChanged(object sender, EventArgs e)
         {
             // Mirrors the browser's current address into the box after each navigation.
             cbbPath.Text = wbBrowsr.Address;
