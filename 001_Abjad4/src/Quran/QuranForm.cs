@@ -44,7 +44,7 @@ namespace Abjad4.Quran
 		/// CSS class name for the second-text div; when it is empty, FillUrl writes an empty
 		/// placeholder div instead.
 		/// </summary>
-		string ext = "";
+		string secondTextClass = "";
 
 		public QuranForm()
 		{
@@ -331,7 +331,7 @@ namespace Abjad4.Quran
 
 		/// <summary>
 		/// Maps the combo index to a relative name that is passed to SetSimpleQuranData, and picks
-		/// ext by testing the name's prefix against the StringTable language strings. Index 0 gives
+		/// secondTextClass by testing the name's prefix against the StringTable language strings. Index 0 gives
 		/// an empty name, which clears the second text.
 		/// </summary>
 		private void cmbChapterName_SelectedIndexChanged(object sender, EventArgs e)
@@ -403,22 +403,22 @@ namespace Abjad4.Quran
 
 				if (ganjoorUrl.StartsWith(StringTable.languageAr))
 				{
-					ext = "arabic";
+					secondTextClass = "arabic";
 				}
 				else if (ganjoorUrl.StartsWith(StringTable.languageEn))
 				{
-					ext = "english";
+					secondTextClass = "english";
 				}
 				else if (ganjoorUrl.StartsWith(StringTable.languageUr))
 				{
-					ext = "urdu";
+					secondTextClass = "urdu";
 				}
 				else
 				{
-					ext = "";
+					secondTextClass = "";
 				}
 
-				// Loading after ext is set keeps the class name and the loaded second text in step
+				// Loading after secondTextClass is set keeps the class name and the loaded second text in step
 				// for the redraw below.
 				SetSimpleQuranData(ganjoorUrl);
 			}
@@ -490,7 +490,7 @@ namespace Abjad4.Quran
 													 select x).ToList();
 
 			// The stylesheet defines the classes arabic, english and urdu, which are the only
-			// values ext can take besides empty.
+			// values secondTextClass can take besides empty.
 			StringBuilder quranHTML = new StringBuilder();
 			quranHTML.AppendLine("<html>");
 			quranHTML.AppendLine("<head>");
@@ -604,13 +604,13 @@ namespace Abjad4.Quran
 
 				// Without a second-text class, an empty div keeps the layout at one block per
 				// verse.
-				if (string.IsNullOrEmpty(ext))
+				if (string.IsNullOrEmpty(secondTextClass))
 				{
 					quranHTML.AppendLine("<div></div>");
 				}
 				else
 				{
-					quranHTML.AppendLine("<div class=\"" + ext + "\">");
+					quranHTML.AppendLine("<div class=\"" + secondTextClass + "\">");
 
 					// A class can be set while simpleQuranList is empty, for example after a
 					// failed load; then only the number in brackets is written.
@@ -805,7 +805,7 @@ namespace Abjad4.Quran
 											 select x).SingleOrDefault();
 					quranHTML.AppendLine("<div class=\"arabic\">" + hit.Text
 						+ " <span class=\"number\">(" + hit.Number.ToString() + ")</span></div>");
-					quranHTML.AppendLine("<div class=\"result " + ext + "\">"
+					quranHTML.AppendLine("<div class=\"result " + secondTextClass + "\">"
 						+ (translation != null ? translation.Text : "") + "</div>");
 				}
 				else
@@ -816,7 +816,7 @@ namespace Abjad4.Quran
 									   select x).Single();
 					quranHTML.AppendLine("<div class=\"arabic\">" + verse.Text
 						+ " <span class=\"number\">(" + hit.Number.ToString() + ")</span></div>");
-					quranHTML.AppendLine("<div class=\"result " + ext + "\">" + hit.Text + "</div>");
+					quranHTML.AppendLine("<div class=\"result " + secondTextClass + "\">" + hit.Text + "</div>");
 				}
 
 				quranHTML.AppendLine("<hr />");
