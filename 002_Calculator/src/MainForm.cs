@@ -42,66 +42,66 @@ namespace Calculator
 
             Application.DoEvents();
 
-            BigInteger num2 = new BigInteger(0);
+            BigInteger operand = new BigInteger(0);
             try
             {
                 if (string.IsNullOrEmpty(txt_number.Text))
                 {
                     // Empty
-                    num2 = new BigInteger(0);
+                    operand = new BigInteger(0);
                 }
                 else
                 {
                     // Not empty
-                    num2 = BigInteger.Parse(txt_number.Text);
+                    operand = BigInteger.Parse(txt_number.Text);
                 }
 
                 if (OperatorName == "+")
                 {
-                    total = total + num2;
+                    total = total + operand;
                 }
                 else if (OperatorName == "-")
                 {
-                    total = total - num2;
+                    total = total - operand;
                 }
                 else if (OperatorName == "*")
                 {
-                    total = total * num2;
+                    total = total * operand;
                 }
                 else if (OperatorName == "/")
                 {
-                    total = total / num2;
+                    total = total / operand;
                 }
                 else if (OperatorName == "^")
                 {
                     int exponent = 0;
-                    if (int.TryParse(num2.ToString(), out exponent))
+                    if (int.TryParse(operand.ToString(), out exponent))
                     {
                         total = BigInteger.Pow(total, exponent);
                     }
                     else
                     {
-                        DialogResult dr = MessageBox.Show("Error!");
+                        MessageBox.Show("Error!");
                     }
                 }
                 else if (OperatorName == "%")
                 {
-                    total = total % num2;
+                    total = total % operand;
                 }
                 else if (OperatorName == "log")
                 {
-                    total = (BigInteger)BigInteger.Log(total, (double)num2);
+                    total = (BigInteger)BigInteger.Log(total, (double)operand);
                 }
                 else if (OperatorName == "")
                 {
-                    total = num2;
+                    total = operand;
                 }
                 
                 txt_number.Text = total.ToString();
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show("Error! " + ex.Message);   
+                MessageBox.Show("Error! " + ex.Message);   
             }
 
             this.Enabled = true;
@@ -114,15 +114,14 @@ namespace Calculator
 
 
 #region Event-Handlers
-        void LeftBtn_Click(object sender, EventArgs e){
-            string num = ((Button)sender).Tag.ToString();
-            AddDigitOrOperation(num);
+        void KeypadBtn_Click(object sender, EventArgs e){
+            AddDigitOrOperation(((Button)sender).Tag.ToString());
         }
 
 
-        void AddDigitOrOperation(string num)
+        void AddDigitOrOperation(string input)
         {
-            switch (num)
+            switch (input)
             {
                 case "0":
                 case "1":
@@ -134,7 +133,7 @@ namespace Calculator
                 case "7":
                 case "8":
                 case "9":
-                    txt_number.Text = txt_number.Text + num;
+                    txt_number.Text = txt_number.Text + input;
                     txt_number.Text = txt_number.Text.TrimStart(new char[]{'0'});
                     break;
                 case "+":
@@ -145,7 +144,7 @@ namespace Calculator
                 case "%":
                 case "log":
                     Process();
-                    OperatorName=num;
+                    OperatorName=input;
                     txt_number.Text="";
                     break;
                 case "=":
@@ -186,7 +185,7 @@ namespace Calculator
                 case "1/5":
                     Process();
                     OperatorName="";
-                    total = total * int.Parse(num.First().ToString()) / int.Parse(num.Last().ToString());
+                    total = total * int.Parse(input.First().ToString()) / int.Parse(input.Last().ToString());
                     txt_number.Text=total.ToString();
                     break;
                 case "log10":
@@ -211,14 +210,13 @@ namespace Calculator
 #region Event-Handlers
         void KeyPressed(object sender, KeyPressEventArgs key)
         {
-            if (key.KeyChar == 13)
+            if (key.KeyChar == (char)Keys.Enter)
             {
                 this.AddDigitOrOperation("=");
             }
             else
             {
-                char t = key.KeyChar;
-                AddDigitOrOperation(t.ToString());
+                AddDigitOrOperation(key.KeyChar.ToString());
             }
         }
 #endregion
@@ -262,7 +260,7 @@ namespace Calculator
             }
         }
 
-        void C_Click(object sender, EventArgs e)
+        void ClearBtn_Click(object sender, EventArgs e)
         {
             AddDigitOrOperation("Clear");
         }
@@ -270,7 +268,7 @@ namespace Calculator
         void tmr_refresh_Tick(object sender, EventArgs e)
         {
             AddDigitOrOperation("Clear");
-            DialogResult dr = MessageBox.Show(AppUtil.GetTrialMessage());
+            MessageBox.Show(AppUtil.GetTrialMessage());
         }
 
         void MainForm_Load(object sender, EventArgs e)
@@ -344,7 +342,7 @@ namespace Calculator
             this.btn_sign.Tag = "+/-";
             this.btn_sign.Text = "+/-";
             this.btn_sign.UseVisualStyleBackColor = true;
-            this.btn_sign.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_sign.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_threeQuarters
             // 
@@ -357,7 +355,7 @@ namespace Calculator
             this.btn_threeQuarters.Tag = "3/4";
             this.btn_threeQuarters.Text = "3/4";
             this.btn_threeQuarters.UseVisualStyleBackColor = true;
-            this.btn_threeQuarters.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_threeQuarters.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_half
             // 
@@ -370,7 +368,7 @@ namespace Calculator
             this.btn_half.Tag = "1/2";
             this.btn_half.Text = "1/2";
             this.btn_half.UseVisualStyleBackColor = true;
-            this.btn_half.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_half.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_quarter
             // 
@@ -383,7 +381,7 @@ namespace Calculator
             this.btn_quarter.Tag = "1/4";
             this.btn_quarter.Text = "1/4";
             this.btn_quarter.UseVisualStyleBackColor = true;
-            this.btn_quarter.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_quarter.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_fifth
             // 
@@ -396,7 +394,7 @@ namespace Calculator
             this.btn_fifth.Tag = "1/5";
             this.btn_fifth.Text = "1/5";
             this.btn_fifth.UseVisualStyleBackColor = true;
-            this.btn_fifth.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_fifth.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_twoThirds
             // 
@@ -409,7 +407,7 @@ namespace Calculator
             this.btn_twoThirds.Tag = "2/3";
             this.btn_twoThirds.Text = "2/3";
             this.btn_twoThirds.UseVisualStyleBackColor = true;
-            this.btn_twoThirds.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_twoThirds.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_third
             // 
@@ -422,7 +420,7 @@ namespace Calculator
             this.btn_third.Tag = "1/3";
             this.btn_third.Text = "1/3";
             this.btn_third.UseVisualStyleBackColor = true;
-            this.btn_third.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_third.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_paste
             // 
@@ -472,7 +470,7 @@ namespace Calculator
             this.btn_clear.Tag = "C";
             this.btn_clear.Text = "C";
             this.btn_clear.UseVisualStyleBackColor = true;
-            this.btn_clear.Click += new EventHandler(this.C_Click);
+            this.btn_clear.Click += new EventHandler(this.ClearBtn_Click);
             // 
             // btn_sqrt
             // 
@@ -485,7 +483,7 @@ namespace Calculator
             this.btn_sqrt.Tag = "Sqrt";
             this.btn_sqrt.Text = "Sqrt";
             this.btn_sqrt.UseVisualStyleBackColor = true;
-            this.btn_sqrt.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_sqrt.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_log10
             // 
@@ -499,7 +497,7 @@ namespace Calculator
             this.btn_log10.Tag = "log10";
             this.btn_log10.Text = "log10";
             this.btn_log10.UseVisualStyleBackColor = true;
-            this.btn_log10.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_log10.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_log
             // 
@@ -513,7 +511,7 @@ namespace Calculator
             this.btn_log.Tag = "log";
             this.btn_log.Text = "log";
             this.btn_log.UseVisualStyleBackColor = true;
-            this.btn_log.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_log.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_mod
             // 
@@ -526,7 +524,7 @@ namespace Calculator
             this.btn_mod.Tag = "%";
             this.btn_mod.Text = "%";
             this.btn_mod.UseVisualStyleBackColor = true;
-            this.btn_mod.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_mod.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_pow
             // 
@@ -539,7 +537,7 @@ namespace Calculator
             this.btn_pow.Tag = "^";
             this.btn_pow.Text = "^";
             this.btn_pow.UseVisualStyleBackColor = true;
-            this.btn_pow.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_pow.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // lbl_operator
             // 
@@ -561,7 +559,7 @@ namespace Calculator
             this.btn_equals.Tag = "=";
             this.btn_equals.Text = "=";
             this.btn_equals.UseVisualStyleBackColor = true;
-            this.btn_equals.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_equals.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_add
             // 
@@ -574,7 +572,7 @@ namespace Calculator
             this.btn_add.Tag = "+";
             this.btn_add.Text = "+";
             this.btn_add.UseVisualStyleBackColor = true;
-            this.btn_add.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_add.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_sub
             // 
@@ -587,7 +585,7 @@ namespace Calculator
             this.btn_sub.Tag = "-";
             this.btn_sub.Text = "-";
             this.btn_sub.UseVisualStyleBackColor = true;
-            this.btn_sub.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_sub.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_mul
             // 
@@ -600,7 +598,7 @@ namespace Calculator
             this.btn_mul.Tag = "*";
             this.btn_mul.Text = "*";
             this.btn_mul.UseVisualStyleBackColor = true;
-            this.btn_mul.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_mul.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_div
             // 
@@ -613,7 +611,7 @@ namespace Calculator
             this.btn_div.Tag = "/";
             this.btn_div.Text = "/";
             this.btn_div.UseVisualStyleBackColor = true;
-            this.btn_div.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_div.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_0
             // 
@@ -626,7 +624,7 @@ namespace Calculator
             this.btn_0.Tag = "0";
             this.btn_0.Text = "0";
             this.btn_0.UseVisualStyleBackColor = true;
-            this.btn_0.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_0.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_9
             // 
@@ -639,7 +637,7 @@ namespace Calculator
             this.btn_9.Tag = "9";
             this.btn_9.Text = "9";
             this.btn_9.UseVisualStyleBackColor = true;
-            this.btn_9.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_9.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_8
             // 
@@ -652,7 +650,7 @@ namespace Calculator
             this.btn_8.Tag = "8";
             this.btn_8.Text = "8";
             this.btn_8.UseVisualStyleBackColor = true;
-            this.btn_8.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_8.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_7
             // 
@@ -665,7 +663,7 @@ namespace Calculator
             this.btn_7.Tag = "7";
             this.btn_7.Text = "7";
             this.btn_7.UseVisualStyleBackColor = true;
-            this.btn_7.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_7.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_6
             // 
@@ -678,7 +676,7 @@ namespace Calculator
             this.btn_6.Tag = "6";
             this.btn_6.Text = "6";
             this.btn_6.UseVisualStyleBackColor = true;
-            this.btn_6.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_6.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_5
             // 
@@ -691,7 +689,7 @@ namespace Calculator
             this.btn_5.Tag = "5";
             this.btn_5.Text = "5";
             this.btn_5.UseVisualStyleBackColor = true;
-            this.btn_5.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_5.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_4
             // 
@@ -704,7 +702,7 @@ namespace Calculator
             this.btn_4.Tag = "4";
             this.btn_4.Text = "4";
             this.btn_4.UseVisualStyleBackColor = true;
-            this.btn_4.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_4.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_3
             // 
@@ -717,7 +715,7 @@ namespace Calculator
             this.btn_3.Tag = "3";
             this.btn_3.Text = "3";
             this.btn_3.UseVisualStyleBackColor = true;
-            this.btn_3.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_3.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_2
             // 
@@ -730,7 +728,7 @@ namespace Calculator
             this.btn_2.Tag = "2";
             this.btn_2.Text = "2";
             this.btn_2.UseVisualStyleBackColor = true;
-            this.btn_2.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_2.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // btn_1
             // 
@@ -743,7 +741,7 @@ namespace Calculator
             this.btn_1.Tag = "1";
             this.btn_1.Text = "1";
             this.btn_1.UseVisualStyleBackColor = true;
-            this.btn_1.Click += new EventHandler(this.LeftBtn_Click);
+            this.btn_1.Click += new EventHandler(this.KeypadBtn_Click);
             // 
             // txt_number
             // 
