@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Text;
 using CommonUtil;
 using DotCounter;
@@ -12,7 +11,7 @@ namespace CommonJ
 {
     public static class JafrLibrary
     {
-        static readonly char[] Abjad1 = { 'ا', 'ب', 'ج', 'د', 'ه', 'و', 'ز', 'ح', 'ط', 'ی', 'ک', 'ل', 'م', 'ن', 'س', 'ع', 'ف', 'ص', 'ق', 'ر', 'ش', 'ت', 'ث', 'خ', 'ذ', 'ض', 'ظ', 'غ' };
+        static readonly char[] AbjadLetters = { 'ا', 'ب', 'ج', 'د', 'ه', 'و', 'ز', 'ح', 'ط', 'ی', 'ک', 'ل', 'م', 'ن', 'س', 'ع', 'ف', 'ص', 'ق', 'ر', 'ش', 'ت', 'ث', 'خ', 'ذ', 'ض', 'ظ', 'غ' };
 
         static readonly char[] JafrJame = { 'س', 'ب', 'ِ', 'م', ' ', 'ا', 'ّ', 'ه', 'ع', 'و', 'م', 'ی', 'أ', 'ح', 'ج', 'ز', 'إ', 'خ', 'ت', 'ه', 'ا', 'ت', 'ک', 'ن', 'س', 'ا', 'ن', 'ي', 'خ', 'ل', 'ق', 'ه', 'م', 'ا', 'ن', 'ج', 'و', 'م', 'و', 'ً', 'ه', 'و', 'س', 'م', 'ن', 'إ', 'م', 'ا', 'و', 'ل', 'ه', 'س', 'و', 'و', 'ج', 'ز', 'م', 'ه', 'ا', 'ل', 'م', 'أ', 'ث', 'ر', 'ی', 'ل', 'ب', 'ي','و' };
 
@@ -29,16 +28,16 @@ namespace CommonJ
         /// <param name="Text">متن برای استخراج حروف</param>
         public static string JSSK(string Text)
         {
-            long A = 0;
-            if (!long.TryParse(Text, out A))
+            long Value = 0;
+            if (!long.TryParse(Text, out Value))
             {
-                A = _AbjadKabir.Calc(Text);
+                Value = _AbjadKabir.Calc(Text);
             }
 
             int L1 = 1, L2 = 1, L3 = 1, L4 = 1;
             int S = 1, Div = 1, Mod = 1;
 
-            S = Convert.ToInt32(A % 37);
+            S = Convert.ToInt32(Value % 37);
             if (S == 0) S = 37;
             Div = Convert.ToInt32(S / 10);
             Mod = Convert.ToInt32(S % 10);
@@ -50,7 +49,7 @@ namespace CommonJ
             L1 = Div;
             L2 = Mod;
 
-            S = Convert.ToInt32(A % 10);
+            S = Convert.ToInt32(Value % 10);
             if (S == 0) S = 10;
             Div = Convert.ToInt32(S / 10);
             Mod = Convert.ToInt32(S % 10);
@@ -67,7 +66,7 @@ namespace CommonJ
                 Div += 1;
             L4 = Div;
 
-            return string.Join("", JafrLibrary.Abjad1[L1 - 1], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L3 - 1], JafrLibrary.Abjad1[L4 - 1]);
+            return string.Join("", AbjadLetters[L1 - 1], AbjadLetters[L2 - 1], AbjadLetters[L3 - 1], AbjadLetters[L4 - 1]);
         }
 
         /// <summary>
@@ -76,18 +75,18 @@ namespace CommonJ
         /// <param name="Text">متن برای استخراج حروف</param>
         public static string JSSK2(string Text)
         {
-            long A = 0;
-            if (!long.TryParse(Text, out A))
+            long Value = 0;
+            if (!long.TryParse(Text, out Value))
             {
-                A = _AbjadKabir.Calc(Text);
+                Value = _AbjadKabir.Calc(Text);
             }
 
             int L1 = 0, L2 = 0, L3 = 0, L4 = 0;
 
-            A = Convert.ToInt32(A % 1000);
-            if (A == 0) A = 1000;
+            Value = Convert.ToInt32(Value % 1000);
+            if (Value == 0) Value = 1000;
 
-            L1 = Convert.ToInt32(A % 100);
+            L1 = Convert.ToInt32(Value % 100);
             if (L1 == 0) L1 = 100;
 
             string L1Text = Convert.ToString(L1);
@@ -99,7 +98,7 @@ namespace CommonJ
             L4 = (L1 + L2 + L3) % 10;
             if (L4 == 0) L4 = 10;
             // L1 runs to 100, so its letter goes round the 28 letters.
-            return string.Join("", JafrLibrary.Abjad1[(L1 - 1) % 28], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L3 - 1], JafrLibrary.Abjad1[L4 - 1]);
+            return string.Join("", AbjadLetters[(L1 - 1) % 28], AbjadLetters[L2 - 1], AbjadLetters[L3 - 1], AbjadLetters[L4 - 1]);
         }
 
         /// <summary>
@@ -109,18 +108,18 @@ namespace CommonJ
         /// <returns></returns>
         public static string JSSK3(string Text)
         {
-            long A = 0;
-            if (!long.TryParse(Text, out A))
+            long Value = 0;
+            if (!long.TryParse(Text, out Value))
             {
-                A = _AbjadKabir.Calc(Text);
+                Value = _AbjadKabir.Calc(Text);
             }
 
             int L1 = 0, B = 0, L2 = 0, L3 = 0, L4 = 0, L5 = 0, L6 = 0;
 
-            A = Convert.ToInt32(A % 1000);
-            if (A == 0) A = 1000;
+            Value = Convert.ToInt32(Value % 1000);
+            if (Value == 0) Value = 1000;
 
-            L1 = Convert.ToInt32(A % 10);
+            L1 = Convert.ToInt32(Value % 10);
             if (L1 == 0) L1 = 10;
 
             if (L1 > 1000)
@@ -167,7 +166,7 @@ namespace CommonJ
 
             L6 = (L3 + L5 + B) % 10;
             if (L6 == 0) L6 = 10;
-            return string.Join("", JafrLibrary.Abjad1[L1 - 1], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L4 - 1], JafrLibrary.Abjad1[L6 - 1]);
+            return string.Join("", AbjadLetters[L1 - 1], AbjadLetters[L2 - 1], AbjadLetters[L4 - 1], AbjadLetters[L6 - 1]);
         }
 
         /// <summary>
@@ -177,24 +176,24 @@ namespace CommonJ
         /// <returns></returns>
         public static string JSSK4(string Text)
         {
-            long A = 0;
-            if (!long.TryParse(Text, out A))
+            long Value = 0;
+            if (!long.TryParse(Text, out Value))
             {
-                A = _AbjadKabir.Calc(Text);
+                Value = _AbjadKabir.Calc(Text);
             }
 
             int L1 = 0, L2 = 0, L3 = 0, L4 = 0;
 
             // One letter for each of the value's last four digits.
-            L1 = Convert.ToInt32(A % 10);
+            L1 = Convert.ToInt32(Value % 10);
             if (L1 == 0) L1 = 10;
-            L2 = Convert.ToInt32(A / 10 % 10);
+            L2 = Convert.ToInt32(Value / 10 % 10);
             if (L2 == 0) L2 = 10;
-            L3 = Convert.ToInt32(A / 100 % 10);
+            L3 = Convert.ToInt32(Value / 100 % 10);
             if (L3 == 0) L3 = 10;
-            L4 = Convert.ToInt32(A / 1000 % 10);
+            L4 = Convert.ToInt32(Value / 1000 % 10);
             if (L4 == 0) L4 = 10;
-            return string.Join("", JafrLibrary.Abjad1[L1 - 1], JafrLibrary.Abjad1[L2 - 1], JafrLibrary.Abjad1[L3 - 1], JafrLibrary.Abjad1[L4 - 1]);
+            return string.Join("", AbjadLetters[L1 - 1], AbjadLetters[L2 - 1], AbjadLetters[L3 - 1], AbjadLetters[L4 - 1]);
         }
         /// <summary>
         /// جفر چهارحرفی کبیر
@@ -209,15 +208,15 @@ namespace CommonJ
             {
                 for (int i = 0; i < Text.Length; i = i + 4)
                 {
-                    string L = "";
+                    string Part = "";
                     if ((i + 4) > Text.Length)
                     {
-                        L = Text.Substring(i).Trim();
+                        Part = Text.Substring(i).Trim();
                     }
                     else
-                        L = Text.Substring(i, 4);
+                        Part = Text.Substring(i, 4);
 
-                    str = string.Join("", str, JSSK(L), ",");
+                    str = string.Join("", str, JSSK(Part), ",");
                 }
                 str = str.Trim(new Char[] { ',' });
                 str = string.Join("", str, " ");
@@ -241,15 +240,15 @@ namespace CommonJ
             {
                 for (int i = 0; i < Text.Length; i = i + 4)
                 {
-                    string L = "";
+                    string Part = "";
                     if ((i + 4) > Text.Length)
                     {
-                        L = Text.Substring(i).Trim();
+                        Part = Text.Substring(i).Trim();
                     }
                     else
-                        L = Text.Substring(i, 4);
+                        Part = Text.Substring(i, 4);
 
-                    str = string.Join("", str, JSSK2(L), ",");
+                    str = string.Join("", str, JSSK2(Part), ",");
                 }
                 str = str.Trim(new Char[] { ',' });
                 str = string.Join("", str, " ");
@@ -273,15 +272,15 @@ namespace CommonJ
             {
                 for (int i = 0; i < Text.Length; i = i + 4)
                 {
-                    string L = "";
+                    string Part = "";
                     if ((i + 4) > Text.Length)
                     {
-                        L = Text.Substring(i).Trim();
+                        Part = Text.Substring(i).Trim();
                     }
                     else
-                        L = Text.Substring(i, 4);
+                        Part = Text.Substring(i, 4);
 
-                    str = string.Join("", str, JSSK3(L), ",");
+                    str = string.Join("", str, JSSK3(Part), ",");
                 }
                 str = str.Trim(new Char[] { ',' });
                 str = string.Join("", str, " ");
@@ -305,15 +304,15 @@ namespace CommonJ
             {
                 for (int i = 0; i < Text.Length; i = i + 4)
                 {
-                    string L = "";
+                    string Part = "";
                     if ((i + 4) > Text.Length)
                     {
-                        L = Text.Substring(i).Trim();
+                        Part = Text.Substring(i).Trim();
                     }
                     else
-                        L = Text.Substring(i, 4);
+                        Part = Text.Substring(i, 4);
 
-                    str = string.Join("", str, JSSK4(L), ",");
+                    str = string.Join("", str, JSSK4(Part), ",");
                 }
                 str = str.Trim(new Char[] { ',' });
                 str = string.Join("", str, " ");
@@ -607,8 +606,8 @@ namespace CommonJ
             string strLast = "";
             int Limit = 9;
             int i = 0;
-            char Ras = Text.Last();
-            strLast = Ras.ToString();
+            char LastLetter = Text.Last();
+            strLast = LastLetter.ToString();
             Text = Text.Substring(1, Math.Max(0, Text.Length - 2));
             i = 1;
             while ((string.Join("", Text, str)).Length < Limit)
@@ -632,9 +631,9 @@ namespace CommonJ
             string str = "";
             for (int i = 0; i < Text.Length; i++)
             {
-                for (int j = 0; j < Abjad1.Length; j++)
+                for (int j = 0; j < AbjadLetters.Length; j++)
                 {
-                    if (Abjad1[j] == Text[i])
+                    if (AbjadLetters[j] == Text[i])
                     {
                         str = string.Join("", str, LafzChars[j]);
                         break;
@@ -780,51 +779,51 @@ namespace CommonJ
             string str = "";
             while (true)
             {
-                long mode = Number % 100;
+                long LastTwoDigits = Number % 100;
 
-                long AfPart = (Number / 100) * 1;
+                long Hundreds = Number / 100;
 
-                long L2 = mode % 10;
-                long L3 = mode / 10;
+                long Ones = LastTwoDigits % 10;
+                long Tens = LastTwoDigits / 10;
 
                 str = string.Join("", str, Number.ToString(), ",");
 
-                Number = L3 + L2 + AfPart;
+                Number = Tens + Ones + Hundreds;
 
-                if (AfPart == 0)
+                if (Hundreds == 0)
                     if (Number < 10) break;
             }
             str = string.Join("", str, Number.ToString());
             return str;
         }
 
-        public static string NumberToAbjadKabir(long LongEntry)
+        public static string NumberToAbjadKabir(long Number)
         {
             string Text = "";
-            string kj = "";
-            long T = 0, L = 0;
+            string ThousandMarks = "";
+            long Group = 0, Higher = 0;
             do
             {
-                T = LongEntry % 1000;
-                L = LongEntry / 1000;
-                string BT = "";
+                Group = Number % 1000;
+                Higher = Number / 1000;
+                string GroupLetters = "";
                 for (int k = 2; k >= 0; k--)
                 {
-                    int Switch = (int)Math.Pow(10, k);
-                    long kd = T % Switch;
-                    long M = T / Switch * Switch;
-                    BT = _AbjadKabir.GetAbjadKabirLetter((int)M) + BT;
-                    T = kd;
-                    if (BT == "ا")
+                    int Place = (int)Math.Pow(10, k);
+                    long Rest = Group % Place;
+                    long PlaceValue = Group / Place * Place;
+                    GroupLetters = _AbjadKabir.GetAbjadKabirLetter((int)PlaceValue) + GroupLetters;
+                    Group = Rest;
+                    if (GroupLetters == "ا")
                     {
-                        if (!string.IsNullOrEmpty(kj))
-                            BT = "";
+                        if (!string.IsNullOrEmpty(ThousandMarks))
+                            GroupLetters = "";
                     }
                 }
-                Text = string.Join("", Text, " ", BT, kj);
-                kj += "غ";
-                LongEntry = L;
-            } while (L != 0);
+                Text = string.Join("", Text, " ", GroupLetters, ThousandMarks);
+                ThousandMarks += "غ";
+                Number = Higher;
+            } while (Higher != 0);
             return Text.RemoveLastComma();
         }
 
@@ -837,21 +836,21 @@ namespace CommonJ
         public static string CombineText(int Mode, string[] text)
         {
             string NewText = "";
-            int Loop = 1000;
-            int j = 0;
+            int Shortest = 1000;
+            int Count = 0;
             for (int i = 0; i < text.Length; i++)
             {
                 if (text[i].Length != 0)
                 {
-                    if (text[i].Length < Loop)
-                        Loop = text[i].Length;
-                    if (text[i].Length > j)
-                        j = text[i].Length;
+                    if (text[i].Length < Shortest)
+                        Shortest = text[i].Length;
+                    if (text[i].Length > Count)
+                        Count = text[i].Length;
                 }
             }
             if (Mode == 0)
-                j = Loop;
-            for (int k = 0; k < j; k++)
+                Count = Shortest;
+            for (int k = 0; k < Count; k++)
             {
                 for (int i = 0; i < text.Length; i++)
                     if (text[i].Length > k)
@@ -917,24 +916,24 @@ namespace CommonJ
         /// </summary>
         /// <param name="Text"></param>
         /// <returns></returns>
-        private static string GetErab(string Text, string eGhlat)
+        private static string GetErab(string Text, string Order)
         {
             #region بررسی ورود تشکیل ها
             Text = Text.RemoveNoAr();
-            char[] eG = eGhlat.ToCharArray();
-            var LE = new string[eG.Length];
+            char[] OrderLetters = Order.ToCharArray();
+            var Groups = new string[OrderLetters.Length];
             for (int i = 0; i < Text.Length; i++)
-                for (int j = 0; j < eG.Length; j++)
-                    if (eG[j] == Text[i])
+                for (int j = 0; j < OrderLetters.Length; j++)
+                    if (OrderLetters[j] == Text[i])
                     {
-                        LE[j] += Text[i];
+                        Groups[j] += Text[i];
                         break;
                     }
-            string str2 = "";
-            for (int i = 0; i < LE.Length; i++)
-                if (!string.IsNullOrEmpty(LE[i]))
-                    str2 += LE[i];
-            return str2;
+            string str = "";
+            for (int i = 0; i < Groups.Length; i++)
+                if (!string.IsNullOrEmpty(Groups[i]))
+                    str += Groups[i];
+            return str;
             #endregion
         }
         /// <summary>
@@ -972,12 +971,8 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAbjad(string Text)
         {
-            string str;
-            string str2;
             //-----نظیره-----
-            str = UtilityStrings.ErabAbjad;
-            str2 = UtilityStrings.NazirehAbjad;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAbjad, UtilityStrings.NazirehAbjad);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل اجهز
@@ -986,9 +981,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAjhaz(string Text)
         {
-            string str = UtilityStrings.ErabAjhaz;
-            string str2 = UtilityStrings.NazirehAjhaz;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAjhaz, UtilityStrings.NazirehAjhaz);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل احتام
@@ -997,9 +990,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAhtam(string Text)
         {
-            string str = UtilityStrings.ErabAhtam;
-            string str2 = UtilityStrings.NazirehAhtam;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAhtam, UtilityStrings.NazirehAhtam);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل اطفز
@@ -1008,9 +999,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAtfaz(string Text)
         {
-            string str = UtilityStrings.ErabAtfaz;
-            string str2 = UtilityStrings.NazirehAtfaz;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAtfaz, UtilityStrings.NazirehAtfaz);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل ائغاق
@@ -1019,9 +1008,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleEghagh(string Text)
         {
-            string str = UtilityStrings.ErabEghagh;
-            string str2 = UtilityStrings.NazirehEghagh;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabEghagh, UtilityStrings.NazirehEghagh);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل اغبر
@@ -1030,9 +1017,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAghbar(string Text)
         {
-            string str = UtilityStrings.ErabAghbar;
-            string str2 = UtilityStrings.NazirehAghbar;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAghbar, UtilityStrings.NazirehAghbar);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل ابطس
@@ -1041,9 +1026,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAbtas(string Text)
         {
-            string str = UtilityStrings.ErabAbtas;
-            string str2 = UtilityStrings.NazirehAbtas;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAbtas, UtilityStrings.NazirehAbtas);
         }
         /// <summary>
         /// نظیره دایره ای تشکیل اطجخ
@@ -1052,20 +1035,17 @@ namespace CommonJ
         /// <returns></returns>
         public static string NazirehCircleAtjkh(string Text)
         {
-            string str = UtilityStrings.ErabAtjkh;
-            string str2 = UtilityStrings.NazirehAtjkh;
-            return GetErab(Text, str, str2);
+            return GetNazireh(Text, UtilityStrings.ErabAtjkh, UtilityStrings.NazirehAtjkh);
         }
 
-        private static string GetErab(string Text, string eGhlat, string eGhlatNazireh)
+        private static string GetNazireh(string Text, string Order, string NazirehOrder)
         {
             string str = "";
-            int i = 0;
-            for (i = 0; i < Text.Length; i++)
+            for (int i = 0; i < Text.Length; i++)
             {
-                int Index = eGhlat.IndexOf(Text[i]);
+                int Index = Order.IndexOf(Text[i]);
                 if (Index > -1)
-                    str = string.Join("", str, eGhlatNazireh[Index]);
+                    str = string.Join("", str, NazirehOrder[Index]);
             }
             return str;
         }
@@ -1077,8 +1057,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAbjad(string Text)
         {
-            string str = UtilityStrings.ErabAbjad;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAbjad);
         }
         /// <summary>
         /// محاسبه اجهز حروف تشکیل
@@ -1087,8 +1066,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAjhaz(string Text)
         {
-            string str = UtilityStrings.ErabAjhaz;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAjhaz);
         }
         /// <summary>
         /// محاسبه احتام حروف تشکیل
@@ -1097,8 +1075,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAhtam(string Text)
         {
-            string str = UtilityStrings.ErabAhtam;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAhtam);
         }
         /// <summary>
         /// محاسبه اطفز حروف تشکیل
@@ -1107,8 +1084,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAtfaz(string Text)
         {
-            string str = UtilityStrings.ErabAtfaz;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAtfaz);
         }
         /// <summary>
         /// محاسبه ائغاق حروف تشکیل
@@ -1117,8 +1093,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleEghagh(string Text)
         {
-            string str = UtilityStrings.ErabEghagh;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabEghagh);
         }
         /// <summary>
         /// محاسبه اغبر حروف تشکیل
@@ -1127,8 +1102,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAghbar(string Text)
         {
-            string str = UtilityStrings.ErabAghbar;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAghbar);
         }
         /// <summary>
         /// محاسبه ابطس حروف تشکیل
@@ -1137,8 +1111,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAbtas(string Text)
         {
-            string str = UtilityStrings.ErabAbtas;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAbtas);
         }
         /// <summary>
         /// محاسبه اطجخ حروف تشکیل
@@ -1147,18 +1120,17 @@ namespace CommonJ
         /// <returns></returns>
         public static string ValueOfCircleAtjkh(string Text)
         {
-            string str = UtilityStrings.ErabAtjkh;
-            return GetValueOfCircle(Text, str);
+            return GetValueOfCircle(Text, UtilityStrings.ErabAtjkh);
         }
 
-        private static string GetValueOfCircle(string Text, string eGhlat)
+        private static string GetValueOfCircle(string Text, string Order)
         {
             string str = "";
             for (int i = 0; i < Text.Length; i++)
             {
                 int Index = UtilityStrings.ErabAbjad.IndexOf(Text[i]);
                 if (Index != -1)
-                    str += eGhlat[Index];
+                    str += Order[Index];
             }
             return str;
         }
@@ -1173,17 +1145,17 @@ namespace CommonJ
             text = text.RemoveNoAr();
             int Length = text.Length;
             text += text;
-            string Awal = "";
+            string Result = "";
             for (int i = 0; i < Length; i = i + 1)
             {
                 int L = (int)AbjadKabir(text[i].ToString());
                 L = L % Length;
                 L = L + i;
                 if (L == 0)
-                    L = (int)text.Length;
-                Awal += text[L - 1];
+                    L = text.Length;
+                Result += text[L - 1];
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// طرح ارزش حروف ابجد وزی
@@ -1195,17 +1167,17 @@ namespace CommonJ
             text = text.RemoveNoAr();
             int Length = text.Length;
             text += text;
-            string Awal = "";
+            string Result = "";
             for (int i = 0; i < Length; i = i + 1)
             {
                 int L = (int)AbjadVazie(text[i].ToString());
                 L = L % Length;
                 L = L + i;
                 if (L == 0)
-                    L = (int)text.Length;
-                Awal += text[L - 1];
+                    L = text.Length;
+                Result += text[L - 1];
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// بسط مسلم
@@ -1251,27 +1223,27 @@ namespace CommonJ
         /// <returns></returns>
         public static string MadakhelSalaseh(string text)
         {
-            long f = AbjadKabir(text);
+            long Value = AbjadKabir(text);
             var strCalc = new string[5];
-            strCalc[0] = Convert.ToString(f);
+            strCalc[0] = Convert.ToString(Value);
             strCalc[1] = ",";
             strCalc[2] = text.Length.ToString();
             strCalc[3] = ",";
             strCalc[4] = _DotCounter.Calc(text).ToString();
             string str = string.Join("", strCalc);
-            string[] MAD = str.Split(new Char[] { ',' });
-            string A = "";
-            for (int i = 0; i < MAD.Length; i++)
+            string[] Madakhel = str.Split(new Char[] { ',' });
+            string Letters = "";
+            for (int i = 0; i < Madakhel.Length; i++)
             {
-                long g = long.Parse(MAD[i]);
-                A = string.Join("", A, NumberToAbjadKabir(g));
+                long Number = long.Parse(Madakhel[i]);
+                Letters = string.Join("", Letters, NumberToAbjadKabir(Number));
             }
 
-            string L = Lafz(A);
+            string LafzText = Lafz(Letters);
             var StrJoin = new StringBuilder();
             StrJoin.Append(str);
-            StrJoin.Append(ConvertToViewString(A));
-            StrJoin.Append(ConvertToViewString(L));
+            StrJoin.Append(ConvertToViewString(Letters));
+            StrJoin.Append(ConvertToViewString(LafzText));
             return StrJoin.ToString();
         }
 
@@ -1292,7 +1264,7 @@ namespace CommonJ
                     return JafrJame[i + NextIndex];
                 }
             }
-            return (char)32;
+            return ' ';
         }
 
         /// <summary>
@@ -1340,12 +1312,12 @@ namespace CommonJ
                 Text = string.Join("", Text, Text);
             while (Madkhal.Length < Text.Length)
                 Madkhal = string.Join("", Madkhal, Madkhal);
-            int Calc = (int)AbjadKabir(Madkhal[1].ToString());
+            int Previous = (int)AbjadKabir(Madkhal[1].ToString());
             for (int i = 0; i < Len; i = i + 3)
             {
-                int L = ((int)AbjadKabir(Text[i].ToString()) + Calc) % Tarh;
+                int L = ((int)AbjadKabir(Text[i].ToString()) + Previous) % Tarh;
                 if (L == 0) L = Tarh;
-                Calc = (int)AbjadKabir(Text[i + L - 1].ToString());
+                Previous = (int)AbjadKabir(Text[i + L - 1].ToString());
                 str = string.Join("", str, Text[i + L - 1]);
             }
             return str;
@@ -1360,13 +1332,13 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastLettersHeight(string Text1, string Text2, int LineCount)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text1 = Text1.RemoveNoAr();
             Text2 = Text2.RemoveNoAr();
             if (Text1.Length != Text2.Length)
                 return "";
-            Awal.Append(Text1);
-            Awal.Append(Text2);
+            Result.Append(Text1);
+            Result.Append(Text2);
             string Abjad = string.Join("", JafrJame);
             for (int j = 0; j < LineCount; j = j + 2)
             {
@@ -1377,11 +1349,11 @@ namespace CommonJ
                     int Index2 = Abjad.IndexOf(Text2[i], Index1);
                     str = string.Join("", str, Abjad[Index2 + Index2 - Index1]);
                 }
-                Awal.Append(str);
+                Result.Append(str);
                 Text1 = Text2;
                 Text2 = str;
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
 
         /// <summary>
@@ -1394,16 +1366,16 @@ namespace CommonJ
         {
             string str = "";
             string t = Text.RemoveNoAr();
-            var str1 = string.Join("", Abjad1);
-            str1 = string.Join("", str1, str1);
+            var Circle = string.Join("", AbjadLetters);
+            Circle = string.Join("", Circle, Circle);
             for (int i = 0; i < 2; i = i + 1)
             {
                 int Start = 0;
-                Start = str1.IndexOf(t[1 - i]);
+                Start = Circle.IndexOf(t[1 - i]);
                 for (int j = Start; j < (Start + 28); j = j + 1)
                 {
-                    string ads = string.Join("", t.Substring(0, 1 - i), str1[j].ToString(), t.Substring(2 - i));
-                    str = string.Join("", str, ads);
+                    string Word = string.Join("", t.Substring(0, 1 - i), Circle[j].ToString(), t.Substring(2 - i));
+                    str = string.Join("", str, Word);
                 }
                 if (str.Length >= len)
                     break;
@@ -1418,31 +1390,31 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastArabic(string Text)
         {
-            var Awal = new StringBuilder();
-            string[] A =
+            var Result = new StringBuilder();
+            string[] Names =
                 {"جہ", "حہ", "خہ", "دہ", "ذہ", "رہ", "زہ", "سہ", "شہ", 
                 "صہ", "ضہ", "طہ", "ظہ", "عہ", "غہ", "فہ", "قہ", "کہ", 
                 "لہ", "مہ", "نہ", "وہ", "یہ", "ویہ", "لہ", "تہ", "ثہ", 
                 "لہ"};
-            string Awal1 = "";
-            string Awal2 = "";
-            string Awal3 = "";
+            string NamesText = "";
+            string ValuesText = "";
+            string LettersText = "";
             Text = Text.RemoveNoAr();
-            Awal.Append(ConvertToViewString(Text));
+            Result.Append(ConvertToViewString(Text));
             int k = 0;
             while (k < Text.Length)
             {
-                long Start = AbjadVazie(Text[k].ToString()) - 1;
-                long hj = AbjadKabir(A[Start]);
-                Awal1 = string.Join("", Awal1, A[Start], ",");
-                Awal2 = string.Join("", Awal2, hj.ToString(), ",");
-                Awal3 = string.Join("", Awal3, NumberToAbjadKabir(hj));
+                long Index = AbjadVazie(Text[k].ToString()) - 1;
+                long Value = AbjadKabir(Names[Index]);
+                NamesText = string.Join("", NamesText, Names[Index], ",");
+                ValuesText = string.Join("", ValuesText, Value.ToString(), ",");
+                LettersText = string.Join("", LettersText, NumberToAbjadKabir(Value));
                 k += 1;
             }
-            Awal.Append(Awal1.Trim(new Char[] { ',' }));
-            Awal.Append(Awal2.Trim(new Char[] { ',' }));
-            Awal.Append(ConvertToViewString(Awal3));
-            return Awal.ToString();
+            Result.Append(NamesText.Trim(new Char[] { ',' }));
+            Result.Append(ValuesText.Trim(new Char[] { ',' }));
+            Result.Append(ConvertToViewString(LettersText));
+            return Result.ToString();
         }
 
         /// <summary>
@@ -1457,9 +1429,9 @@ namespace CommonJ
             string str = "";
             for (int i = 0; i < Text.Length; i++)
             {
-                int Asi = From.IndexOf(Text[i]);
-                if (Asi > -1)
-                    str += To[Asi];
+                int Index = From.IndexOf(Text[i]);
+                if (Index > -1)
+                    str += To[Index];
             }
             return str;
         }
@@ -1468,16 +1440,15 @@ namespace CommonJ
         /// جایگزاری حروف در متن
         /// </summary>
         /// <param name="Text"></param>
-        /// <param name="List"></param>
+        /// <param name="Map"></param>
         /// <returns></returns>
-        public static string ReplaceLetterInText(string Text, System.Collections.Generic.Dictionary<string, string> List)
+        public static string ReplaceLetterInText(string Text, System.Collections.Generic.Dictionary<string, string> Map)
         {
             string str = "";
             for (int i = 0; i < Text.Length; i++)
             {
-                Dictionary<string, string>.KeyCollection Keys = List.Keys;
-                if (Keys.Contains(Text[i].ToString()))
-                    str += List[Text[i].ToString()];
+                if (Map.Keys.Contains(Text[i].ToString()))
+                    str += Map[Text[i].ToString()];
             }
             return str;
         }
@@ -1489,37 +1460,36 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTasaodAdadi(string Text)
         {
-            string Abjad1 = UtilityStrings.ErabEghagh;
-            string S2 = "1320956764368318300313128812341,1987,123451,623,3473,627825,31385316747914,598,28431822781531360,159148212334631761,15741632738493087105709287,12622517053929842342327391052,794,19134631218267,109089878210963232244018828,23,3281745068723640861961045,97290,32488638691398,200,201,202,,203,204,205,206,207,15,208,209,210,21,12,2,1";
-            var ND = new List<string>();
+            string Digits = "1320956764368318300313128812341,1987,123451,623,3473,627825,31385316747914,598,28431822781531360,159148212334631761,15741632738493087105709287,12622517053929842342327391052,794,19134631218267,109089878210963232244018828,23,3281745068723640861961045,97290,32488638691398,200,201,202,,203,204,205,206,207,15,208,209,210,21,12,2,1";
+            var Lines = new List<string>();
             Text = Text.RemoveNoAr();
-            ND.Add(Text);
+            Lines.Add(Text);
             for (int j = 0; j < 3; j++)
             {
                 string str = "";
                 for (int i = 0; i < Text.Length; i++)
                 {
-                    int Asi = Abjad1.IndexOf(Text[i]);
-                    str = string.Join("", str, S2[Asi].ToString());
+                    int Index = UtilityStrings.ErabEghagh.IndexOf(Text[i]);
+                    str = string.Join("", str, Digits[Index].ToString());
                 }
-                ND.Add(str);
+                Lines.Add(str);
                 Text = str;
             }
-            string A1 = ND[0];
-            string A2 = ND[2];
-            string A3 = "";
+            string A1 = Lines[0];
+            string A2 = Lines[2];
+            string Mixed = "";
             for (int i = 0; i < A1.Length - 12; i++)
             {
-                A3 = string.Join("", A3, A1[i].ToString(), A2[i + 9].ToString());
+                Mixed = string.Join("", Mixed, A1[i].ToString(), A2[i + 9].ToString());
             }
-            ND.Add(A3);
-            A3 = "";
+            Lines.Add(Mixed);
+            Mixed = "";
             for (int i = 0; i < A2.Length - 12; i++)
             {
-                A3 = string.Join("", A3, A2[i].ToString(), A1[i + 9].ToString());
+                Mixed = string.Join("", Mixed, A2[i].ToString(), A1[i + 9].ToString());
             }
-            ND.Add(A3);
-            return string.Join(Environment.NewLine, ND);
+            Lines.Add(Mixed);
+            return string.Join(Environment.NewLine, Lines);
         }
         /// <summary>
         /// بسط حرفی ابجدی
@@ -1528,15 +1498,13 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTasaodHarfiAbjad(string Text)
         {
-            string A1Abjad = UtilityStrings.ErabAbjad;
-            string BastTasaodHarfiAbjad = UtilityStrings.BastTasaodHarfiAbjad;
             Text = Text.RemoveNoAr();
 
             string str1 = "";
             for (int i = 0; i < Text.Length; i = i + 1)
             {
-                int Asi = A1Abjad.IndexOf(Text[i]);
-                str1 += BastTasaodHarfiAbjad[Asi];
+                int Index = UtilityStrings.ErabAbjad.IndexOf(Text[i]);
+                str1 += UtilityStrings.BastTasaodHarfiAbjad[Index];
             }
             return str1;
         }
@@ -1547,26 +1515,24 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTasaodHarfiAbtas(string Text)
         {
-            string A1Abtas = UtilityStrings.ErabAbtas;
-            string BastTasaodHarfiAbtas = UtilityStrings.BastTasaodHarfiAbtas;
             Text = Text.RemoveNoAr();
 
             string str1 = "";
             for (int i = 0; i < Text.Length; i = i + 1)
             {
-                int Asi = A1Abtas.IndexOf(Text[i]);
-                str1 += BastTasaodHarfiAbtas[Asi];
+                int Index = UtilityStrings.ErabAbtas.IndexOf(Text[i]);
+                str1 += UtilityStrings.BastTasaodHarfiAbtas[Index];
             }
             return str1;
         }
         /// <summary>
         /// بسط تابعی: هر حرف به جای خود در جدول
         /// </summary>
-        private static string BastTasaodTabie(string Text, string A1, string Table)
+        private static string BastTasaodTabie(string Text, string Order, string Table)
         {
             string str1 = "";
             for (int i = 0; i < Text.Length; i = i + 1)
-                str1 += Table[A1.IndexOf(Text[i])];
+                str1 += Table[Order.IndexOf(Text[i])];
             return str1;
         }
         /// <summary>
@@ -1576,10 +1542,8 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTabieTanazoli(string Text)
         {
-            string A1Abjad = UtilityStrings.ErabAbjad;
-            string BastTasaodHarfiAbtas = UtilityStrings.BastTabieDa;
             Text = Text.RemoveNoAr();
-            return BastTasaodTabie(Text, A1Abjad, BastTasaodHarfiAbtas);
+            return BastTasaodTabie(Text, UtilityStrings.ErabAbjad, UtilityStrings.BastTabieDa);
         }
         /// <summary>
         /// بسط تابعی تزایدی
@@ -1588,10 +1552,8 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTabieTarfi(string Text)
         {
-            string A1Abjad = UtilityStrings.ErabAbjad;
-            string BastTasaodHarfiAbtas = UtilityStrings.BastTabieBa;
             Text = Text.RemoveNoAr();
-            return BastTasaodTabie(Text, A1Abjad, BastTasaodHarfiAbtas);
+            return BastTasaodTabie(Text, UtilityStrings.ErabAbjad, UtilityStrings.BastTabieBa);
         }
         /// <summary>
         /// بسط مضاعف
@@ -1786,8 +1748,7 @@ namespace CommonJ
             Chars.Add("ظ", "ذ");
             Chars.Add("غ", "ض");
             Text = Text.RemoveNoAr();
-            string L = "";
-            L = Text.ReplaceListChars(Chars);
+            string L = Text.ReplaceListChars(Chars);
             L = CombineText(0, new string[] { Text, L });
             return L;
         }
@@ -2111,12 +2072,12 @@ namespace CommonJ
         public static string BastTadvir(string Text, int Circle)
         {
             Text = Text.RemoveNoAr();
-            var TextArray = new string[4];
-            TextArray[0] = UtilityStrings.ErabAtjkh;
-            TextArray[1] = UtilityStrings.BastCircleEtjkh;
-            TextArray[2] = UtilityStrings.ErabAtfaz;
-            TextArray[3] = UtilityStrings.BastCircleEtfaz;
-            string Text2 = TextArray[Circle];
+            var Circles = new string[4];
+            Circles[0] = UtilityStrings.ErabAtjkh;
+            Circles[1] = UtilityStrings.BastCircleEtjkh;
+            Circles[2] = UtilityStrings.ErabAtfaz;
+            Circles[3] = UtilityStrings.BastCircleEtfaz;
+            string CircleLetters = Circles[Circle];
 
             var str1 = new StringBuilder();
 
@@ -2125,8 +2086,8 @@ namespace CommonJ
                 string str = "";
                 for (int i = 0; i < Text.Length; i = i + 1)
                 {
-                    int Asi = Text2.IndexOf(Text[i]) + j;
-                    str += Text2[Asi].ToString();
+                    int Index = CircleLetters.IndexOf(Text[i]) + j;
+                    str += CircleLetters[Index].ToString();
                 }
                 str1.Append(str);
             }
@@ -2178,15 +2139,15 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastAdadiTrouhSeteh(string Text)
         {
-            long Long = 0;
-            if (!long.TryParse(Text, out Long))
-                Long = AbjadKabir(Text);
+            long Value = 0;
+            if (!long.TryParse(Text, out Value))
+                Value = AbjadKabir(Text);
             string str1 = "";
             for (int i = 1; i < 8; i++)
             {
-                long g = Long / i;
-                if (g == 0 && i <= Long) g = i;
-                str1 = string.Join("", str1, NumberToAbjadKabir(g));
+                long Part = Value / i;
+                if (Part == 0 && i <= Value) Part = i;
+                str1 = string.Join("", str1, NumberToAbjadKabir(Part));
             }
             return str1;
         }
@@ -2197,19 +2158,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieKabir(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) + AbjadKabir(str2);
-                Awal = string.Join("", Awal, NumberToAbjadKabir(L1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) + AbjadKabir(Next);
+                Result = string.Join("", Result, NumberToAbjadKabir(Value));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع کبیر تاده سه
@@ -2218,21 +2179,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieKabirTarh28(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) + AbjadKabir(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += _AbjadVazie.NumberToString((int)L1).ToString();
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) + AbjadKabir(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += _AbjadVazie.NumberToString((int)Value);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع کبیر ابجد وزی
@@ -2241,21 +2202,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieKabirVazie(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) + AbjadVazie(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += _AbjadVazie.NumberToString((int)L1).ToString();
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) + AbjadVazie(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += _AbjadVazie.NumberToString((int)Value);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب کبیر
@@ -2264,19 +2225,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribKabir(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) * AbjadKabir(str2);
-                Awal = string.Join("", Awal, NumberToAbjadKabir(L1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) * AbjadKabir(Next);
+                Result = string.Join("", Result, NumberToAbjadKabir(Value));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب کبیر ٢۸
@@ -2285,21 +2246,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribKabirTarh28(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) * AbjadKabir(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += _AbjadVazie.NumberToString((int)L1).ToString();
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) * AbjadKabir(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += _AbjadVazie.NumberToString((int)Value);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب کبیر ابجد وزی
@@ -2308,21 +2269,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribKabirVazie(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) * AbjadVazie(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += _AbjadVazie.NumberToString((int)L1).ToString();
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) * AbjadVazie(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += _AbjadVazie.NumberToString((int)Value);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب ترتیبی
@@ -2331,19 +2292,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribTartibi(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) * AbjadVazie(str2);
-                Awal = string.Join("", Awal, NumberToAbjadKabir(L1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) * AbjadVazie(Next);
+                Result = string.Join("", Result, NumberToAbjadKabir(Value));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب ترتیبی جفر جامع
@@ -2352,19 +2313,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribTartibiJafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) * AbjadVazie(str2);
-                Awal = string.Join("", Awal, JSSK(NumberToAbjadKabir(L1)).Substring(0, 1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) * AbjadVazie(Next);
+                Result = string.Join("", Result, JSSK(NumberToAbjadKabir(Value)).Substring(0, 1));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع ترتیبی
@@ -2373,19 +2334,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieTartibi(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) + AbjadVazie(str2);
-                Awal = string.Join("", Awal, NumberToAbjadKabir(L1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) + AbjadVazie(Next);
+                Result = string.Join("", Result, NumberToAbjadKabir(Value));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع ترتیبی جفر جامع
@@ -2394,19 +2355,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieTartibiJafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) + AbjadVazie(str2);
-                Awal = string.Join("", Awal, JSSK(NumberToAbjadKabir(L1)).Substring(0, 1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) + AbjadVazie(Next);
+                Result = string.Join("", Result, JSSK(NumberToAbjadKabir(Value)).Substring(0, 1));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع کبیر جفر جامع
@@ -2415,19 +2376,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieKabirJafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) + AbjadKabir(str2);
-                Awal = string.Join("", Awal, JSSK(NumberToAbjadKabir(L1)).Substring(0, 1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) + AbjadKabir(Next);
+                Result = string.Join("", Result, JSSK(NumberToAbjadKabir(Value)).Substring(0, 1));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع کبیر تاده سه جفر جامع
@@ -2436,21 +2397,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieKabirTarh28JafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) + AbjadKabir(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += JSSK(_AbjadVazie.NumberToString((int)L1).ToString()).Substring(0, 1);
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) + AbjadKabir(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += JSSK(_AbjadVazie.NumberToString((int)Value)).Substring(0, 1);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تجمیع کبیر ابجد وزی جفر جامع
@@ -2459,21 +2420,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTajmieKabirVazieJafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) + AbjadVazie(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += JSSK(_AbjadVazie.NumberToString((int)L1).ToString()).Substring(0, 1);
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) + AbjadVazie(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += JSSK(_AbjadVazie.NumberToString((int)Value)).Substring(0, 1);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب کبیر جفر جامع
@@ -2482,19 +2443,19 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribKabirJafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) * AbjadKabir(str2);
-                Awal = string.Join("", Awal, JSSK(NumberToAbjadKabir(L1)).Substring(0, 1));
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) * AbjadKabir(Next);
+                Result = string.Join("", Result, JSSK(NumberToAbjadKabir(Value)).Substring(0, 1));
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب کبیر تاده سه جفر جامع
@@ -2503,21 +2464,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribKabirTarh28JafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadKabir(Text[i].ToString()) * AbjadKabir(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += JSSK(_AbjadVazie.NumberToString((int)L1).ToString()).Substring(0, 1);
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadKabir(Text[i].ToString()) * AbjadKabir(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += JSSK(_AbjadVazie.NumberToString((int)Value)).Substring(0, 1);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// تضریب کبیر ابجد وزی جفر جامع
@@ -2526,21 +2487,21 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTazribKabirVazieJafrJame(string Text)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                string str2 = "";
+                string Next = "";
                 if (i == Text.Length - 1)
-                    str2 = Text[0].ToString();
+                    Next = Text[0].ToString();
                 else
-                    str2 = Text[i + 1].ToString();
-                long L1 = AbjadVazie(Text[i].ToString()) * AbjadVazie(str2);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += JSSK(_AbjadVazie.NumberToString((int)L1).ToString()).Substring(0, 1);
+                    Next = Text[i + 1].ToString();
+                long Value = AbjadVazie(Text[i].ToString()) * AbjadVazie(Next);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += JSSK(_AbjadVazie.NumberToString((int)Value)).Substring(0, 1);
             }
-            return Awal;
+            return Result;
         }
         /// <summary>
         /// ضریب ابجد وزی
@@ -2550,16 +2511,16 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastZaribAbjadVaziJafrJame(string Text, double Multi)
         {
-            string Awal = "";
+            string Result = "";
             Text = Text.RemoveNoAr();
             for (int i = 0; i < Text.Length; i = i + 2)
             {
-                int L1 = (int)Math.Round(AbjadVazie(Text[i].ToString()) * Multi, 0);
-                L1 = L1 % 28;
-                if (L1 == 0) L1 = 28;
-                Awal += JSSK(_AbjadVazie.NumberToString(L1).ToString()).Substring(0, 1);
+                int Value = (int)Math.Round(AbjadVazie(Text[i].ToString()) * Multi, 0);
+                Value = Value % 28;
+                if (Value == 0) Value = 28;
+                Result += JSSK(_AbjadVazie.NumberToString(Value)).Substring(0, 1);
             }
-            return Awal;
+            return Result;
         }
 
         /// <summary>
@@ -2569,7 +2530,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTavaleh(string Text)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text = Text.RemoveNoAr();
             if (Text.Length < 3) //---------بسط تولد تنها یک حرف
                 return Text;
@@ -2579,9 +2540,9 @@ namespace CommonJ
                 if (string.IsNullOrEmpty(T))
                     T = Text;
                 T = string.Join("", T.Substring(T.Length - 1, 1), T.Substring(0, 1), T.Substring(1, T.Length - 2));
-                Awal.Append(T);
+                Result.Append(T);
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
 
         /// <summary>
@@ -2591,7 +2552,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastAvan(string Text)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text = Text.RemoveNoAr();
             if (Text.Length < 3) //---------بسط تولد تنها یک حرف
                 return Text;
@@ -2601,9 +2562,9 @@ namespace CommonJ
                 if (string.IsNullOrEmpty(T))
                     T = Text;
                 T = string.Join("", T.Substring(0, 1), T.Substring(T.Length - 1, 1), T.Substring(1, T.Length - 2));
-                Awal.Append(T);
+                Result.Append(T);
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
 
         /// <summary>
@@ -2613,7 +2574,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastEqran(string Text)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text = Text.RemoveNoAr();
             if (Text.Length < 3) //---------بسط تولد تنها یک حرف
                 return Text;
@@ -2623,9 +2584,9 @@ namespace CommonJ
                 if (string.IsNullOrEmpty(T))
                     T = Text;
                 T = string.Join("", T.Substring(T.Length - 1, 1), T.Substring(0, T.Length - 1));
-                Awal.Append(T);
+                Result.Append(T);
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
         /// <summary>
         /// بسط م تولد اکران
@@ -2634,7 +2595,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastEqran2(string Text)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text = Text.RemoveNoAr();
             if (Text.Length < 3) //---------بسط تولد تنها یک حرف
                 return Text;
@@ -2644,9 +2605,9 @@ namespace CommonJ
                 if (string.IsNullOrEmpty(T))
                     T = Text;
                 T = (T.Substring(T.Length - 2, 1) + T.Substring(0, 1) + T.Substring(T.Length - 1, 1) + T.Substring(1, T.Length - 3));
-                Awal.Append(T);
+                Result.Append(T);
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
         /// <summary>
         /// تملیکات
@@ -2656,7 +2617,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTamlik(string Text, int num)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text = Text.RemoveNoAr();
             if (Text.Length < num) //---------بسط تولد تنها یک حرف
                 return Text;
@@ -2666,9 +2627,9 @@ namespace CommonJ
                 if (string.IsNullOrEmpty(T))
                     T = Text;
                 T = string.Join("", T.Substring(T.Length - num, num), T.Substring(0, T.Length - num));
-                Awal.Append(T);
+                Result.Append(T);
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
         /// <summary>
         /// تملیکات ازدیاد عدد  از کدام طرف آخری یا اولی
@@ -2679,7 +2640,7 @@ namespace CommonJ
         /// <returns></returns>
         public static string BastTamlikAddad(string Text, int num, bool Reverse)
         {
-            var Awal = new StringBuilder();
+            var Result = new StringBuilder();
             Text = Text.RemoveNoAr();
             if (Text.Length < num)
                 return Text;
@@ -2688,39 +2649,39 @@ namespace CommonJ
             {
                 if (string.IsNullOrEmpty(T))
                     T = Text;
-                string AA = "";
-                string ST = T;
-                while (AA.Length < num)
+                string Moved = "";
+                string Rest = T;
+                while (Moved.Length < num)
                 {
 
                     if (Reverse == true)
                     {
-                        AA = string.Join("", AA, ST.Substring(ST.Length - 1, 1));
-                        ST = ST.Substring(0, ST.Length - 1);
-                        if (AA.Length < num)
+                        Moved = string.Join("", Moved, Rest.Substring(Rest.Length - 1, 1));
+                        Rest = Rest.Substring(0, Rest.Length - 1);
+                        if (Moved.Length < num)
                         {
-                            AA = string.Join("", AA, ST.Substring(0, 1));
-                            ST = ST.Substring(1);
+                            Moved = string.Join("", Moved, Rest.Substring(0, 1));
+                            Rest = Rest.Substring(1);
                         }
                     }
                     else
                     {
-                        AA = string.Join("", AA, ST.Substring(0, 1));
-                        ST = ST.Substring(1);
-                        if (AA.Length < num)
+                        Moved = string.Join("", Moved, Rest.Substring(0, 1));
+                        Rest = Rest.Substring(1);
+                        if (Moved.Length < num)
                         {
-                            AA = string.Join("", AA, ST.Substring(ST.Length - 1, 1));
-                            ST = ST.Substring(0, ST.Length - 1);
+                            Moved = string.Join("", Moved, Rest.Substring(Rest.Length - 1, 1));
+                            Rest = Rest.Substring(0, Rest.Length - 1);
                         }
                     }
 
                 }
-                T = string.Join("", AA, ST);
-                Awal.Append(T);
+                T = string.Join("", Moved, Rest);
+                Result.Append(T);
                 if (T == Text)
                     break;
             }
-            return Awal.ToString();
+            return Result.ToString();
         }
 
         /// <summary>
