@@ -17,7 +17,7 @@ namespace CommonUtil
             object Result = null;
             try
             {
-                using (System.IO.Stream FileStream = File.Open(FileName, FileMode.Open))
+                using (Stream FileStream = File.Open(FileName, FileMode.Open))
                 {
                     BinaryFormatter Formatter = new BinaryFormatter();
                     Formatter.Binder = new DataBinder();
@@ -92,12 +92,12 @@ namespace CommonUtil
             return null;
         }
 
-        public static string DBConvert(string p)
+        public static string DBConvert(string Text)
         {
-            p = p.Replace("ک", "ك");
-            p = p.Replace("ی", "ي");
+            Text = Text.Replace("ک", "ك");
+            Text = Text.Replace("ی", "ي");
 
-            return p;
+            return Text;
         }
 
         /// <summary>

@@ -35,14 +35,14 @@ namespace CommonUtil
         }
 
         /// <summary>
-        /// Puts each character's entry in the list in its place, in one pass; characters not in the list stay.
+        /// Puts each character's entry in the map in its place, in one pass; characters not in the map stay.
         /// </summary>
-        public static string ReplaceListChars(this string Text, Dictionary<string, string> List)
+        public static string ReplaceListChars(this string Text, Dictionary<string, string> Map)
         {
             StringBuilder Answer = new StringBuilder();
             string To;
             foreach (char c in Text)
-                Answer.Append(List.TryGetValue(c.ToString(), out To) ? To : c.ToString());
+                Answer.Append(Map.TryGetValue(c.ToString(), out To) ? To : c.ToString());
             return Answer.ToString();
         }
 

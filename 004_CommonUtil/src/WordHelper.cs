@@ -24,15 +24,15 @@ namespace CommonUtil
 
         public static string ConvertWord(string Word)
         {
-            string[] CWord = (ConvertList ?? "").Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] Entries = (ConvertList ?? "").Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
             string Answer = Word;
 
-            for (int i = 0; i < CWord.Length; i++)
+            for (int i = 0; i < Entries.Length; i++)
             {
                 // Entries are "from-to"; the first hyphen parts them, and a line without one is skipped.
-                string[] TT = CWord[i].Split(new char[] { '-' }, 2);
-                if (TT.Length == 2)
-                    Answer = Answer.Replace(TT[0], TT[1]);
+                string[] Pair = Entries[i].Split(new char[] { '-' }, 2);
+                if (Pair.Length == 2)
+                    Answer = Answer.Replace(Pair[0], Pair[1]);
             }
 
             if (Tashdid)
