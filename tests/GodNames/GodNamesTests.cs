@@ -11,8 +11,7 @@ namespace Abjad4.Tests.GodNames
         // The plug-in as the host makes it: the three abjad methods and the host's settings handed on.
         static global::GodNames.App NewApp()
         {
-            var app = FormDriver.Plugin<global::GodNames.App>();
-            return app;
+            return FormDriver.Plugin<global::GodNames.App>();
         }
 
         static string[] Lines(string text)

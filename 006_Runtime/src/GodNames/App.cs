@@ -109,7 +109,7 @@ namespace GodNames
         // Your AppForm instance
         public IAppForm AppForm
         {
-            get { return af; }
+            get { return form; }
         }
 
         // Needed for USB dongle enabled plugins
@@ -120,16 +120,16 @@ namespace GodNames
 #endregion
 
         // Your plugin AppForm instance
-        private MainForm af;
+        private MainForm form;
 
         public App()
         {
-            af = new MainForm();
-            af.Plugin = this;
+            form = new MainForm();
+            form.Plugin = this;
 
-            // Build the letter list from the resource text
+            // Build the name list from the resource text
             string names = Strings.Names.Replace("\r", "");
-            PluginStore.LetterMap = names.Split(new char[] { '\n' });
+            PluginStore.Names = names.Split(new char[] { '\n' });
         }
 
         // This routine calculate names and return the result .

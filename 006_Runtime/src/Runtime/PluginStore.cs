@@ -17,7 +17,7 @@ namespace Runtime
         // Mark to remove duplicate results (a name is not taken twice in one sum)
         internal static bool RemoveDuplicate;
 
-        // Finds the divine names of LetterMap whose values add up to the value of text: the fewest
+        // Finds the divine names (Names) whose values add up to the value of text: the fewest
         // names that do, up to maxLevel names, each of at least lengthLimit letters. One sum a line.
         // With no abjad it counts by Abjad Kabir; a progress bar, if given, shows the levels done.
         internal static string GetNameAbjadKabir(string text, int lengthLimit, int maxLevel, IAbjad abjad, ProgressBar progress)
@@ -25,7 +25,7 @@ namespace Runtime
             if (abjad == null) abjad = new AbjadKabir.Abjad();
 
             List<WordEntry> entries = new List<WordEntry>();
-            foreach (string line in LetterMap)
+            foreach (string line in Names)
             {
                 WordEntry entry = new WordEntry();
                 entry.Name = line.Trim();

@@ -6,20 +6,20 @@ namespace Runtime
 {
     internal static partial class PluginStore
     {
-        // Static string[] Abjad List
-        internal static string[] LetterMap;
+        // The divine names, one a line of the Names resource
+        internal static string[] Names;
 
-        // Static List<AbjadPlugins> Abjad
+        // The abjad methods the host hands in (App.Abjad)
         internal static List<AbjadPlugins> Plugins = null;
     }
 
 
-    // Class for UniqeLetter
+    // One divine name: its abjad value and its letters, each once
     internal sealed class WordEntry
     {
         private long value;
         /// <summary>
-        /// Value of UniqeLetter
+        /// Abjad value of the name
         /// </summary>
         public long Value
         {
@@ -29,7 +29,7 @@ namespace Runtime
 
         private string name;
         /// <summary>
-        /// Name of UniqeLetter
+        /// The name as listed
         /// </summary>
         public string Name
         {
@@ -39,7 +39,7 @@ namespace Runtime
 
         private string uniqeName;
         /// <summary>
-        /// Unique name of UniqeLetter
+        /// The letters of the name, each once, spaces left out
         /// </summary>
         public string UniqeName
         {
@@ -49,7 +49,7 @@ namespace Runtime
 
         private int uniqeLength;
         /// <summary>
-        /// Unique length of UniqeLetter
+        /// Number of distinct letters in the name
         /// </summary>
         public int UniqeLength
         {

@@ -61,7 +61,7 @@ namespace GodNames
         }
 
         // Calculate
-        private void compute_Click(object sender, EventArgs e)
+        private void calcButton_Click(object sender, EventArgs e)
         {
             ResultText.Text = "";
 
@@ -70,20 +70,20 @@ namespace GodNames
 
             IAbjad abjad = (IAbjad)abjadList.SelectedItem;
 
-            string s = inputText.Text;
-            if (RemoveShaddah.Checked) s = abjad.RemoveTashdid(s);
+            string text = inputText.Text;
+            if (RemoveShaddah.Checked) text = abjad.RemoveTashdid(text);
 
             calcButton.Visible = false;
             progress.Visible = true;
 
-            ResultText.Text = PluginStore.GetNameAbjadKabir(s, (int)ShortEst.Value, (int)LongEst.Value, abjad, progress);
+            ResultText.Text = PluginStore.GetNameAbjadKabir(text, (int)ShortEst.Value, (int)LongEst.Value, abjad, progress);
 
             calcButton.Visible = true;
             progress.Visible = false;
 
         }
 
-        private void ctc_Click(object sender, EventArgs e)
+        private void copyButton_Click(object sender, EventArgs e)
         {
             if (ResultText.Text != "")
                 Clipboard.SetDataObject(ResultText.Text);
@@ -169,7 +169,7 @@ namespace GodNames
             resources.ApplyResources(calcButton, "calcButton");
             calcButton.Name = "calcButton";
             calcButton.UseVisualStyleBackColor = true;
-            calcButton.Click += new EventHandler(compute_Click);
+            calcButton.Click += new EventHandler(calcButton_Click);
             // 
             // label4
             // 
@@ -192,7 +192,7 @@ namespace GodNames
             resources.ApplyResources(copyButton, "copyButton");
             copyButton.Name = "copyButton";
             copyButton.UseVisualStyleBackColor = true;
-            copyButton.Click += new EventHandler(ctc_Click);
+            copyButton.Click += new EventHandler(copyButton_Click);
             // 
             // LongEst
             // 
