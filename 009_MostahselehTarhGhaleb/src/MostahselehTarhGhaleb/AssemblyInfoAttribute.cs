@@ -1,4 +1,4 @@
-namespace Assets
+namespace MostahselehTarhGhaleb
 {
     internal class AssemblyInfoAttribute : System.Attribute
     {
