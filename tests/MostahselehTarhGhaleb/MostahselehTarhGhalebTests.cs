@@ -20,7 +20,7 @@ namespace Abjad4.Tests
             form.Show();
             try
             {
-                TextBox text = Get<TextBox>(form, "txtText2");
+                TextBox text = Get<TextBox>(form, "txtReplaceText");
                 ComboBox from = Get<ComboBox>(form, "cmbFrom");
                 ComboBox to = Get<ComboBox>(form, "cmbTo");
                 Button replace = Get<Button>(form, "btnReplace");
@@ -44,7 +44,7 @@ namespace Abjad4.Tests
 
                 string list = Get<TextBox>(form, "txtFinalList").Text;
                 Assert.Equal("-err:1 فقط شماره خطا، متن خطا" + Environment.NewLine + "-err:1 فقط شماره خطا، فقط شماره خطا" + Environment.NewLine, list);
-                Get<Button>(form, "btnReplaceAll").PerformClick();
+                Get<Button>(form, "btnSaveList").PerformClick();
                 object settings = typeof(MostahselehTarhGhaleb.App).Assembly.GetType("MostahselehTarhGhaleb.Properties.Settings").GetProperty("Default").GetValue(null);
                 Assert.Equal(list, settings.GetType().GetProperty("FinalList").GetValue(settings));
             }

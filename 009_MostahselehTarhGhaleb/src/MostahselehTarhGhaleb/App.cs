@@ -8,7 +8,7 @@ namespace MostahselehTarhGhaleb
 {
     public class App : IAPP
     {
-        System.Collections.Generic.List<WordDic> WordCollection;
+        List<WordDic> words;
         MainForm mainForm;
         
         public App()
@@ -49,7 +49,7 @@ namespace MostahselehTarhGhaleb
 
         public Bitmap Image
         {
-            get { return MostahselehTarhGhaleb.Properties.AssemblyInfo.Logo; }
+            get { return Properties.AssemblyInfo.Logo; }
         }
         #endregion
 
@@ -72,11 +72,11 @@ namespace MostahselehTarhGhaleb
         {
             get
             {
-                return WordCollection;
+                return words;
             }
             set
             {
-                WordCollection = value;
+                words = value;
             }
         }
 

@@ -30,7 +30,6 @@ namespace MostahselehTarhGhaleb
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.tabControl = new System.Windows.Forms.TabControl();
             this.tbLogFile = new System.Windows.Forms.TabPage();
             this.LogView = new System.Windows.Forms.ListView();
@@ -42,10 +41,10 @@ namespace MostahselehTarhGhaleb
             this.lblFind = new System.Windows.Forms.Label();
             this.chkSearchText = new System.Windows.Forms.CheckBox();
             this.btnSearch = new System.Windows.Forms.Button();
-            this.txtText2 = new System.Windows.Forms.TextBox();
-            this.lblText2 = new System.Windows.Forms.Label();
+            this.txtReplaceText = new System.Windows.Forms.TextBox();
+            this.lblReplaceText = new System.Windows.Forms.Label();
             this.btnReplace = new System.Windows.Forms.Button();
-            this.btnReplaceAll = new System.Windows.Forms.Button();
+            this.btnSaveList = new System.Windows.Forms.Button();
             this.cmbFrom = new System.Windows.Forms.ComboBox();
             this.lblFrom = new System.Windows.Forms.Label();
             this.chkReplaceAll = new System.Windows.Forms.CheckBox();
@@ -204,7 +203,7 @@ namespace MostahselehTarhGhaleb
             // 
             this.btnSearch.Anchor = System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Bottom;
             this.btnSearch.UseVisualStyleBackColor = false;
-            this.btnSearch.Click += new System.EventHandler(btn_EnabledChanged );
+            this.btnSearch.Click += new System.EventHandler(btnSearch_Click );
             this.btnSearch.Image = global::MostahselehTarhGhaleb.Properties.Resources.Find;
             this.btnSearch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSearch.Location = new System.Drawing.Point(781, 208);
@@ -213,26 +212,26 @@ namespace MostahselehTarhGhaleb
             this.btnSearch.Size = new System.Drawing.Size(200, 62);
             this.btnSearch.TabIndex = 8;
             // 
-            // txtText2
+            // txtReplaceText
             // 
-            this.txtText2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2.Location = new System.Drawing.Point(181, 312);
-            this.txtText2.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.txtText2.Name = "txtText2";
-            this.txtText2.Size = new System.Drawing.Size(800, 200);
-            this.txtText2.TabIndex = 7;
-            this.txtText2.Text = "IgnoreCase:لغات بدون رعایت حالت کوچک و بزرگ";
+            this.txtReplaceText.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.txtReplaceText.Location = new System.Drawing.Point(181, 312);
+            this.txtReplaceText.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.txtReplaceText.Name = "txtReplaceText";
+            this.txtReplaceText.Size = new System.Drawing.Size(800, 200);
+            this.txtReplaceText.TabIndex = 7;
+            this.txtReplaceText.Text = "IgnoreCase:لغات بدون رعایت حالت کوچک و بزرگ";
             // 
-            // lblText2
+            // lblReplaceText
             // 
-            this.lblText2.AutoSize = true;
-            this.lblText2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.lblText2.Location = new System.Drawing.Point(526, 290);
-            this.lblText2.Margin = new System.Windows.Forms.Padding(7, 0, 7, 0);
-            this.lblText2.Name = "lblText2";
-            this.lblText2.Size = new System.Drawing.Size(155, 25);
-            this.lblText2.TabIndex = 6;
-            this.lblText2.Text = "متن برای جایگزینی";
+            this.lblReplaceText.AutoSize = true;
+            this.lblReplaceText.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.lblReplaceText.Location = new System.Drawing.Point(526, 290);
+            this.lblReplaceText.Margin = new System.Windows.Forms.Padding(7, 0, 7, 0);
+            this.lblReplaceText.Name = "lblReplaceText";
+            this.lblReplaceText.Size = new System.Drawing.Size(155, 25);
+            this.lblReplaceText.TabIndex = 6;
+            this.lblReplaceText.Text = "متن برای جایگزینی";
             // 
             // btnReplace
             // 
@@ -245,20 +244,20 @@ namespace MostahselehTarhGhaleb
             this.btnReplace.TabIndex = 4;
             this.btnReplace.Text = "جایگزینی";
             this.btnReplace.UseVisualStyleBackColor = false;
-            this.btnReplace.Click += new System.EventHandler(btn_Click);
+            this.btnReplace.Click += new System.EventHandler(btnReplace_Click);
             // 
-            // btnReplaceAll
+            // btnSaveList
             // 
-            this.btnReplaceAll.Anchor = System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Bottom;
-            this.btnReplaceAll.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.btnReplaceAll.Location = new System.Drawing.Point(54, 45);
-            this.btnReplaceAll.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.btnReplaceAll.Name = "btnReplaceAll";
-            this.btnReplaceAll.Size = new System.Drawing.Size(200, 62);
-            this.btnReplaceAll.TabIndex = 5;
-            this.btnReplaceAll.Text = "ذخیره در فایل";
-            this.btnReplaceAll.UseVisualStyleBackColor = true;
-            this.btnReplaceAll.Click += new System.EventHandler(btn_SaveListClick);
+            this.btnSaveList.Anchor = System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Bottom;
+            this.btnSaveList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnSaveList.Location = new System.Drawing.Point(54, 45);
+            this.btnSaveList.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.btnSaveList.Name = "btnSaveList";
+            this.btnSaveList.Size = new System.Drawing.Size(200, 62);
+            this.btnSaveList.TabIndex = 5;
+            this.btnSaveList.Text = "ذخیره در فایل";
+            this.btnSaveList.UseVisualStyleBackColor = true;
+            this.btnSaveList.Click += new System.EventHandler(btnSaveList_Click);
             // 
             // cmbFrom
             // 
@@ -335,7 +334,7 @@ namespace MostahselehTarhGhaleb
             this.Controls.Add(this.lblTo);
             this.Controls.Add(this.cmbErrorCode);
             this.Controls.Add(this.lblErrorCode);
-            this.Controls.Add(this.btnReplaceAll);
+            this.Controls.Add(this.btnSaveList);
             this.Controls.Add(this.btnReplace);
             this.Controls.Add(this.tabControl);
             this.Controls.Add(this.cmbFind);
@@ -344,8 +343,8 @@ namespace MostahselehTarhGhaleb
             this.Controls.Add(this.lblFrom);
             this.Controls.Add(this.chkSearchText);
             this.Controls.Add(this.btnSearch);
-            this.Controls.Add(this.txtText2);
-            this.Controls.Add(this.lblText2);
+            this.Controls.Add(this.txtReplaceText);
+            this.Controls.Add(this.lblReplaceText);
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             this.Name = "MainForm";
@@ -366,14 +365,14 @@ namespace MostahselehTarhGhaleb
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tbLogFile;
         private System.Windows.Forms.ListView LogView;
-        private System.Windows.Forms.TextBox txtText2;
-        private System.Windows.Forms.Label lblText2;
+        private System.Windows.Forms.TextBox txtReplaceText;
+        private System.Windows.Forms.Label lblReplaceText;
         private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.Button btnReplace;
         private System.Windows.Forms.ComboBox cmbFrom;
         private System.Windows.Forms.Label lblFrom;
         private System.Windows.Forms.CheckBox chkReplaceAll;
-        private System.Windows.Forms.Button btnReplaceAll;
+        private System.Windows.Forms.Button btnSaveList;
         private System.Windows.Forms.ComboBox cmbFind;
         private System.Windows.Forms.Label lblFind;
         private System.Windows.Forms.CheckBox chkSearchText;

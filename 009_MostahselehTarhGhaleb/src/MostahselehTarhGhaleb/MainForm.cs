@@ -29,12 +29,12 @@ namespace MostahselehTarhGhaleb
 			cmbTo.SelectedIndex = 0;
 		}
 		
-		private void btn_EnabledChanged (object sender ,EventArgs e )
+		private void btnSearch_Click (object sender ,EventArgs e )
 		{
-			txtText2.Text = "";
+			txtReplaceText.Text = "";
 		}
 
-        private void btn_SaveListClick(object sender, EventArgs e)
+        private void btnSaveList_Click(object sender, EventArgs e)
         {
 			if (!string.IsNullOrEmpty (txtFinalList.Text))
 			{
@@ -42,13 +42,13 @@ namespace MostahselehTarhGhaleb
 			}
         }
 		
-		private void btn_Click (object sender ,EventArgs e )
+		private void btnReplace_Click (object sender ,EventArgs e )
 		{
 			if (cmbFrom.SelectedIndex < 1)
 			{
 				return;
 			}
-			string text = txtText2.Text;
+			string text = txtReplaceText.Text;
 			int index = text.IndexOf (cmbFrom.Text);
 			if (chkReplaceAll.Checked)
 			{
@@ -58,7 +58,7 @@ namespace MostahselehTarhGhaleb
 			{
 				text = text.Substring (0 ,index) + cmbTo.Text + text.Substring (index + cmbFrom.Text.Length);
 			}
-			txtText2.Text = text;
+			txtReplaceText.Text = text;
 			txtFinalList.AppendText (cmbErrorCode.Text + " " + text + Environment.NewLine);
 		}
 		
