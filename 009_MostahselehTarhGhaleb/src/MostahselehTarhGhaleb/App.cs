@@ -118,7 +118,7 @@ namespace MostahselehTarhGhaleb
 
         public bool NeedDictionary
         {
-            get { return Properties.Settings.Default.DictionaryNotUsed != 0; }
+            get { return Properties.Settings.Default.DictionaryUsed != 0; }
         }
 
         public string Category

@@ -19,7 +19,7 @@ namespace MostahselehTarhGhaleb.Properties
         public string ConvertList { get; set; }
         public bool Tashdid { get; set; }
         public bool RemoveDuplicate { get; set; }
-        public int DictionaryNotUsed { get; set; }
+        public int DictionaryUsed { get; set; }
         public string FinalList { get; set; }
     }
 }
