@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
-using App.Singletons;
+using NadeAli.Properties;
 using CommonUtil;
-using CommonJ;
 using Interfaces;
 using LicenseManager;
 
@@ -104,7 +103,7 @@ namespace NadeAli
 
         public bool NeedDictionary
         {
-            get { return (int) Constants.NeedDictionary != 0; }
+            get { return Constants.NeedDictionary != 0; }
         }
 
         public string Category

@@ -5,9 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using App.Singletons;
+using NadeAli.Properties;
 using CommonUtil;
-using CommonJ;
 using Interfaces;
 
 namespace NadeAli
@@ -27,7 +26,7 @@ namespace NadeAli
 
         #region Event Handling
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
@@ -59,15 +58,15 @@ namespace NadeAli
             if (groupCb.Checked)
                 text = text.ExtractNonAlpha();
 
-            //Create Plugin
-            string result = PluginRegistry.AppliedFromPlugin(text, fromCB.SelectedIndex, toCB.SelectedIndex); 
+            //Break the text into its taksir rows
+            string result = PluginRegistry.TaksirOf(text, fromCB.SelectedIndex, toCB.SelectedIndex); 
 
             outTxt.Text = result;
 
-            string tmp = result.Grouping(Constants.DefaultGrouping, "");
+            string grouped = result.Grouping(Constants.DefaultGrouping, "");
 
             char[] delimiter = {(Constants.DefaultSeparator)};
-            string[] lines = tmp.Split(delimiter);
+            string[] lines = grouped.Split(delimiter);
 
             resultListView.Clear();
 
@@ -82,38 +81,38 @@ namespace NadeAli
             for (int i = 0; i <= max; i++)
                 resultListView.Columns.Add("");
 
-            char[] charString;
+            char[] letters;
             for (int i = 0; i < lines.Length; i++)
             {
                 if (!String.IsNullOrEmpty(lines[i]))
                 {
-                    charString = lines[i].ToCharArray();
-                    var item1 = new ListViewItem(AppResources.Line + (i + 1).ToString());
-                    item1.Checked = true;
+                    letters = lines[i].ToCharArray();
+                    var item = new ListViewItem(AppResources.Line + (i + 1).ToString());
+                    item.Checked = true;
 
-                    item1.SubItems[0].ForeColor = Color.FromArgb(0, 192, 0);
+                    item.SubItems[0].ForeColor = Color.FromArgb(0, 192, 0);
 
-                    for (int k = 0; k < charString.Length; k++)
+                    for (int k = 0; k < letters.Length; k++)
                     {
-                        item1.SubItems.Add(charString[k].ToString());
+                        item.SubItems.Add(letters[k].ToString());
                     }
 
-                    resultListView.Items.Add(item1);
+                    resultListView.Items.Add(item);
                 }
             }
 
-            int lastIndex;
+            int answers;
             if (fromCB.SelectedIndex == 0)
-                lastIndex = 1;
+                answers = 1;
             else
-                lastIndex = 2;
+                answers = 2;
             // Empty input gives no row, and a lone row is the only answer.
-            if (lastIndex > resultListView.Items.Count)
-                lastIndex = resultListView.Items.Count;
+            if (answers > resultListView.Items.Count)
+                answers = resultListView.Items.Count;
 
-            for (int i = lastIndex; i > 0; i--)
+            for (int i = answers; i > 0; i--)
             {
-                resultListView.Items[resultListView.Items.Count - i].Text = AppResources.Answer + (lastIndex - i + 1);
+                resultListView.Items[resultListView.Items.Count - i].Text = AppResources.Answer + (answers - i + 1);
             }
 
             resultListView.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
@@ -294,7 +293,7 @@ namespace NadeAli
             this.Controls.Add(this.inputTxt);
             this.Controls.Add(this.inputLbl);
             this.Name = "MainForm";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.tabControl1.ResumeLayout(false);
             this.listingTab.ResumeLayout(false);

@@ -1,4 +1,4 @@
-namespace App.Singletons
+namespace NadeAli
 {
     internal static class Constants
     {

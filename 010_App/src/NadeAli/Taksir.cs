@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using System.Text;
 
-namespace Taksir
+namespace NadeAli
 {
     /// <summary>
     /// Taksir, the letter-breaking procedure: each row is taken from the one before it by its
     /// letters in turn from the start and from the end (first, last, second, second-last …),
     /// until the first row comes back.
     /// </summary>
-    internal class App
+    internal class Taksir
     {
         /// <summary>
         /// The rows of the taksir of <paramref name="text"/>, the text itself first; the row

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using Interfaces;
 
-namespace App.Singletons
+namespace NadeAli
 {
     internal static partial class PluginRegistry
     {
         internal static List<AbjadPlugins> Plugins;
-        private static Taksir.App taksirApp = new Taksir.App();
+        private static Taksir taksir = new Taksir();
         private static Dictionary<char, char> letterMap = new Dictionary<char, char>();
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-namespace App.Singletons
+namespace NadeAli
 {
     internal static partial class PluginRegistry
     {
@@ -25,9 +25,9 @@ namespace App.Singletons
         /// 1 Abtath, 2 Ahtam, 3 Ayqagh), or, for 4, into its counterpart (nazireh) 14 places on
         /// in the from order.
         /// </summary>
-        internal static string AppliedFromPlugin(string text, int fromIndex, int toIndex)
+        internal static string TaksirOf(string text, int fromIndex, int toIndex)
         {
-            List<string> rows = taksirApp.Break(text);
+            List<string> rows = taksir.Break(text);
 
             if (fromIndex > 0)
             {

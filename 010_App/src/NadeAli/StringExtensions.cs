@@ -1,6 +1,6 @@
 using System.Text;
 
-namespace CommonJ
+namespace NadeAli
 {
     internal static class StringExtensions
     {

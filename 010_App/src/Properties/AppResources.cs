@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Resources;
 
-namespace App.Singletons
+namespace NadeAli.Properties
 {
     [DebuggerNonUserCode]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

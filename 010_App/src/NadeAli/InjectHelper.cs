@@ -1,7 +1,7 @@
 using System.Reflection;
 using NadeAli;
 
-namespace App.Singletons
+namespace NadeAli
 {
     internal static class InjectHelper
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace App.Singletons
+namespace NadeAli.Properties
 {
     internal class AssemblyInfoAttribute : Attribute
     {
