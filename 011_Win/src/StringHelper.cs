@@ -17,7 +17,7 @@ public static class StringHelper
     /// <summary>
     /// Motared Prohibited Signs
     /// </summary>
-    private static string[] sa = new string[] { "\\", "|", "/", "-", "+" };
+    private static string[] prohibitedSigns = new string[] { "\\", "|", "/", "-", "+" };
     /// <summary>
     /// Remove Arabic Signs
     /// </summary>
@@ -26,11 +26,11 @@ public static class StringHelper
     public static string RemoveArabicSign(this string Data)
     {
         // Every sign is removed; for example a+b/c\d becomes abcd.
-        for (int i = sa.Length - 1; i >= 0; i--)
+        for (int i = prohibitedSigns.Length - 1; i >= 0; i--)
         {
             // Replace removes every occurrence and returns a new string, so Data is reassigned; a
             // null Data throws here.
-            Data = Data.Replace(sa[i], "");
+            Data = Data.Replace(prohibitedSigns[i], "");
         }
 
         return Data;
@@ -39,13 +39,13 @@ public static class StringHelper
     /// <summary>
     /// Anti-Motared Prohibited Signs and Support for Arabic Numbers
     /// </summary>
-    private static string[] sb = new string[] { "[Ө]", "[þ]", "[ɟ]", "[ɕ]", "[Ϳ]", "[ʉ]", "[ͽ]", "[ɣ]", "[ͻ]", "[ɬ]", " " };
+    private static string[] unwantedSigns = new string[] { "[Ө]", "[þ]", "[ɟ]", "[ɕ]", "[Ϳ]", "[ʉ]", "[ͽ]", "[ɣ]", "[ͻ]", "[ɬ]", " " };
     /// <summary>
-    /// sc and sc_ must keep the same length and order, because CompactString maps sc[i] to sc_[i]
-    /// by index.
+    /// asciiDigits and arabicDigits must keep the same length and order, because CompactString maps
+    /// asciiDigits[i] to arabicDigits[i] by index.
     /// </summary>
-    private static string[] sc = new string[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" };
-    private static string[] sc_ = new string[] { "٠", "١", "٢", "٣", "٤", "٥", "٦", "٧", "٨", "٩" };
+    private static string[] asciiDigits = new string[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" };
+    private static string[] arabicDigits = new string[] { "٠", "١", "٢", "٣", "٤", "٥", "٦", "٧", "٨", "٩" };
     /// <summary>
     /// Clean a String From Unwanted Character and Numbers
     /// </summary>
@@ -59,22 +59,22 @@ public static class StringHelper
     public static string CompactString(this string Data, bool removeSpace)
     {
         // A null Data throws here.
-        for (int i = sb.Length - 1; i >= 0; i--)
+        for (int i = unwantedSigns.Length - 1; i >= 0; i--)
         {
             // An entry that is exactly one space is removed only when removeSpace is true; every
             // other entry is always removed.
-            if (sb[i] == " " && removeSpace != false || sb[i] != " ")
-                Data = Data.Replace(sb[i], "");
+            if (unwantedSigns[i] == " " && removeSpace || unwantedSigns[i] != " ")
+                Data = Data.Replace(unwantedSigns[i], "");
         }
         // Uppercasing uses the current culture and runs after removal, so entries are matched
         // as they are written.
         Data = Data.ToUpper();
-        for (int i = sc.Length - 1; i >= 0; i--)
+        for (int i = asciiDigits.Length - 1; i >= 0; i--)
         {
             // Each ASCII digit becomes the Arabic-Indic digit at the same index, so "ab12" ends as
             // "AB١٢"; the replacements are not ASCII digits, so the loop order never causes a
             // second replacement.
-            Data = Data.Replace(sc[i], sc_[i]);
+            Data = Data.Replace(asciiDigits[i], arabicDigits[i]);
         }
         return Data;
     }

@@ -62,8 +62,8 @@ namespace Calvotra.Win.CommonLibrary
                 if (Compressed)
                     Block = Compress(Block);
 
-                using (FileStream F = new FileStream(FileName, FileMode.Create, FileAccess.Write))
-                    F.Write(Block, 0, Block.Length);
+                using (FileStream file = new FileStream(FileName, FileMode.Create, FileAccess.Write))
+                    file.Write(Block, 0, Block.Length);
             }
             catch (Exception)
             { return false; }
@@ -95,11 +95,11 @@ namespace Calvotra.Win.CommonLibrary
             object returnValue = null;
             try
             {
-                using (System.IO.MemoryStream M = new System.IO.MemoryStream(Data))
+                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(Data))
                 {
                     BinaryFormatter BF = new BinaryFormatter();
                     BF.Binder = new KnownTypesBinder();
-                    returnValue = BF.Deserialize(M);
+                    returnValue = BF.Deserialize(stream);
                 }
             }
             catch (System.Exception)
@@ -119,10 +119,10 @@ namespace Calvotra.Win.CommonLibrary
             try
             {
                 byte[] Block;
-                using (System.IO.FileStream F = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (System.IO.FileStream file = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
-                    Block = new byte[F.Length];
-                    int R = F.Read(Block, 0, Block.Length);
+                    Block = new byte[file.Length];
+                    file.Read(Block, 0, Block.Length);
                 }
 
                 if (Compressed)
@@ -147,15 +147,15 @@ namespace Calvotra.Win.CommonLibrary
             byte[] returnValue = null;
             try
             {
-                MemoryStream UncompressedStream = new MemoryStream();
-                GZipStream Zip = new GZipStream(UncompressedStream, CompressionMode.Compress, true);
+                MemoryStream CompressedStream = new MemoryStream();
+                GZipStream Zip = new GZipStream(CompressedStream, CompressionMode.Compress, true);
                 Zip.Write(SourceByte, 0, SourceByte.Length);
                 Zip.Close();
                 Zip.Dispose();
-                UncompressedStream.Position = 0;
-                returnValue = ReadStreamToBuffer(UncompressedStream);
-                UncompressedStream.Close();
-                UncompressedStream.Dispose();
+                CompressedStream.Position = 0;
+                returnValue = ReadStreamToBuffer(CompressedStream);
+                CompressedStream.Close();
+                CompressedStream.Dispose();
             }
             catch (System.Exception)
             { }
@@ -197,13 +197,13 @@ namespace Calvotra.Win.CommonLibrary
             byte[] returnValue = null;
             try
             {
-                System.IO.MemoryStream M = new System.IO.MemoryStream(SourceByte);
-                System.IO.Compression.GZipStream Zip = new System.IO.Compression.GZipStream(M, System.IO.Compression.CompressionMode.Decompress);
+                System.IO.MemoryStream stream = new System.IO.MemoryStream(SourceByte);
+                System.IO.Compression.GZipStream Zip = new System.IO.Compression.GZipStream(stream, System.IO.Compression.CompressionMode.Decompress);
                 returnValue = ReadStreamToBuffer(Zip);
                 Zip.Close();
                 Zip.Dispose();
-                M.Close();
-                M.Dispose();
+                stream.Close();
+                stream.Dispose();
             }
             catch (System.Exception)
             { }
@@ -260,12 +260,12 @@ namespace Calvotra.Win.CommonLibrary
         /// <param name="FileName">فایل هدف</param>
         public static void WriteBufferToFile(byte[] Data, string FileName)
         {
-            System.IO.FileInfo F = new System.IO.FileInfo(FileName);
+            System.IO.FileInfo file = new System.IO.FileInfo(FileName);
 
-            if (F.Exists)
-                F.Delete();
+            if (file.Exists)
+                file.Delete();
 
-            System.IO.FileStream FS = F.OpenWrite();
+            System.IO.FileStream FS = file.OpenWrite();
 
             FS.Write(Data, 0, Data.Length);
             FS.Close();
@@ -279,28 +279,23 @@ namespace Calvotra.Win.CommonLibrary
         /// <param name="FileName">فایل مورد نظر</param>
         public static void WriteStreamToFile(System.IO.Stream SourceStream, string FileName)
         {
-            System.IO.FileInfo F = new System.IO.FileInfo(FileName);
+            System.IO.FileInfo file = new System.IO.FileInfo(FileName);
 
-            if (F.Exists)
-                F.Delete();
+            if (file.Exists)
+                file.Delete();
 
-            using (System.IO.FileStream FS = F.OpenWrite())
+            using (System.IO.FileStream FS = file.OpenWrite())
             {
                 byte[] Block = new byte[0x1000];
 
-                int CR = 0;
-                int TR = 0;
-
                 while (true)
                 {
-                    int R = SourceStream.Read(Block, 0, Block.Length);
+                    int read = SourceStream.Read(Block, 0, Block.Length);
 
-                    if (R == 0)
+                    if (read == 0)
                         break;
 
-                    FS.Write(Block, 0, R);
-                    CR += R;
-                    TR += R;
+                    FS.Write(Block, 0, read);
                 }
             }
         }
@@ -312,20 +307,20 @@ namespace Calvotra.Win.CommonLibrary
         /// <returns>آرایه خروجی</returns>
         public static byte[] ReadFileToBuffer(string FileName)
         {
-            System.IO.FileStream F = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            System.IO.FileStream file = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
 
 
-            byte[] Block = new byte[F.Length];
+            byte[] Block = new byte[file.Length];
 
-            int R = F.Read(Block, 0, Block.Length);
+            int read = file.Read(Block, 0, Block.Length);
 
-            if (R != Block.Length)
+            if (read != Block.Length)
             {
-                F.Close();
+                file.Close();
                 return null;
             }
 
-            F.Close();
+            file.Close();
             return Block;
         }
 
@@ -338,27 +333,25 @@ namespace Calvotra.Win.CommonLibrary
         {
             byte[] Block = new byte[0x1000];
 
-            int CR = 0;
-            int TR = 0;
+            int total = 0;
 
             System.IO.MemoryStream MS = new System.IO.MemoryStream();
 
             while (true)
             {
-                int R = SourceStream.Read(Block, 0, Block.Length);
+                int read = SourceStream.Read(Block, 0, Block.Length);
 
-                if (R == 0)
+                if (read == 0)
                     break;
 
-                MS.Write(Block, 0, R);
-                CR += R;
-                TR += R;
+                MS.Write(Block, 0, read);
+                total += read;
             }
 
-            Block = new byte[TR];
+            Block = new byte[total];
 
             MS.Position = 0;
-            int RS = MS.Read(Block, 0, Block.Length);
+            MS.Read(Block, 0, Block.Length);
             MS.Dispose();
             return Block;
         }

@@ -93,14 +93,13 @@ namespace Calvotra.Win.Globalization
             int Day = 1;
             int hour = 0;
             int minute = 0;
-            int seconde = 0;
+            int second = 0;
             int millisecond = 0;
             int Era = 0;
-            DateTime returnValue;
 
-            for (int A = 0; A < Format.Length; A += 1)
+            for (int i = 0; i < Format.Length; i += 1)
             {
-                switch (Format[A])
+                switch (Format[i])
                 {
                     case 'y':
                     case 'M':
@@ -112,62 +111,61 @@ namespace Calvotra.Win.Globalization
                     case 's':
                     case 't':
                     case 'ò':
-                        LastChar = Format[A];
+                        LastChar = Format[i];
                         break;
                     default:
                         {
-                            Int32 B = Date.IndexOf(Format[A]);
+                            Int32 end = Date.IndexOf(Format[i]);
                             switch (LastChar)
                             {
                                 case 'y':
-                                    Year = Convert.ToInt32(Date.Substring(0, B));
+                                    Year = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 'M':
-                                    Month = Convert.ToInt32(Date.Substring(0, B));
+                                    Month = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 'ò':
-                                    Month = Array.IndexOf(Thread.CurrentThread.CurrentCulture.DateTimeFormat.MonthNames, Date.Substring(0, B)) + 1;
+                                    Month = Array.IndexOf(Thread.CurrentThread.CurrentCulture.DateTimeFormat.MonthNames, Date.Substring(0, end)) + 1;
                                     if (Month == 0)
-                                        Month = Array.IndexOf(Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames, Date.Substring(0, B)) + 1;
+                                        Month = Array.IndexOf(Thread.CurrentThread.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames, Date.Substring(0, end)) + 1;
                                     break;
                                 case 'd':
-                                    Day = Convert.ToInt32(Date.Substring(0, B));
+                                    Day = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 'f':
-                                    millisecond = Convert.ToInt32(Date.Substring(0, B));
+                                    millisecond = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 'g':
-                                    Era = Convert.ToInt32(Date.Substring(0, B));
+                                    Era = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 'h':
-                                    hour = Convert.ToInt32(Date.Substring(0, B));
+                                    hour = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 'm':
-                                    minute = Convert.ToInt32(Date.Substring(0, B));
+                                    minute = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 's':
-                                    seconde = Convert.ToInt32(Date.Substring(0, B));
+                                    second = Convert.ToInt32(Date.Substring(0, end));
                                     break;
                                 case 't':
                                     {
-                                        String S = Date.Substring(0, B);
-                                        DateTime ST = DateTime.Today.AddHours(12);
-                                        if (String.Compare(S, ST.ToString("tt"), true) == 0 && hour < 12)
+                                        String designator = Date.Substring(0, end);
+                                        DateTime noon = DateTime.Today.AddHours(12);
+                                        if (String.Compare(designator, noon.ToString("tt"), true) == 0 && hour < 12)
                                             hour = hour + 12;
-                                        else if (String.Compare(S, DateTime.Today.ToString("tt"), true) == 0 && hour == 12)
+                                        else if (String.Compare(designator, DateTime.Today.ToString("tt"), true) == 0 && hour == 12)
                                             hour = 0;
                                     }
                                     break;
                             }
 
-                            Date = Date.Substring(B + 1);
+                            Date = Date.Substring(end + 1);
                             LastChar = ' ';
                         }
                         break;
                 }
             }
-            returnValue = ToCalendar.ToDateTime(Year, Month, Day, hour, minute, seconde, millisecond, Era);
-            return returnValue;
+            return ToCalendar.ToDateTime(Year, Month, Day, hour, minute, second, millisecond, Era);
         }
 
 
@@ -179,73 +177,73 @@ namespace Calvotra.Win.Globalization
         /// <param name="FileName">نام فایل</param>
         public static void LoadDescription(string FileName)
         {
-            Greg = false;
-            Jal = false;
-            Isl = false;
-            Chin = false;
-            Heb = false;
-            Jap = false;
-            JapL = false;
-            Jul = false;
-            Kor = false;
-            KorL = false;
-            Tai = false;
-            TaiL = false;
-            Umm = false;
+            hasGregorian = false;
+            hasPersian = false;
+            hasHijri = false;
+            hasChineseLunisolar = false;
+            hasHebrew = false;
+            hasJapanese = false;
+            hasJapaneseLunisolar = false;
+            hasJulian = false;
+            hasKorean = false;
+            hasKoreanLunisolar = false;
+            hasTaiwan = false;
+            hasTaiwanLunisolar = false;
+            hasUmAlQura = false;
             DateDescribe = new DataSet();
             DateDescribe.ReadXml(FileName);
 
             if (DateDescribe.Tables.Count == 0)
                 return;
 
-            foreach (System.Data.DataRow Dr in DateDescribe.Tables[0].Rows)
+            foreach (System.Data.DataRow row in DateDescribe.Tables[0].Rows)
             {
-                switch ((CalendarType)Convert.ToInt32(Dr["CalendarType"]))
+                switch ((CalendarType)Convert.ToInt32(row["CalendarType"]))
                 {
                     case CalendarType.Gregorian:
-                        Greg = true;
+                        hasGregorian = true;
                         break;
                     case CalendarType.Persian:
-                        Jal = true;
+                        hasPersian = true;
                         break;
                     case CalendarType.Hijri:
-                        Isl = true;
+                        hasHijri = true;
                         break;
                     case CalendarType.ChineseLunisolar:
-                        Chin = true;
+                        hasChineseLunisolar = true;
                         break;
                     case CalendarType.Hebrew:
-                        Heb = true;
+                        hasHebrew = true;
                         break;
                     case CalendarType.Japanese:
-                        Jap = true;
+                        hasJapanese = true;
                         break;
                     case CalendarType.JapaneseLunisolar:
-                        JapL = true;
+                        hasJapaneseLunisolar = true;
                         break;
                     case CalendarType.Julian:
-                        Jul = true;
+                        hasJulian = true;
                         break;
                     case CalendarType.Korean:
-                        Kor = true;
+                        hasKorean = true;
                         break;
                     case CalendarType.KoreanLunisolar:
-                        KorL = true;
+                        hasKoreanLunisolar = true;
                         break;
                     case CalendarType.Taiwan:
-                        Tai = true;
+                        hasTaiwan = true;
                         break;
                     case CalendarType.TaiwanLunisolar:
-                        TaiL = true;
+                        hasTaiwanLunisolar = true;
                         break;
                     case CalendarType.UmAlQura:
-                        Umm = true;
+                        hasUmAlQura = true;
                         break;
                 }
             }
         }
 
-        private static bool Greg, Jal, Isl, Chin, Heb, Jap, JapL, Jul, Kor, KorL, Tai, TaiL, Umm;
+        private static bool hasGregorian, hasPersian, hasHijri, hasChineseLunisolar, hasHebrew, hasJapanese, hasJapaneseLunisolar, hasJulian, hasKorean, hasKoreanLunisolar, hasTaiwan, hasTaiwanLunisolar, hasUmAlQura;
 
         /// <summary>
         /// استخراج توصیف مربوط به یک تاریخ
@@ -259,100 +257,100 @@ namespace Calvotra.Win.Globalization
             if (DateDescribe == null)
                 return returnValue;
 
-            if (Greg)
-                returnValue.AddRange(GetHelper(Date.Month, Date.Day, (int)CalendarType.Gregorian));
+            if (hasGregorian)
+                returnValue.AddRange(FindSpecialDays(Date.Month, Date.Day, (int)CalendarType.Gregorian));
 
-            if (Jal)
+            if (hasPersian)
             {
-                PersianCalendar I = new PersianCalendar();
-                returnValue.AddRange(GetHelper(I.GetMonth(Date), I.GetDayOfMonth(Date), (int)CalendarType.Persian));
+                PersianCalendar calendar = new PersianCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Persian));
             }
 
-            if (Isl)
+            if (hasHijri)
             {
-                HijriCalendar H = new HijriCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Hijri));
+                HijriCalendar calendar = new HijriCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Hijri));
             }
 
-            if (Chin)
+            if (hasChineseLunisolar)
             {
-                ChineseLunisolarCalendar H = new ChineseLunisolarCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.ChineseLunisolar));
+                ChineseLunisolarCalendar calendar = new ChineseLunisolarCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.ChineseLunisolar));
             }
 
-            if (Heb)
+            if (hasHebrew)
             {
-                HebrewCalendar H = new HebrewCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Hebrew));
+                HebrewCalendar calendar = new HebrewCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Hebrew));
             }
 
-            if (Jap)
+            if (hasJapanese)
             {
-                JapaneseCalendar H = new JapaneseCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Japanese));
+                JapaneseCalendar calendar = new JapaneseCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Japanese));
             }
 
-            if (JapL)
+            if (hasJapaneseLunisolar)
             {
-                JapaneseLunisolarCalendar H = new JapaneseLunisolarCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.JapaneseLunisolar));
+                JapaneseLunisolarCalendar calendar = new JapaneseLunisolarCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.JapaneseLunisolar));
             }
 
-            if (Jul)
+            if (hasJulian)
             {
-                JulianCalendar H = new JulianCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Julian));
+                JulianCalendar calendar = new JulianCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Julian));
             }
 
-            if (Kor)
+            if (hasKorean)
             {
-                KoreanCalendar H = new KoreanCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Korean));
+                KoreanCalendar calendar = new KoreanCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Korean));
             }
 
-            if (KorL)
+            if (hasKoreanLunisolar)
             {
-                KoreanLunisolarCalendar H = new KoreanLunisolarCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.KoreanLunisolar));
+                KoreanLunisolarCalendar calendar = new KoreanLunisolarCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.KoreanLunisolar));
             }
 
-            if (Tai)
+            if (hasTaiwan)
             {
-                TaiwanCalendar H = new TaiwanCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.Taiwan));
+                TaiwanCalendar calendar = new TaiwanCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.Taiwan));
             }
 
-            if (TaiL)
+            if (hasTaiwanLunisolar)
             {
-                TaiwanLunisolarCalendar H = new TaiwanLunisolarCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.TaiwanLunisolar));
+                TaiwanLunisolarCalendar calendar = new TaiwanLunisolarCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.TaiwanLunisolar));
             }
 
-            if (Umm)
+            if (hasUmAlQura)
             {
-                UmAlQuraCalendar H = new UmAlQuraCalendar();
-                returnValue.AddRange(GetHelper(H.GetMonth(Date), H.GetDayOfMonth(Date), (int)CalendarType.UmAlQura));
+                UmAlQuraCalendar calendar = new UmAlQuraCalendar();
+                returnValue.AddRange(FindSpecialDays(calendar.GetMonth(Date), calendar.GetDayOfMonth(Date), (int)CalendarType.UmAlQura));
             }
 
             return returnValue;
         }
 
-        private static List<DateInfo> GetHelper(int M, int D, int C)
+        private static List<DateInfo> FindSpecialDays(int month, int day, int calendarType)
         {
             List<DateInfo> returnValue = new List<DateInfo>();
-            DataTable DT = DateDescribe.Tables[0];
-            DataRow[] Drs = DT.Select("Month=" + M + " AND Day=" + D + " AND CalendarType=" + C);
+            DataTable table = DateDescribe.Tables[0];
+            DataRow[] rows = table.Select("Month=" + month + " AND Day=" + day + " AND CalendarType=" + calendarType);
 
-            foreach (DataRow R in Drs)
+            foreach (DataRow row in rows)
             {
-                DateInfo TD = new DateInfo();
-                TD.CalendarType = (CalendarType)Convert.ToInt32(R["CalendarType"]);
-                TD.Day = Convert.ToInt32(R["Day"]);
-                TD.Description = R["Description"].ToString();
-                TD.Holiday = Convert.ToBoolean(R["Holiday"]);
-                TD.Month = Convert.ToInt32(R["Month"]);
+                DateInfo info = new DateInfo();
+                info.CalendarType = (CalendarType)Convert.ToInt32(row["CalendarType"]);
+                info.Day = Convert.ToInt32(row["Day"]);
+                info.Description = row["Description"].ToString();
+                info.Holiday = Convert.ToBoolean(row["Holiday"]);
+                info.Month = Convert.ToInt32(row["Month"]);
 
-                returnValue.Add(TD);
+                returnValue.Add(info);
             }
 
             return returnValue;
