@@ -248,7 +248,7 @@ namespace Calvotra.Win.GraphicalButton
 			{
 				transparencyKey = value;
 				bitUnfocused = null;
-				TemplateImage_Disposer();
+				CreateStateImages();
 				Invalidate();
 			}
 		}
@@ -257,19 +257,19 @@ namespace Calvotra.Win.GraphicalButton
 		{
 			get
 			{
-				return tempImage;
+				return templateImage;
 			}
 			set
 			{
-				tempImage = value;
+				templateImage = value;
 
-				if (!(tempImage == null))
+				if (!(templateImage == null))
 				{
 					bitUnfocused = null;
 
 					if (DesignMode)
 					{
-						if (tempImage.Width > tempImage.Height)
+						if (templateImage.Width > templateImage.Height)
 						{
 							TemplateImageDirection = Orientation.Horizontal;
 						}
@@ -280,8 +280,8 @@ namespace Calvotra.Win.GraphicalButton
 					}
 					else
 					{
-						TemplateImage_Disposer();
-						Size_Resizer();
+						CreateStateImages();
+						SizeToTemplate();
 					}
 				}
 				else
@@ -299,19 +299,19 @@ namespace Calvotra.Win.GraphicalButton
 		{
 			get
 			{
-				return tempImageDirection;
+				return templateImageDirection;
 			}
 			set
 			{
-				tempImageDirection = value;
+				templateImageDirection = value;
 				bitUnfocused = null;
-				TemplateImage_Disposer();
-				Size_Resizer();
+				CreateStateImages();
+				SizeToTemplate();
 				Refresh();
 			}
 		}
 
-		private void Size_Resizer()
+		private void SizeToTemplate()
 		{
 			if (TemplateImageDirection == Orientation.Horizontal)
 			{
@@ -328,7 +328,7 @@ namespace Calvotra.Win.GraphicalButton
 
 					Height = TemplateImage.Height;
 				}
-				catch (Exception ex)
+				catch (Exception)
 				{
 
 				}
@@ -347,7 +347,7 @@ namespace Calvotra.Win.GraphicalButton
 					}
 					Width = TemplateImage.Width;
 				}
-				catch (Exception ex)
+				catch (Exception)
 				{
 
 				}
@@ -490,12 +490,12 @@ namespace Calvotra.Win.GraphicalButton
 					e.Graphics.DrawImage(bitDisabled, 0, 0);
 				}
 
-				Rectangles_Creator(3, e.ClipRectangle);
+				LayOutRectangles(3, e.ClipRectangle);
 
-				ImageDrawer(e, extraPixelOnTextRect);
-				TextDrawer(e, extraPixelOnTextRect);
+				DrawImage(e, extraPixelOnTextRect);
+				DrawText(e, extraPixelOnTextRect);
 			}
-			catch (Exception exx)
+			catch (Exception)
 			{
 			}
 
@@ -513,95 +513,95 @@ namespace Calvotra.Win.GraphicalButton
 
 		#region TemplateImageContainer
 
-		private void TemplateImage_UnVertical()
+		private void SplitTemplateHorizontally()
 		{
-			int wT;
+			int stateWidth;
 			Graphics g;
-			ImageAttributes ia;
-			Rectangle ReNu;
-			Rectangle ReNu2;
+			ImageAttributes attributes;
+			Rectangle source;
+			Rectangle target;
 
 			int extraPixel;
 
-			wT = TemplateImage.Width;
+			stateWidth = TemplateImage.Width;
 
 			extraPixel = 0;
 
 			if ((TemplateImage.Width % 4) == 3)
 			{
 				extraPixel = 1;
-				wT = (TemplateImage.Width - 3);
+				stateWidth = (TemplateImage.Width - 3);
 			}
-			wT = Convert.ToInt32(Math.Round(wT / 4d));
-			ReNu = new Rectangle(0, 0, wT, TemplateImage.Height);
-			ReNu2 = new Rectangle(0, 0, wT, TemplateImage.Height);
+			stateWidth = Convert.ToInt32(Math.Round(stateWidth / 4d));
+			source = new Rectangle(0, 0, stateWidth, TemplateImage.Height);
+			target = new Rectangle(0, 0, stateWidth, TemplateImage.Height);
 
-			ia = new ImageAttributes();
+			attributes = new ImageAttributes();
 
-			bitUnfocused = new Bitmap(wT, TemplateImage.Height);
+			bitUnfocused = new Bitmap(stateWidth, TemplateImage.Height);
 			g = Graphics.FromImage(bitUnfocused);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
-			ReNu.X += wT + extraPixel;
-			bitFocused = new Bitmap(wT, TemplateImage.Height);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+			source.X += stateWidth + extraPixel;
+			bitFocused = new Bitmap(stateWidth, TemplateImage.Height);
 			g = Graphics.FromImage(bitFocused);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
-			ReNu.X += wT + extraPixel;
-			bitIsClicked = new Bitmap(wT, TemplateImage.Height);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+			source.X += stateWidth + extraPixel;
+			bitIsClicked = new Bitmap(stateWidth, TemplateImage.Height);
 			g = Graphics.FromImage(bitIsClicked);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
-			ReNu.X += wT + extraPixel;
-			bitDisabled = new Bitmap(wT, TemplateImage.Height);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+			source.X += stateWidth + extraPixel;
+			bitDisabled = new Bitmap(stateWidth, TemplateImage.Height);
 			g = Graphics.FromImage(bitDisabled);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
 
 		}
 
-		private void TemplateImage_Vertical()
+		private void SplitTemplateVertically()
 		{
-			int hT;
+			int stateHeight;
 			Graphics g;
-			ImageAttributes ia;
-			Rectangle ReNu;
-			Rectangle ReNu2;
+			ImageAttributes attributes;
+			Rectangle source;
+			Rectangle target;
 			int extraPixel;
 
 
-			hT = TemplateImage.Height;
+			stateHeight = TemplateImage.Height;
 			extraPixel = 0;
 
 			if ((TemplateImage.Height % 4) == 3)
 			{
 				extraPixel = 1;
-				hT = (TemplateImage.Height - 3);
+				stateHeight = (TemplateImage.Height - 3);
 			}
 
-			hT = Convert.ToInt32(Math.Round(hT / 4d));
+			stateHeight = Convert.ToInt32(Math.Round(stateHeight / 4d));
 
 
-			ReNu = new Rectangle(0, 0, TemplateImage.Width, hT);
-			ReNu2 = new Rectangle(0, 0, TemplateImage.Width, hT);
+			source = new Rectangle(0, 0, TemplateImage.Width, stateHeight);
+			target = new Rectangle(0, 0, TemplateImage.Width, stateHeight);
 
 
-			ia = new ImageAttributes();
+			attributes = new ImageAttributes();
 
-			bitUnfocused = new Bitmap(TemplateImage.Width, hT);
+			bitUnfocused = new Bitmap(TemplateImage.Width, stateHeight);
 			g = Graphics.FromImage(bitUnfocused);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
-			ReNu.Y += (hT + extraPixel);
-			bitFocused = new Bitmap(TemplateImage.Width, hT);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+			source.Y += (stateHeight + extraPixel);
+			bitFocused = new Bitmap(TemplateImage.Width, stateHeight);
 			g = Graphics.FromImage(bitFocused);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
-			ReNu.Y += (hT + extraPixel);
-			bitIsClicked = new Bitmap(TemplateImage.Width, hT);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+			source.Y += (stateHeight + extraPixel);
+			bitIsClicked = new Bitmap(TemplateImage.Width, stateHeight);
 			g = Graphics.FromImage(bitIsClicked);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
-			ReNu.Y += (hT + extraPixel);
-			bitDisabled = new Bitmap(TemplateImage.Width, hT);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+			source.Y += (stateHeight + extraPixel);
+			bitDisabled = new Bitmap(TemplateImage.Width, stateHeight);
 			g = Graphics.FromImage(bitDisabled);
-			g.DrawImage(TemplateImage, ReNu2, ReNu.X, ReNu.Y, ReNu.Width, ReNu.Height, GraphicsUnit.Pixel, ia);
+			g.DrawImage(TemplateImage, target, source.X, source.Y, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
 		}
 
-		private void TemplateImage_Disposer()
+		private void CreateStateImages()
 		{
 			if (Disposing | IsDisposed)
 				return;
@@ -615,11 +615,11 @@ namespace Calvotra.Win.GraphicalButton
 
 			if (TemplateImageDirection == Orientation.Horizontal)
 			{
-				TemplateImage_UnVertical();
+				SplitTemplateHorizontally();
 			}
 			else if (TemplateImageDirection == Orientation.Vertical)
 			{
-				TemplateImage_Vertical();
+				SplitTemplateVertically();
 			}
 
 			// For Do Transparrency color. 
@@ -641,7 +641,7 @@ namespace Calvotra.Win.GraphicalButton
 		/// Sets where the image and the text are drawn: the area less a margin on each side, shared
 		/// between the two as TextImageRelation says (both take all of it for Overlay).
 		/// </summary>
-		private void Rectangles_Creator(int margin, Rectangle whole)
+		private void LayOutRectangles(int margin, Rectangle whole)
 		{
 			Rectangle inner = Rectangle.Inflate(whole, -margin, -margin);
 			int w = Image == null ? 0 : Math.Min(Image.Width, inner.Width);
@@ -669,55 +669,54 @@ namespace Calvotra.Win.GraphicalButton
 			}
 		}
 
-		private Rectangle RectangleV(Rectangle whole, ContentAlignment whereToDraw, int width, int height)
+		private Rectangle AlignRectangle(Rectangle whole, ContentAlignment whereToDraw, int width, int height)
 		{
-			int x, y;
-			int X = 0;
-			int Y = 0;
-			x = whole.Width;
-			y = whole.Height;
+			int areaWidth, areaHeight;
+			int left = 0;
+			int top = 0;
+			areaWidth = whole.Width;
+			areaHeight = whole.Height;
 			if (whereToDraw == ContentAlignment.TopCenter | whereToDraw == ContentAlignment.TopLeft | whereToDraw == ContentAlignment.TopRight)
-				Y = 0;
+				top = 0;
 			if (whereToDraw == ContentAlignment.BottomCenter | whereToDraw == ContentAlignment.BottomLeft | whereToDraw == ContentAlignment.BottomRight)
-				Y = y - height;
+				top = areaHeight - height;
 			if (whereToDraw == ContentAlignment.MiddleCenter | whereToDraw == ContentAlignment.MiddleLeft | whereToDraw == ContentAlignment.MiddleRight)
-				Y = Convert.ToInt32(Math.Round((y - height) / 2d));
+				top = Convert.ToInt32(Math.Round((areaHeight - height) / 2d));
 			if (whereToDraw == ContentAlignment.TopLeft | whereToDraw == ContentAlignment.BottomLeft | whereToDraw == ContentAlignment.MiddleLeft)
-				X = 0;
+				left = 0;
 			if (whereToDraw == ContentAlignment.TopRight | whereToDraw == ContentAlignment.BottomRight | whereToDraw == ContentAlignment.MiddleRight)
-				X = x - width;
+				left = areaWidth - width;
 			if (whereToDraw == ContentAlignment.TopCenter | whereToDraw == ContentAlignment.BottomCenter | whereToDraw == ContentAlignment.MiddleCenter)
-				X = Convert.ToInt32(Math.Round((x - width) / 2d));
+				left = Convert.ToInt32(Math.Round((areaWidth - width) / 2d));
 
-			Rectangle r = new Rectangle(whole.X + X, whole.Y + Y, width, height);
-			return r;
+			return new Rectangle(whole.X + left, whole.Y + top, width, height);
 		}
 
 		#endregion
 
 		#region ImageDrawerAndStringDrawer
 
-		private void ImageDrawer(PaintEventArgs e, int pixelPlus)
+		private void DrawImage(PaintEventArgs e, int pixelPlus)
 		{
 			if (Disposing | IsDisposed)
 				return;
 
 			if (!(Image == null))
 			{
-				Rectangle imRe = RectangleV(rectangleImage, ImageAlign, Image.Width, Image.Height);
-				imRe.Offset(pixelPlus, pixelPlus);
+				Rectangle imageArea = AlignRectangle(rectangleImage, ImageAlign, Image.Width, Image.Height);
+				imageArea.Offset(pixelPlus, pixelPlus);
 				if (this.Enabled)
 				{
-					e.Graphics.DrawImage(Image, imRe);
+					e.Graphics.DrawImage(Image, imageArea);
 				}
 				else
 				{
-					ControlPaint.DrawImageDisabled(e.Graphics, Image, imRe.X, imRe.Y, this.BackColor);
+					ControlPaint.DrawImageDisabled(e.Graphics, Image, imageArea.X, imageArea.Y, this.BackColor);
 				}
 			}
 		}
 
-		private void TextDrawer(PaintEventArgs e, int pixelPlus)
+		private void DrawText(PaintEventArgs e, int pixelPlus)
 		{
 			if (Disposing | IsDisposed)
 				return;
@@ -733,34 +732,34 @@ namespace Calvotra.Win.GraphicalButton
 			g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
 
 
-			Rectangle r;
-			StringFormat sf;
-			Size s = TextRenderer.MeasureText(Text, this.Font);
+			Rectangle textArea;
+			StringFormat format;
+			Size textSize = TextRenderer.MeasureText(Text, this.Font);
 
-			r = RectangleV(rectangleText, TextAlign, s.Width, s.Height);
-			sf = new StringFormat();
+			textArea = AlignRectangle(rectangleText, TextAlign, textSize.Width, textSize.Height);
+			format = new StringFormat();
 
 			if (TextAlign == ContentAlignment.BottomCenter | TextAlign == ContentAlignment.MiddleCenter | TextAlign == ContentAlignment.TopCenter)
-				sf.Alignment = StringAlignment.Center;
+				format.Alignment = StringAlignment.Center;
 			if (TextAlign == ContentAlignment.BottomLeft | TextAlign == ContentAlignment.MiddleLeft | TextAlign == ContentAlignment.TopLeft)
-				sf.Alignment = StringAlignment.Near;
+				format.Alignment = StringAlignment.Near;
 			if (TextAlign == ContentAlignment.BottomRight | TextAlign == ContentAlignment.MiddleRight | TextAlign == ContentAlignment.TopRight)
-				sf.Alignment = StringAlignment.Far;
+				format.Alignment = StringAlignment.Far;
 
 			if (this.RightToLeft == RightToLeft.Yes)
 			{
-				sf.FormatFlags = StringFormatFlags.DirectionRightToLeft;
+				format.FormatFlags = StringFormatFlags.DirectionRightToLeft;
 			}
 
-			sf.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
-			r.Offset(pixelPlus, pixelPlus);
+			format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
+			textArea.Offset(pixelPlus, pixelPlus);
 			if (this.Enabled)
 			{
-				g.DrawString(Text, this.Font, new SolidBrush(this.ForeColor), r, sf);
+				g.DrawString(Text, this.Font, new SolidBrush(this.ForeColor), textArea, format);
 			}
 			else
 			{
-				g.DrawString(Text, this.Font, GetColoredBrush(this.BackColor, -80), r, sf);
+				g.DrawString(Text, this.Font, GetColoredBrush(this.BackColor, -80), textArea, format);
 			}
 		}
 
@@ -768,7 +767,7 @@ namespace Calvotra.Win.GraphicalButton
 
 		#region Color
 
-		private Color ColorPlusMinus(Color aColor, int plus)
+		private Color ShiftColor(Color aColor, int plus)
 		{
 			int r = aColor.R, g = aColor.G, b = aColor.B;
 			r += plus;
@@ -791,7 +790,7 @@ namespace Calvotra.Win.GraphicalButton
 
 		private SolidBrush GetColoredBrush(Color aColor, int plus)
 		{
-			return new SolidBrush(ColorPlusMinus(aColor, plus));
+			return new SolidBrush(ShiftColor(aColor, plus));
 		}
 
 		#endregion

@@ -22,8 +22,8 @@ namespace Calvotra.Win.GraphicalButton
 		Bitmap bitDisabled;
 		int statusNumber;
 		Color transparencyKey;
-		Orientation tempImageDirection = Orientation.Horizontal;
+		Orientation templateImageDirection = Orientation.Horizontal;
 		string text = "";
-		Image tempImage;
+		Image templateImage;
 	}
 }
