@@ -75,9 +75,9 @@ class DemoBox : GraphicalCheckBox
             OnKeyUp(new KeyEventArgs(Keys.Space));
             return;
         }
-        MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-        OnMouseDown(m);
-        OnClick(m);
-        OnMouseUp(m);
+        MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+        OnMouseDown(mouse);
+        OnClick(mouse);
+        OnMouseUp(mouse);
     }
 }

@@ -47,10 +47,10 @@ namespace Calvotra.Win.GraphicalCheckBox
         private ETextStyle m_TextStyle;
         private TextImageRelation m_TextImageRelation;
         private int m_CurrentStatus;
-        private Bitmap[] m_ImageBitmap_0;
-        private Bitmap[] m_ImageBitmap_1;
-        private Bitmap[] m_ImageBitmap_2;
-        private Bitmap[] m_ImageBitmap_3;
+        private Bitmap[] m_NormalBitmaps;
+        private Bitmap[] m_FocusedBitmaps;
+        private Bitmap[] m_PushedBitmaps;
+        private Bitmap[] m_DisabledBitmaps;
         private Rectangle m_ImageRectangle;
         private Rectangle m_TextRectangle;
 
@@ -210,7 +210,7 @@ namespace Calvotra.Win.GraphicalCheckBox
                 if (!(value == null))
                 {
                     MakeBitmapArray();
-                    ShowSelectedRectangle();
+                    ReadDesignMode();
                 };
                 Invalidate();
             }
@@ -447,7 +447,7 @@ namespace Calvotra.Win.GraphicalCheckBox
 
         #region METHODES
 
-        private void ShowSelectedRectangle()
+        private void ReadDesignMode()
         {
             try
             {
@@ -456,70 +456,69 @@ namespace Calvotra.Win.GraphicalCheckBox
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception NoDesignMode = ex;
                 ProjectData.ClearProjectError();
             }
         }
 
-        private void MakeImageRectangle(int k)
+        private void MakeStateBitmaps(int state)
         {
-            int W;
-            int H;
+            int cellWidth;
+            int cellHeight;
 
-            W = (int)(Math.Round(m_TemplateImage.Width / (double)4));
-            H = (int)(Math.Round(m_TemplateImage.Height / (double)CheckItemCount));
+            cellWidth = (int)(Math.Round(m_TemplateImage.Width / 4d));
+            cellHeight = (int)(Math.Round(m_TemplateImage.Height / (double)CheckItemCount));
 
                 #region GRAPHIC ELEMENTS
 
-            Rectangle SourceRectangle = new Rectangle(0, H * k, W, H);
-            Rectangle DestRectangle = new Rectangle(0, 0, W, H);
+            Rectangle SourceRectangle = new Rectangle(0, cellHeight * state, cellWidth, cellHeight);
+            Rectangle DestRectangle = new Rectangle(0, 0, cellWidth, cellHeight);
             Graphics G;
-            System.Drawing.Imaging.ImageAttributes IA = new System.Drawing.Imaging.ImageAttributes();
+            System.Drawing.Imaging.ImageAttributes attributes = new System.Drawing.Imaging.ImageAttributes();
 
                 #endregion
 
             #region ENABLED
-            m_ImageBitmap_0[k] = new Bitmap(W, H);
-            G = Graphics.FromImage(m_ImageBitmap_0[k]);
-            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            m_NormalBitmaps[state] = new Bitmap(cellWidth, cellHeight);
+            G = Graphics.FromImage(m_NormalBitmaps[state]);
+            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, attributes);
             G.Dispose();
             #endregion
 
             #region FOCUSED
-            SourceRectangle.X += W;
+            SourceRectangle.X += cellWidth;
 
-            m_ImageBitmap_1[k] = new Bitmap(W, H);
-            G = Graphics.FromImage(m_ImageBitmap_1[k]);
-            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            m_FocusedBitmaps[state] = new Bitmap(cellWidth, cellHeight);
+            G = Graphics.FromImage(m_FocusedBitmaps[state]);
+            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, attributes);
             G.Dispose();
             #endregion
 
             #region PUSHED
-            SourceRectangle.X += W;
+            SourceRectangle.X += cellWidth;
 
-            m_ImageBitmap_2[k] = new Bitmap(W, H);
-            G = Graphics.FromImage(m_ImageBitmap_2[k]);
-            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            m_PushedBitmaps[state] = new Bitmap(cellWidth, cellHeight);
+            G = Graphics.FromImage(m_PushedBitmaps[state]);
+            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, attributes);
             G.Dispose();
             #endregion
 
             #region DISABLED
-            SourceRectangle.X += W;
+            SourceRectangle.X += cellWidth;
 
-            m_ImageBitmap_3[k] = new Bitmap(W, H);
-            G = Graphics.FromImage(m_ImageBitmap_3[k]);
-            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, IA);
+            m_DisabledBitmaps[state] = new Bitmap(cellWidth, cellHeight);
+            G = Graphics.FromImage(m_DisabledBitmaps[state]);
+            G.DrawImage(m_TemplateImage, DestRectangle, SourceRectangle.X, SourceRectangle.Y, SourceRectangle.Width, SourceRectangle.Height, GraphicsUnit.Pixel, attributes);
             G.Dispose();
             #endregion
 
             if (!m_TransparencyKey.IsEmpty)
             {
-                m_ImageBitmap_0[k].MakeTransparent(m_TransparencyKey);
-                m_ImageBitmap_3[k].MakeTransparent(m_TransparencyKey);
-                m_ImageBitmap_1[k].MakeTransparent(m_TransparencyKey);
-                m_ImageBitmap_2[k].MakeTransparent(m_TransparencyKey);
+                m_NormalBitmaps[state].MakeTransparent(m_TransparencyKey);
+                m_DisabledBitmaps[state].MakeTransparent(m_TransparencyKey);
+                m_FocusedBitmaps[state].MakeTransparent(m_TransparencyKey);
+                m_PushedBitmaps[state].MakeTransparent(m_TransparencyKey);
             }
-            IA.Dispose();
+            attributes.Dispose();
 
         }
 
@@ -528,14 +527,14 @@ namespace Calvotra.Win.GraphicalCheckBox
             if (this.Disposing || this.IsDisposed) { return; };
             if (m_TemplateImage == null) { return; };
 
-            m_ImageBitmap_0 = new Bitmap[CheckItemCount];
-            m_ImageBitmap_1 = new Bitmap[CheckItemCount];
-            m_ImageBitmap_2 = new Bitmap[CheckItemCount];
-            m_ImageBitmap_3 = new Bitmap[CheckItemCount];
+            m_NormalBitmaps = new Bitmap[CheckItemCount];
+            m_FocusedBitmaps = new Bitmap[CheckItemCount];
+            m_PushedBitmaps = new Bitmap[CheckItemCount];
+            m_DisabledBitmaps = new Bitmap[CheckItemCount];
 
-            for (int k = 0; k <= CheckItemCount - 1; k = (k + 1))
+            for (int k = 0; k <= CheckItemCount - 1; k++)
             {
-                MakeImageRectangle(k);
+                MakeStateBitmaps(k);
             }
 
         }
@@ -550,15 +549,15 @@ namespace Calvotra.Win.GraphicalCheckBox
         {
             if (this.Disposing || this.IsDisposed) { return; };
             Graphics GP = e.Graphics;
-            int OffSet = 0;
+            int pressOffset = 0;
 
-            if (m_ImageBitmap_0 != null)
+            if (m_NormalBitmaps != null)
             {
-                if (m_ImageBitmap_0[0] != null)
+                if (m_NormalBitmaps[0] != null)
                 {
                     Rectangle DestRectangle = new Rectangle(0, 0, this.Width, this.Height);
                     DestRectangle.Inflate(0, -1);
-                    DestRectangle = AlignmentRectangle(DestRectangle, m_CheckAlign, m_ImageBitmap_0[0].Width, m_ImageBitmap_0[0].Height);
+                    DestRectangle = AlignRectangle(DestRectangle, m_CheckAlign, m_NormalBitmaps[0].Width, m_NormalBitmaps[0].Height);
 
                     try
                     {
@@ -570,14 +569,14 @@ namespace Calvotra.Win.GraphicalCheckBox
                                 {
                                     if (this.Focused)
                                     {
-                                        if (m_ImageBitmap_1[CurrentChecked] != null)
+                                        if (m_FocusedBitmaps[CurrentChecked] != null)
                                         {
-                                            GP.DrawImage(m_ImageBitmap_1[CurrentChecked], DestRectangle.Location);
+                                            GP.DrawImage(m_FocusedBitmaps[CurrentChecked], DestRectangle.Location);
                                         }
                                     }
-                                    else if (m_ImageBitmap_0[CurrentChecked] != null)
+                                    else if (m_NormalBitmaps[CurrentChecked] != null)
                                     {
-                                        GP.DrawImage(m_ImageBitmap_0[CurrentChecked], DestRectangle.Location);
+                                        GP.DrawImage(m_NormalBitmaps[CurrentChecked], DestRectangle.Location);
                                     }
                                     break;
                                 }
@@ -586,9 +585,9 @@ namespace Calvotra.Win.GraphicalCheckBox
                             #region FOCUSED
                             case 1:
                                 {
-                                    if (m_ImageBitmap_1[CurrentChecked] != null)
+                                    if (m_FocusedBitmaps[CurrentChecked] != null)
                                     {
-                                        GP.DrawImage(m_ImageBitmap_1[CurrentChecked], DestRectangle.Location);
+                                        GP.DrawImage(m_FocusedBitmaps[CurrentChecked], DestRectangle.Location);
                                     }
                                     break;
                                 }
@@ -597,24 +596,23 @@ namespace Calvotra.Win.GraphicalCheckBox
                             #region CLICK
                             case 2:
                                 {
-                                    if (m_ImageBitmap_2[CurrentChecked] != null)
+                                    if (m_PushedBitmaps[CurrentChecked] != null)
                                     {
-                                        GP.DrawImage(m_ImageBitmap_2[CurrentChecked], DestRectangle.Location);
+                                        GP.DrawImage(m_PushedBitmaps[CurrentChecked], DestRectangle.Location);
                                     }
-                                    OffSet = 1;
+                                    pressOffset = 1;
                                     break;
                                 }
                             #endregion
                         }
 
                         #region DISABLED
-                        if (m_ImageBitmap_3[CurrentChecked] != null && !this.Enabled) { GP.DrawImage(m_ImageBitmap_3[CurrentChecked], DestRectangle.Location); };
+                        if (m_DisabledBitmaps[CurrentChecked] != null && !this.Enabled) { GP.DrawImage(m_DisabledBitmaps[CurrentChecked], DestRectangle.Location); };
                         #endregion
                     }
                     catch (Exception Ex)
                     {
                         ProjectData.SetProjectError(Ex);
-                        Exception ExceptionDrawing = Ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -622,70 +620,66 @@ namespace Calvotra.Win.GraphicalCheckBox
 
             try
             {
-                DrawCustomizedContent(3, e.ClipRectangle);
-                DrawImage(e, OffSet);
-                DrawMainText(e, OffSet);
+                LayOutRectangles(3, e.ClipRectangle);
+                DrawImage(e, pressOffset);
+                DrawMainText(e, pressOffset);
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception NoDesignMode = ex;
                 ProjectData.ClearProjectError();
             }
         }
 
-        private Rectangle AlignmentRectangle(System.Drawing.Rectangle R, ContentAlignment Content, int Width, int Height)
+        private Rectangle AlignRectangle(System.Drawing.Rectangle area, ContentAlignment alignment, int width, int height)
         {
-            int XAdd;
-            int YAdd;
-            int XX = 0;
-            int YY = 0;
-            int W;
-            int h;
+            int left = 0;
+            int top = 0;
+            int areaWidth;
+            int areaHeight;
 
-            W = R.Width;
-            h = R.Height;
+            areaWidth = area.Width;
+            areaHeight = area.Height;
 
 
-            if (Content == ContentAlignment.TopCenter || Content == ContentAlignment.TopLeft || Content == ContentAlignment.TopRight)
+            if (alignment == ContentAlignment.TopCenter || alignment == ContentAlignment.TopLeft || alignment == ContentAlignment.TopRight)
             {
-                YY = 0;
+                top = 0;
             }
 
-            if (Content == ContentAlignment.BottomCenter || Content == ContentAlignment.BottomLeft || Content == ContentAlignment.BottomRight)
+            if (alignment == ContentAlignment.BottomCenter || alignment == ContentAlignment.BottomLeft || alignment == ContentAlignment.BottomRight)
             {
-                YY = h - Height;
+                top = areaHeight - height;
             }
 
-            if (Content == ContentAlignment.MiddleCenter || Content == ContentAlignment.MiddleLeft || Content == ContentAlignment.MiddleRight)
+            if (alignment == ContentAlignment.MiddleCenter || alignment == ContentAlignment.MiddleLeft || alignment == ContentAlignment.MiddleRight)
             {
-                YY = (int)(Math.Round((double)(h - Height) / 2));
+                top = (int)(Math.Round((double)(areaHeight - height) / 2));
             }
 
-            if (Content == ContentAlignment.TopLeft || Content == ContentAlignment.BottomLeft || Content == ContentAlignment.MiddleLeft)
+            if (alignment == ContentAlignment.TopLeft || alignment == ContentAlignment.BottomLeft || alignment == ContentAlignment.MiddleLeft)
             {
-                XX = 0;
+                left = 0;
             }
 
-            if (Content == ContentAlignment.TopRight || Content == ContentAlignment.BottomRight || Content == ContentAlignment.MiddleRight)
+            if (alignment == ContentAlignment.TopRight || alignment == ContentAlignment.BottomRight || alignment == ContentAlignment.MiddleRight)
             {
-                XX = W - Width;
+                left = areaWidth - width;
             }
 
-            if (Content == ContentAlignment.TopCenter || Content == ContentAlignment.BottomCenter || Content == ContentAlignment.MiddleCenter)
+            if (alignment == ContentAlignment.TopCenter || alignment == ContentAlignment.BottomCenter || alignment == ContentAlignment.MiddleCenter)
             {
-                XX = (int)(Math.Round((double)(W - Width) / 2));
+                left = (int)(Math.Round((double)(areaWidth - width) / 2));
             }
 
-            Rectangle Rct = new Rectangle(R.X + XX, R.Y + YY, Width, Height);
-            return Rct;
+            return new Rectangle(area.X + left, area.Y + top, width, height);
         }
 
         /// <summary>
         /// Sets where the image and the text are drawn: the area less a margin on each side, shared
         /// between the two as TextImageRelation says (both take all of it for Overlay).
         /// </summary>
-        private void DrawCustomizedContent(int Margin, Rectangle Whole)
+        private void LayOutRectangles(int Margin, Rectangle Whole)
         {
             Rectangle Inner = Rectangle.Inflate(Whole, -Margin, -Margin);
             int W = Image == null ? 0 : Math.Min(Image.Width, Inner.Width);
@@ -719,7 +713,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             if (Image == null) { return; };
 
             Graphics G = e.Graphics;
-            Rectangle DestRct = AlignmentRectangle(m_ImageRectangle, ImageAlign, Image.Width, Image.Height);
+            Rectangle DestRct = AlignRectangle(m_ImageRectangle, ImageAlign, Image.Width, Image.Height);
             DestRct.Offset(OffSet, OffSet);
 
             if (Enabled)
@@ -747,7 +741,7 @@ namespace Calvotra.Win.GraphicalCheckBox
             StringFormat SF;
 
             Size Measured = System.Windows.Forms.TextRenderer.MeasureText(Text + " ", this.Font);
-            DestRct = AlignmentRectangle(m_TextRectangle, TextAlign, Measured.Width, Measured.Height);
+            DestRct = AlignRectangle(m_TextRectangle, TextAlign, Measured.Width, Measured.Height);
             DestRct.Offset(TextOffset);
 
             SF = new StringFormat();
@@ -800,34 +794,34 @@ namespace Calvotra.Win.GraphicalCheckBox
             }
             else
             {
-                G.DrawString(Text, Font, SolidBrush(this.BackColor, -80), DestRct, SF);
+                G.DrawString(Text, Font, ShiftedBrush(this.BackColor, -80), DestRct, SF);
             }
         }
 
-        private Color ColorChanger(Color C, int x)
+        private Color ShiftColor(Color color, int amount)
         {
             int R;
             int GG;
             int B;
 
-            R = C.R;
-            GG = C.G;
-            B = C.B;
-            R = R + x;
-            GG = GG + x;
-            B = B + x;
+            R = color.R;
+            GG = color.G;
+            B = color.B;
+            R = R + amount;
+            GG = GG + amount;
+            B = B + amount;
             if (R < 0) { R = 0; }
             if (GG < 0) { GG = 0; }
             if (B < 0) { B = 0; }
             if (R > 255) { R = 255; }
             if (GG > 255) { GG = 255; }
             if (B > 255) { B = 255; }
-            return Color.FromArgb(C.A, R, GG, B);
+            return Color.FromArgb(color.A, R, GG, B);
         }
 
-        private SolidBrush SolidBrush(Color C, int x)
+        private SolidBrush ShiftedBrush(Color color, int amount)
         {
-            return new SolidBrush(ColorChanger(C, x));
+            return new SolidBrush(ShiftColor(color, amount));
         }
         #endregion
     }
