@@ -7,15 +7,6 @@ using System.Windows.Forms;
 using CommonUtil;
 using Interfaces;
 
-namespace Core
-{
-    static partial class WordSearchState
-    {
-        internal static bool extendedMode;
-        internal static List<WordDic> words;
-    }
-}
-
 namespace Nategh
 {
     public class ListViewColumnSorter : System.Collections.IComparer

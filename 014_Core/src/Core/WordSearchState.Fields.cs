@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using Interfaces;
+
+namespace Core
+{
+    static partial class WordSearchState
+    {
+        internal static bool extendedMode;
+        internal static List<WordDic> words;
+    }
+}
