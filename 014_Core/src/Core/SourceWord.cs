@@ -1,12 +1,12 @@
 namespace Core
 {
-    sealed class ParseError
+    sealed class SourceWord
     {
         string TextString;
         int LineNumber;
-        string MethodString;
+        string WordString;
 
-        public ParseError()
+        public SourceWord()
         { }
 
         public string Text
@@ -23,8 +23,8 @@ namespace Core
 
         public string Word
         {
-            get { return MethodString; }
-            set { MethodString = value; }
+            get { return WordString; }
+            set { WordString = value; }
         }
     }
 }

@@ -8,24 +8,24 @@ namespace Core
 {
     sealed class WordRecord
     {
-        string DirectWord;
+        string WordString;
         int LineNumber;
-        string MethodString;
-        string LanguageName;
-        int PerorationTypeValue;
-        int Index;
+        string SourceString;
+        string CategoryName;
+        int RelationTypeValue;
+        int ResultIndexValue;
 
         public WordRecord()
         { }
 
         public string Word
         {
-            get { return DirectWord; }
-            set { DirectWord = value; }
+            get { return WordString; }
+            set { WordString = value; }
         }
 
-        public int GetIndex()
-        { return DirectWord.Length; }
+        public int GetLength()
+        { return WordString.Length; }
 
         public int SourceIndex
         {
@@ -35,26 +35,26 @@ namespace Core
 
         public string Source
         {
-            get { return MethodString; }
-            set { MethodString = value; }
+            get { return SourceString; }
+            set { SourceString = value; }
         }
 
         public string Category
         {
-            get { return LanguageName; }
-            set { LanguageName = value; }
+            get { return CategoryName; }
+            set { CategoryName = value; }
         }
 
         public int RelationType
         {
-            get { return PerorationTypeValue; }
-            set { PerorationTypeValue = value; }
+            get { return RelationTypeValue; }
+            set { RelationTypeValue = value; }
         }
 
         public int ResultIndex
         {
-            get { return Index; }
-            set { Index = value; }
+            get { return ResultIndexValue; }
+            set { ResultIndexValue = value; }
         }
     }
 }

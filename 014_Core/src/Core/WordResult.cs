@@ -5,16 +5,16 @@ namespace Core
 {
     sealed class WordResult
     {
-        string Perorationletter;
-        int PerorationLength;
+        string LetterListString;
+        int LengthValue;
         StringBuilder DirectString;
         StringBuilder ReverseString;
         StringBuilder CombayenationString;
 
         public WordResult(string LetterList, int length, StringBuilder Direct, StringBuilder Reverse, StringBuilder Combayenation)
         {
-            this.Perorationletter = LetterList;
-            this.PerorationLength = length;
+            this.LetterListString = LetterList;
+            this.LengthValue = length;
             this.DirectString = Direct;
             this.ReverseString = Reverse;
             this.CombayenationString = Combayenation;
@@ -24,14 +24,14 @@ namespace Core
 
         internal string LetterList
         {
-            get { return Perorationletter; }
-            set { Perorationletter = value; }
+            get { return LetterListString; }
+            set { LetterListString = value; }
         }
 
         internal int Length
         {
-            get { return PerorationLength; }
-            set { PerorationLength = value; }
+            get { return LengthValue; }
+            set { LengthValue = value; }
         }
 
         internal StringBuilder Direct

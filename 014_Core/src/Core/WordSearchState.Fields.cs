@@ -5,7 +5,7 @@ namespace Core
 {
     static partial class WordSearchState
     {
-        internal static bool extendedMode;
+        internal static bool stopRequested;
         internal static List<WordDic> words;
     }
 }

@@ -17,12 +17,12 @@ namespace Nategh
 {
     public class App : IAPP, IDisposable
     {
-        private List<AbjadPlugins> lp;
-        private MainForm lq;
+        private List<AbjadPlugins> abjad;
+        private MainForm form;
         public App() 
         {
-            lq = new MainForm();
-            lq.MyApp = this;
+            form = new MainForm();
+            form.MyApp = this;
         }
         #region IAPP Members
         public string Name
@@ -70,17 +70,17 @@ namespace Nategh
         public List<AbjadPlugins> Abjad
         {
             get
-            { return lp; }
+            { return abjad; }
             set
-            { lp = value; }
+            { abjad = value; }
         }
 
         public List<WordDic> Words
         {
             get
-            { return lq.lWords; }
+            { return form.Words; }
             set
-            { lq.lWords = value; }
+            { form.Words = value; }
         }
 
         public string ConvertList
@@ -119,13 +119,13 @@ namespace Nategh
 
         public IAppForm AppForm
         {
-            get { return lq; }
+            get { return form; }
         }
 
         public void GetWords(string Text, out string Direct, out string Reverse,out string ComBayenation, int MinLength, int MaxLength)
         {
             WordSearchState.words = Words;
-            WordSearchState.extendedMode = Settings.Default.NeedsDictionary != 0;
+            WordSearchState.stopRequested = Settings.Default.NeedsDictionary != 0;
             WordSearchState.GetWords(Text,out Direct, out Reverse, out ComBayenation, MinLength, MaxLength);
         }
 
@@ -136,7 +136,7 @@ namespace Nategh
         }
 
         public void Dispose()
-        {lq.Dispose();}
+        {form.Dispose();}
         #endregion
     }
 }

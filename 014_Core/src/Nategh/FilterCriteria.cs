@@ -7,24 +7,24 @@ namespace Nategh
 		private sealed partial class FilterCriteria
 		{
 			// The source word's index.
-			public bool MatchesMinimumLength(WordRecord w)
-			{ return w.SourceIndex == MinimumLength; }
+			public bool MatchesSource(WordRecord w)
+			{ return w.SourceIndex == SourceIndex; }
 
 			// The relation kind.
-			public bool MatchesLengthFlag(WordRecord w)
-			{ return w.RelationType == LengthFlag; }
+			public bool MatchesRelation(WordRecord w)
+			{ return w.RelationType == RelationType; }
 
 			// The word's length.
-			public bool MatchesMinimumRank(WordRecord w)
-			{ return w.GetIndex() == MinimumRank; }
+			public bool MatchesLength(WordRecord w)
+			{ return w.GetLength() == Length; }
 
 			// The word's category.
-			public bool MatchesPrefix(WordRecord w)
-			{ return w.Category == PrefixText; }
+			public bool MatchesCategory(WordRecord w)
+			{ return w.Category == Category; }
 
 			// Text the word holds.
-			public bool MatchesSuffix(WordRecord w)
-			{ return w.Word.Contains(SuffixText); }
+			public bool MatchesText(WordRecord w)
+			{ return w.Word.Contains(Text); }
 		}
 	}
 }

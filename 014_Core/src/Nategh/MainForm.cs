@@ -16,7 +16,7 @@ namespace Nategh
 
 // ===============================================================
 
-		public List<WordDic> lWords;
+		public List<WordDic> Words;
 		public App MyApp;
 		string[] relationNames;
 		bool isFilling = false;
@@ -56,7 +56,7 @@ namespace Nategh
 		private TabPage tabPage2;
 		private TextBox txtOutput;
 		List<WordRecord> records = new List<WordRecord>();
-		List<ParseError> entries = new List<ParseError>();
+		List<SourceWord> entries = new List<SourceWord>();
 		ListViewColumnSorter lvwColumnSorter = new ListViewColumnSorter();
 
 		#region Constructors and Deconstructors
@@ -77,7 +77,7 @@ namespace Nategh
 		void UpdateSearchButton()
 		{
 			bool enabled;
-			if (lWords != null && lWords.Count > 0 && this.txtSearchText.Text.Trim().Length > 0)
+			if (Words != null && Words.Count > 0 && this.txtSearchText.Text.Trim().Length > 0)
 			{
 				enabled = true;
 			}
@@ -90,7 +90,7 @@ namespace Nategh
 
 		void btnFinder_Click(object sender, EventArgs e)
 		{
-			WordSearchState.extendedMode = true;
+			WordSearchState.stopRequested = true;
 		}
 
 		void MainForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -108,44 +108,44 @@ namespace Nategh
 
 		void btnSearch_Click(object sender, EventArgs e)
 		{
-			WordSearchState.words = this.lWords;
+			WordSearchState.words = this.Words;
 			this.btnSearch.Enabled = false;
 			this.btnFinder.Enabled = true;
-			WordSearchState.extendedMode = false;
+			WordSearchState.stopRequested = false;
 			this.txtOutput.Text = "";
 			this.txtWordComent.Text = "";
 			this.lvData.Items.Clear();
 			records.Clear();
 
 			string text = this.txtSearchText.Text.Replace("\u200C", "").Replace("\r", "");
-			string[] Separate = text.Split(new char[] { '\n' });
+			string[] lines = text.Split(new char[] { '\n' });
 
-			int Accu = Convert.ToInt32(this.numUpDwRelatResultsMax.Value);
-			int Depth = Convert.ToInt32(this.numUpDwRelatDepthMax.Value);
-			if (Accu < Depth)
+			int maxLength = Convert.ToInt32(this.numUpDwRelatResultsMax.Value);
+			int minLength = Convert.ToInt32(this.numUpDwRelatDepthMax.Value);
+			if (maxLength < minLength)
 			{
-				this.numUpDwRelatResultsMax.Value = Depth;
-				this.numUpDwRelatDepthMax.Value = Accu;
-				Accu = Depth;
-				Depth = Convert.ToInt32(this.numUpDwRelatDepthMax.Value);
+				this.numUpDwRelatResultsMax.Value = minLength;
+				this.numUpDwRelatDepthMax.Value = maxLength;
+				maxLength = minLength;
+				minLength = Convert.ToInt32(this.numUpDwRelatDepthMax.Value);
 			}
 
 			entries.Clear();
 
-			for (int counter = 0; counter < Separate.Length; ++counter)
+			for (int counter = 0; counter < lines.Length; ++counter)
 			{
-				if (!string.IsNullOrEmpty(Separate[counter]))
+				if (!string.IsNullOrEmpty(lines[counter]))
 				{
-					string[] Pair = Separate[counter].Split(new char[] { '\t' });
-					ParseError entry = new ParseError();
+					string[] fields = lines[counter].Split(new char[] { '\t' });
+					SourceWord entry = new SourceWord();
 					entry.Index = counter;
-					if (Pair.Length == 1)
+					if (fields.Length == 1)
 					{
-						entry.Word = Pair[0];
+						entry.Word = fields[0];
 					}
 					else
 					{
-						entry.Word = Pair[Pair.Length - 1];
+						entry.Word = fields[fields.Length - 1];
 					}
 					entry.Word = CommonUtil.Data.DBConvert(entry.Word.ToLower().Trim());
 					entry.Text = "";
@@ -153,76 +153,76 @@ namespace Nategh
 				}
 			}
 
-			StringBuilder Log = new StringBuilder();
+			StringBuilder log = new StringBuilder();
 			this.Pgb.Value = 0;
 			this.Pgb.Maximum = entries.Count;
 			for (int i = 0; i < entries.Count; ++i)
 			{
-				ParseError list = entries[i];
-				string w1 = "";
-				string w2 = "";
-				string w3 = "";
-				WordSearchState.FindRelations(list.Word, out w1, out w2, out w3, Depth, Accu);
+				SourceWord source = entries[i];
+				string direct = "";
+				string reverse = "";
+				string backward = "";
+				WordSearchState.FindRelations(source.Word, out direct, out reverse, out backward, minLength, maxLength);
 
-				Log.AppendLine("-----");
-				Log.AppendLine(list.Text);
-				int number = list.Index + 1;
-				Log.AppendLine(number.ToString() + " - " + list.Word);
-				Log.AppendLine("[" + this.relationNames[1] + "]");
-				this.ResultsCalc(w1, i, list.Index, list.Text, 1, Log);
-				Log.AppendLine("[" + this.relationNames[2] + "]");
-				this.ResultsCalc(w2, i, list.Index, list.Text, 2, Log);
-				Log.AppendLine("[" + this.relationNames[3] + "]");
-				this.ResultsCalc(w3, i, list.Index, list.Text, 3, Log);
+				log.AppendLine("-----");
+				log.AppendLine(source.Text);
+				int number = source.Index + 1;
+				log.AppendLine(number.ToString() + " - " + source.Word);
+				log.AppendLine("[" + this.relationNames[1] + "]");
+				this.AddRecords(direct, i, source.Index, source.Text, 1, log);
+				log.AppendLine("[" + this.relationNames[2] + "]");
+				this.AddRecords(reverse, i, source.Index, source.Text, 2, log);
+				log.AppendLine("[" + this.relationNames[3] + "]");
+				this.AddRecords(backward, i, source.Index, source.Text, 3, log);
 				this.Pgb.Value = i;
 				this.Pgb.Refresh();
 				Application.DoEvents();
-				if (WordSearchState.extendedMode)
+				if (WordSearchState.stopRequested)
 				{
 					break;
 				}
 			}
 
-			this.txtOutput.Text = Log.ToString();
+			this.txtOutput.Text = log.ToString();
 			while (this.txtOutput.Text.IndexOf("  ") != -1)
 			{
 				this.txtOutput.Text = this.txtOutput.Text.Replace("  ", " ");
 			}
 			this.FillFilters();
 			this.ShowResults();
-			WordSearchState.extendedMode = false;
+			WordSearchState.stopRequested = false;
 			this.Pgb.Value = 0;
 			this.btnSearch.Enabled = true;
 			this.btnFinder.Enabled = false;
 		}
 
-		void ResultsCalc(string w1, int i, int sourceIndex, string source, int relationType, StringBuilder Log)
+		void AddRecords(string words, int resultIndex, int sourceIndex, string source, int relationType, StringBuilder log)
 		{
-			string[] w1Split1 = w1.Split(new char[] { '\n' });
-			Array.Sort<string>(w1Split1);
-			string v1 = "";
-			string v2 = "";
-			foreach (string Item in w1Split1)
+			string[] lines = words.Split(new char[] { '\n' });
+			Array.Sort<string>(lines);
+			string lastWord = "";
+			string wordList = "";
+			foreach (string line in lines)
 			{
-				string[] w1Split2 = Item.Trim().Split(new char[] { '\t' });
-				if (!string.IsNullOrEmpty(w1Split2[0]))
+				string[] fields = line.Trim().Split(new char[] { '\t' });
+				if (!string.IsNullOrEmpty(fields[0]))
 				{
-					if (v1 != w1Split2[0])
+					if (lastWord != fields[0])
 					{
-						v1 = w1Split2[0];
-						WordRecord Rel = new WordRecord();
-						Rel.Word = w1Split2[0];
-						Rel.Category = w1Split2[1];
-						Rel.SourceIndex = sourceIndex;
-						Rel.Source = source;
-						Rel.RelationType = relationType;
-						Rel.ResultIndex = i;
-						records.Add(Rel);
-						v2 = v2 + v1 + "، ";
+						lastWord = fields[0];
+						WordRecord record = new WordRecord();
+						record.Word = fields[0];
+						record.Category = fields[1];
+						record.SourceIndex = sourceIndex;
+						record.Source = source;
+						record.RelationType = relationType;
+						record.ResultIndex = resultIndex;
+						records.Add(record);
+						wordList = wordList + lastWord + "، ";
 					}
 				}
 			}
-			Log.AppendLine(v2.Trim().TrimEnd(new char[] { '،' }).Trim());
+			log.AppendLine(wordList.Trim().TrimEnd(new char[] { '،' }).Trim());
 		}
 
 		void txtSearchText_TextChanged(object sender, EventArgs e)
@@ -248,7 +248,7 @@ namespace Nategh
 		private void FillFilters()
 		{
 			this.isFilling = true;
-			int Min, Max, Item, Value;
+			int Min, Max, index, Value;
 			try
 			{
 				this.txtWordName.Text = "";
@@ -257,9 +257,9 @@ namespace Nategh
 				Min = indexes.Min();
 				Max = indexes.Max();
 				this.cmbLetter.Items.Add("همه");
-				for (Item = Min; Item <= Max; Item++)
+				for (index = Min; index <= Max; index++)
 				{
-					Value = Item + 1;
+					Value = index + 1;
 					this.cmbLetter.Items.Add(Value.ToString());
 				}
 				this.cmbLetter.SelectedIndex = 0;
@@ -270,12 +270,12 @@ namespace Nategh
 			try
 			{
 				this.cmbWordGender.SelectedIndex = 0;
-				List<int> MatradefList = records.Select(w => w.GetIndex()).Distinct().ToList();
+				List<int> lengths = records.Select(w => w.GetLength()).Distinct().ToList();
 				this.comboBox3.Items.Clear();
 				this.comboBox3.Items.Add("همه");
-				for (int MatradefItem = 0; MatradefItem < MatradefList.Count(); MatradefItem++)
+				for (int i = 0; i < lengths.Count(); i++)
 				{
-					Value = MatradefList[MatradefItem];
+					Value = lengths[i];
 					this.comboBox3.Items.Add(Value.ToString());
 				}
 				this.comboBox3.SelectedIndex = 0;
@@ -285,12 +285,12 @@ namespace Nategh
 			}
 			try
 			{
-				List<string> MozadhadList = records.Select(w => w.Category).Distinct().ToList();
+				List<string> categories = records.Select(w => w.Category).Distinct().ToList();
 				this.cmbWordRelat.Items.Clear();
 				this.cmbWordRelat.Items.Add("همه");
-				for (int iBegin = 0; iBegin < MozadhadList.Count(); iBegin++)
+				for (int i = 0; i < categories.Count(); i++)
 				{
-					this.cmbWordRelat.Items.Add(MozadhadList[iBegin]);
+					this.cmbWordRelat.Items.Add(categories[i]);
 				}
 				this.cmbWordRelat.SelectedIndex = 0;
 			}
@@ -305,72 +305,72 @@ namespace Nategh
 			FilterCriteria criteria = new FilterCriteria();
 			if (this.isFilling)
 			{ return; }
-			criteria.SuffixText = this.txtWordName.Text.Trim().ToLower();
-			criteria.MinimumLength = this.cmbLetter.SelectedIndex > 0 ? Convert.ToInt32(this.cmbLetter.Text) - 1 : -1;
-			criteria.LengthFlag = this.cmbWordGender.SelectedIndex;
-			criteria.MinimumRank = 0;
-			criteria.PrefixText = this.cmbWordRelat.Text;
+			criteria.Text = this.txtWordName.Text.Trim().ToLower();
+			criteria.SourceIndex = this.cmbLetter.SelectedIndex > 0 ? Convert.ToInt32(this.cmbLetter.Text) - 1 : -1;
+			criteria.RelationType = this.cmbWordGender.SelectedIndex;
+			criteria.Length = 0;
+			criteria.Category = this.cmbWordRelat.Text;
 			if (this.cmbWordRelat.SelectedIndex == 0)
 			{
-				criteria.PrefixText = "";
+				criteria.Category = "";
 			}
 			if (this.comboBox3.SelectedIndex > 0)
 			{
-				criteria.MinimumRank = Convert.ToInt32(this.comboBox3.Text);
+				criteria.Length = Convert.ToInt32(this.comboBox3.Text);
 			}
-			List<WordRecord> ListWords = records.Select(w => w).ToList();
-			if (criteria.MinimumLength >= 0)
+			List<WordRecord> words = records.Select(w => w).ToList();
+			if (criteria.SourceIndex >= 0)
 			{
-				ListWords = ListWords.Where(criteria.MatchesMinimumLength).ToList();
+				words = words.Where(criteria.MatchesSource).ToList();
 			}
-			if (criteria.LengthFlag != 0)
+			if (criteria.RelationType != 0)
 			{
-				ListWords = ListWords.Where(criteria.MatchesLengthFlag).ToList();
+				words = words.Where(criteria.MatchesRelation).ToList();
 			}
-			if (criteria.MinimumRank != 0)
+			if (criteria.Length != 0)
 			{
-				ListWords = ListWords.Where(criteria.MatchesMinimumRank).ToList();
+				words = words.Where(criteria.MatchesLength).ToList();
 			}
-			if (criteria.PrefixText != "")
+			if (criteria.Category != "")
 			{
-				ListWords = ListWords.Where(criteria.MatchesPrefix).ToList();
+				words = words.Where(criteria.MatchesCategory).ToList();
 			}
-			if (criteria.SuffixText != "")
+			if (criteria.Text != "")
 			{
-				ListWords = ListWords.Where(criteria.MatchesSuffix).ToList();
+				words = words.Where(criteria.MatchesText).ToList();
 			}
 
 			this.lvData.Items.Clear();
 			this.lvData.BeginUpdate();
-			List<ListViewItem> ListView1 = new List<ListViewItem>();
-			foreach (WordRecord list in ListWords)
+			List<ListViewItem> items = new List<ListViewItem>();
+			foreach (WordRecord record in words)
 			{
-				ListViewItem ListView = new ListViewItem();
-				ListView.Text = list.Word;
-				int SubItem = list.SourceIndex + 1;
-				ListView.SubItems.Add(SubItem.ToString());
-				ListView.SubItems.Add(this.relationNames[list.RelationType]);
-				SubItem = list.GetIndex();
-				ListView.SubItems.Add(SubItem.ToString());
-				ListView.SubItems.Add(list.Category);
-				SubItem = list.ResultIndex;
-				ListView.SubItems.Add(SubItem.ToString());
-				ListView1.Add(ListView);
+				ListViewItem item = new ListViewItem();
+				item.Text = record.Word;
+				int number = record.SourceIndex + 1;
+				item.SubItems.Add(number.ToString());
+				item.SubItems.Add(this.relationNames[record.RelationType]);
+				number = record.GetLength();
+				item.SubItems.Add(number.ToString());
+				item.SubItems.Add(record.Category);
+				number = record.ResultIndex;
+				item.SubItems.Add(number.ToString());
+				items.Add(item);
 			}
-			this.lvData.Items.AddRange(ListView1.ToArray());
-			ListView1.Clear();
+			this.lvData.Items.AddRange(items.ToArray());
+			items.Clear();
 			this.lvData.EndUpdate();
 
 			if (!string.IsNullOrEmpty(this.txtWordName.Text))
 			{
 				if (this.lvData.Items.Count > 0)
 				{
-					ListViewItem ListViewItemFound = this.lvData.FindItemWithText(this.txtWordName.Text, false, 0);
-					if (ListViewItemFound != null)
+					ListViewItem found = this.lvData.FindItemWithText(this.txtWordName.Text, false, 0);
+					if (found != null)
 					{
-						ListViewItemFound.Selected = true;
-						ListViewItemFound.Focused = true;
-						ListViewItemFound.EnsureVisible();
+						found.Selected = true;
+						found.Focused = true;
+						found.EnsureVisible();
 					}
 				}
 			}
@@ -413,26 +413,26 @@ namespace Nategh
 			{
 				return;
 			}
-			int Index = 0;
-			if (!int.TryParse(this.lvData.SelectedItems[0].SubItems[5].Text, out Index))
+			int index = 0;
+			if (!int.TryParse(this.lvData.SelectedItems[0].SubItems[5].Text, out index))
 			{
 				return;
 			}
-			this.txtWordComent.Text = entries[Index].Word;
+			this.txtWordComent.Text = entries[index].Word;
 			Application.DoEvents();
-			string Relation = "";
+			string relation = "";
 			if (this.lvData.SelectedItems[0].SubItems[2].Text == this.relationNames[2])
 			{
-				Relation = string.Join<char>("", this.lvData.SelectedItems[0].Text.ToCharArray());
+				relation = string.Join<char>("", this.lvData.SelectedItems[0].Text.ToCharArray());
 			}
 			else if (this.lvData.SelectedItems[0].SubItems[2].Text == this.relationNames[3])
 			{
-				Relation = string.Join<char>("", this.lvData.SelectedItems[0].Text.ToCharArray().Reverse());
+				relation = string.Join<char>("", this.lvData.SelectedItems[0].Text.ToCharArray().Reverse());
 			}
-			if (this.txtWordComent.Text.IndexOf(Relation) > -1)
+			if (this.txtWordComent.Text.IndexOf(relation) > -1)
 			{
-				this.txtWordComent.SelectionStart = this.txtWordComent.Text.IndexOf(Relation);
-				this.txtWordComent.SelectionLength = Relation.Length;
+				this.txtWordComent.SelectionStart = this.txtWordComent.Text.IndexOf(relation);
+				this.txtWordComent.SelectionLength = relation.Length;
 				return;
 			}
 			this.txtWordComent.SelectionStart = 0;
@@ -442,9 +442,9 @@ namespace Nategh
 		private void MainForm_Load(object sender, EventArgs e)
 		{
 			this.relationNames = new string[this.cmbWordGender.Items.Count];
-			for (int iBegin = 0; iBegin < this.relationNames.Length; iBegin++)
+			for (int i = 0; i < this.relationNames.Length; i++)
 			{
-				this.relationNames[iBegin] = this.cmbWordGender.Items[iBegin].ToString();
+				this.relationNames[i] = this.cmbWordGender.Items[i].ToString();
 			}
 		}
 
@@ -807,11 +807,11 @@ namespace Nategh
 
 		private sealed partial class FilterCriteria
 		{
-			public int MinimumLength;
-			public int LengthFlag;
-			public int MinimumRank;
-			public string PrefixText;
-			public string SuffixText;
+			public int SourceIndex;
+			public int RelationType;
+			public int Length;
+			public string Category;
+			public string Text;
 		}
 
 		#endregion
