@@ -12,7 +12,7 @@ namespace WedStatus
         public App()
         {
             mainform = new MainForm();
-            mainform.Setapp(this);
+            mainform.SetApp(this);
         }
 
         public string Name
@@ -50,13 +50,13 @@ namespace WedStatus
             get { return StringResources.Logo; }
         }
 
-        public System.Collections.Generic.List<AbjadPlugins> Abjad
+        public List<AbjadPlugins> Abjad
         {
             get { return abjad; }
             set { abjad = value; }
         }
 
-        public System.Collections.Generic.List<WordDic> Words
+        public List<WordDic> Words
         {
             get
             {
@@ -72,11 +72,11 @@ namespace WedStatus
         {
             get
             {
-                return MainForm.values;
+                return MainForm.convertList;
             }
             set
             {
-                MainForm.values = value;
+                MainForm.convertList = value;
             }
         }
 
@@ -96,11 +96,11 @@ namespace WedStatus
         {
             get
             {
-                return MainForm.duplicate;
+                return MainForm.removeDuplicate;
             }
             set
             {
-                MainForm.duplicate = value;
+                MainForm.removeDuplicate = value;
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using tools;
 
 namespace WedStatus
 {
@@ -17,16 +16,16 @@ namespace WedStatus
         Label l_picExit;
         Label l_picNext;
         App app;
-        public static string values;
+        public static string convertList;
         public static bool tashdid;
-        public static bool duplicate;
+        public static bool removeDuplicate;
 
         public bool NeedDictionary
         {
             get { return false; }
         }
 
-        public void Setapp(App app)
+        public void SetApp(App app)
         {
             this.app = app;
         }
@@ -36,13 +35,12 @@ namespace WedStatus
             InitializeComponent();
             this.Text = StringResources.Name;
             this.label1.Text = StringResources.AppMessage;
-            first_word_TextChanged(this, EventArgs.Empty);
+            words_TextChanged(this, EventArgs.Empty);
         }
 
-        private void first_word_TextChanged(object sender, EventArgs e)
+        private void words_TextChanged(object sender, EventArgs e)
         {
-            Button d = next;
-            d.Enabled = tools.fn.haveTextBox(tools.fn.getStrBox(first_word).Trim()) && tools.fn.haveTextBox(tools.fn.getStrBox(last_word).Trim());
+            next.Enabled = TextBoxHelper.HasText(TextBoxHelper.GetText(first_word).Trim()) && TextBoxHelper.HasText(TextBoxHelper.GetText(last_word).Trim());
             this.picExit.Visible = false;
             l_picExit.Visible = false;
             picNext.Visible = false;
@@ -50,11 +48,11 @@ namespace WedStatus
         }
 
 
-        private void number_Click(object sender, EventArgs e)
+        private void next_Click(object sender, EventArgs e)
         {
-            long inp = (long)tools.ASM.calcSum_LngVal(tools.fn.getStrBox(first_word), tools.fn.getStrBox(last_word));
-            inp = inp % 17;
-            if ((inp == 0) || (inp == 16))
+            long sum = AbjadHelper.SumAbjadKabir(TextBoxHelper.GetText(first_word), TextBoxHelper.GetText(last_word));
+            sum = sum % 17;
+            if ((sum == 0) || (sum == 16))
             {
                 picExit.Visible = true;
                 l_picExit.Visible = true;
@@ -79,7 +77,7 @@ namespace WedStatus
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            bool focused = first_word.Focus();
+            first_word.Focus();
         }
     }
 }

@@ -1,13 +1,13 @@
 using System.Windows.Forms;
 
-namespace tools
+namespace WedStatus
 {
-    public static class fn
+    public static class TextBoxHelper
     {
         /// <summary>
         /// The text typed in the box.
         /// </summary>
-        public static string getStrBox(TextBox box)
+        public static string GetText(TextBox box)
         {
             return box.Text;
         }
@@ -15,18 +15,18 @@ namespace tools
         /// <summary>
         /// True when the box's text holds something.
         /// </summary>
-        public static bool haveTextBox(string text)
+        public static bool HasText(string text)
         {
             return !string.IsNullOrEmpty(text);
         }
     }
 
-    public static class ASM
+    public static class AbjadHelper
     {
         /// <summary>
         /// The summed Abjad Kabir value of both texts.
         /// </summary>
-        public static long calcSum_LngVal(string first, string last)
+        public static long SumAbjadKabir(string first, string last)
         {
             AbjadKabir.Abjad abjad = new AbjadKabir.Abjad();
             return abjad.WordToValue(first) + abjad.WordToValue(last);

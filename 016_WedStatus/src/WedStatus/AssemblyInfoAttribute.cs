@@ -2,7 +2,7 @@ using System;
 using AbjadKabir;
 
 
-namespace A
+namespace WedStatus
 {
     class AssemblyInfoAttribute : Attribute
     {
