@@ -1,5 +1,4 @@
 using System.Reflection;
-using NadeAli;
 
 namespace NadeAli
 {
@@ -8,10 +7,10 @@ namespace NadeAli
         /// <summary>
         /// Hands the app to each field of the form that holds one.
         /// </summary>
-        internal static void FillForm(MainForm form, NadeAli.App app)
+        internal static void FillForm(MainForm form, App app)
         {
             foreach (FieldInfo field in typeof(MainForm).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                if (field.FieldType.IsAssignableFrom(typeof(NadeAli.App)))
+                if (field.FieldType.IsAssignableFrom(typeof(App)))
                     field.SetValue(form, app);
         }
     }
